@@ -1,0 +1,8 @@
+namespace AVA
+{
+	public enum Configuratie
+	{
+		AVA_Syndic,
+		AVA
+	}
+}

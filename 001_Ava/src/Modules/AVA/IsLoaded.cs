@@ -1,0 +1,4 @@
+namespace AVA.Modules.AVA
+{
+	public delegate void IsLoadedEventHandler(object sender);
+}

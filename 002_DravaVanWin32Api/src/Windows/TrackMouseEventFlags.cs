@@ -1,0 +1,11 @@
+namespace DravaVan.Win32Api.Windows;
+
+public enum TrackMouseEventFlags : uint
+{
+    TME_HOVER = 0x00000001,
+    TME_LEAVE = 0x00000002,
+    TME_NONCLIENT = 0x00000010,
+
+    TME_QUERY= 0x40000000,
+    TME_CANCEL= 0x80000000
+}

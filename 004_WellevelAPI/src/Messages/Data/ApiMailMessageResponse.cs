@@ -1,0 +1,18 @@
+using System.Collections.Generic;
+
+namespace Wellevel.API.Messages.Data
+{
+	public class ApiMailMessageResponse
+	{
+		public string Reference { get; set; }
+
+        public List<ApiMailMessageResponseData> Messages { get; set; }
+	}
+
+	public class ApiMailMessageResponseData
+	{
+		public string Email { get; set; }
+
+		public string Reference { get; set; }
+	}
+}

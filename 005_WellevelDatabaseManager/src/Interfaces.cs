@@ -1,0 +1,4 @@
+namespace Wellevel.DatabaseManager
+{
+	public delegate void SettingChangedEventHandler(object sender, string connectionstring);
+}

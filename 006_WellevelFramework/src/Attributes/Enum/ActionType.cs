@@ -1,0 +1,9 @@
+namespace Wellevel.Framework.Attributes.Enum
+{
+    public enum ActionType
+    {
+        ShowSearcher,
+        ShowDefaultForm,
+        GenerateEvent
+    }
+}

@@ -1,0 +1,8 @@
+namespace Wellevel.Framework.Attributes.Enum
+{
+    public enum DatasourceType
+    {
+        Normal,
+        Parallel
+    }
+}

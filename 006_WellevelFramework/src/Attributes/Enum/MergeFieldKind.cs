@@ -1,0 +1,10 @@
+namespace Wellevel.Framework.Attributes.Enum
+{
+	public enum MergeFieldKind
+	{
+		Normal,
+		DocumentVariable,
+		IncludePicture,
+		Picture
+	}
+}

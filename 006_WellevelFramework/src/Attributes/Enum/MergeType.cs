@@ -1,0 +1,24 @@
+namespace Wellevel.Framework.Attributes.Enum
+{
+    public enum MergeType
+    {
+        None,
+        Kantoor,
+        Gebruiker,
+        Gebouw,
+        Brief,
+        Huureenheid,
+        Eigenaar,
+        Huurder,
+        Borgsteller,
+        Waarborg,
+        Contactpersoon,
+        Contract,
+        Boeking,
+        Touroperator,
+        Prospect,
+        Aanvrager,
+        Leverancier,
+        Verkoopsdossier
+    }
+}

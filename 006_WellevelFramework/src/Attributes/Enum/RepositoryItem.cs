@@ -1,0 +1,26 @@
+using System;
+
+namespace Wellevel.Framework.Attributes.Enum
+{
+    public enum RepositoryItem
+    {
+        Spinbox,
+        Hyperlink,
+        Memo,
+        [Obsolete("RepositoryItem type wordt afgeleid van datatype ('Boolean'), enkel gebruiken indien men images wenst weer te geven.")]
+        Checkbox,
+        Time,
+        Text,
+        [Obsolete("RepositoryItem type wordt afgeleid van datatype ('DateTime')")]
+        Date,
+        [Obsolete("RepositoryItem type wordt afgeleid van datatype ('Enum')")]
+        ImageCombo,
+        CheckedCombo,
+        Button,
+        RTF,
+        MultiCheckbox,
+        Trackbar,
+        PictureBox,
+        None
+    }
+}

@@ -1,0 +1,9 @@
+namespace Wellevel.Framework.Attributes.Enum
+{
+	public enum ServiceGroup
+	{
+		None,
+		Identification,
+		Date
+	}
+}

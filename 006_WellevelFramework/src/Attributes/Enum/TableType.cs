@@ -1,0 +1,10 @@
+namespace Wellevel.Framework.Attributes.Enum
+{
+    public enum TableType
+    {
+        PickList,
+        DataSet,
+        LinkTable,
+        Undefined
+    }
+}

@@ -1,0 +1,25 @@
+using System;
+
+namespace Wellevel.Framework.Attributes
+{
+    [AttributeUsage(AttributeTargets.Class)]
+    public class ImmoFilterAttribute : CustomAttribute
+    {
+        public bool ShowImmoFilter { get; set; }
+
+        public override void SetDefault(object obj)
+        {
+            ShowImmoFilter = false;
+        }
+
+        public ImmoFilterAttribute()
+        {
+            ShowImmoFilter = false;
+        }
+
+        public ImmoFilterAttribute(bool showImmoFilter)
+        {
+            ShowImmoFilter = showImmoFilter;
+        }
+    }
+}

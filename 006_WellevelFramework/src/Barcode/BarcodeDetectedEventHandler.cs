@@ -1,0 +1,6 @@
+using Wellevel.Framework.Barcode.Enum;
+
+namespace Wellevel.Framework.Barcode
+{
+    public delegate void BarcodeDetectedEventHandler(object sender, Symbology symbology, string barcode);
+}

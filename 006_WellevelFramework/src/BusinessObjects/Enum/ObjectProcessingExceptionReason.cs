@@ -1,0 +1,10 @@
+namespace Wellevel.Framework.BusinessObjects.Enum
+{
+    public enum ObjectProcessingExceptionReason
+    {
+        CancelNonVerbose,
+        RecordIsProtected,
+        InvalidData,
+        RecordsCannotBeDeleted
+    }
+}

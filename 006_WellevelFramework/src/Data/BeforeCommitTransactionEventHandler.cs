@@ -1,0 +1,6 @@
+using DevExpress.Xpo;
+
+namespace Wellevel.Framework.Data
+{
+    public delegate void BeforeCommitTransactionEventHandler(object sender, SessionManipulationEventArgs e);
+}

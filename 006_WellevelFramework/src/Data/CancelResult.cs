@@ -1,0 +1,9 @@
+namespace Wellevel.Framework.Data
+{
+    public enum CancelResult
+    {
+        NoTransactionPending,
+        TransactionCancelled,
+        CancellingAborted
+    }
+}

@@ -1,0 +1,8 @@
+namespace Wellevel.Framework.Data
+{
+    public enum DataContextChangeReason
+    {
+        Saved,
+        Deleted
+    }
+}

@@ -1,0 +1,55 @@
+using System;
+using System.Collections;
+using System.Collections.Generic;
+using DevExpress.XtraTreeList;
+using DevExpress.Xpo;
+using Wellevel.Framework.BusinessObjects;
+using Microsoft.Practices.EnterpriseLibrary.Validation;
+using Wellevel.Logging.Enums;
+
+namespace Wellevel.Framework.Data
+{
+    public interface ICustomXPObject
+    {
+        int CID { get; set; }
+        string CIDString { get; set; }
+        string Caption { get; }
+        string TextWaarde { get; }
+        string DisplayValue { get; }
+        int ID { get; set; }
+        bool IsNewRecord { get; }
+        bool IsDeleteProtected { get; set; }
+        bool IsDefaultValue { get; set; }
+        TransactionLogEvent? TransactionEventsToLog { get; }
+        TransactionState TransactionState { get; set; }
+        bool ValidationEnabled { get; set; }
+        bool IsNestedObject { get; }
+        BusinessLogicDisabled BusinessLogicDisabled { get; set; }
+        DateTime CreatieDatum { get; set; }
+        DateTime SynchronisatieDatum { get; set; }
+        DateTime WijzigingsDatum { get; set; }
+        Session DefaultSession { get; }
+        Type BaseType { get; }
+        List<CustomXPObjectBasisInfo> BasisInformatie { get; }
+        List<ChangedPropertyData> ChangedPropertyList { get; set; }
+        void Reload();
+        void AfterConstruction();
+        void TriggerChildConstruction();
+        void Delete();
+        void Save();
+        string ToXML();
+        bool IsValid(ref List<ErrorRecord> errorrecords);
+        event TransactionLogChangedEventHandler TransactionLogChanged;
+        XPCollection<S> GetAssociatedCollection<S>(string propertyname) where S : CustomXPObject<S>;
+        string GetErrorMessage(string propertyName);
+        void HandleUIEntryChange(string propertyname, object value);
+        ValidationResults Validate();
+        string GetErrorMessage(ValidationResults errors);
+        List<IBaseBusinessObject> GetBusinessObjects();
+        object GetProperty(string propertyName);
+        string GetPropertyValue(string propertyName);
+        void RaiseTransactionLogChanged();
+        IDictionary<string, object> ConvertToSerializableExpandoObject(int depth = 3);
+        object GetMergeUpdateFields(Type type);
+    }
+}

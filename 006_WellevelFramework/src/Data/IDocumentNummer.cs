@@ -1,0 +1,7 @@
+namespace Wellevel.Framework.Data
+{
+    public interface IDocumentNummer
+    {
+        string DocumentNummer { get; }
+    }
+}

@@ -1,0 +1,10 @@
+namespace Wellevel.Framework.Data
+{
+	public enum PrintHandlerType
+	{
+		NoHandlerFound,
+		MsWordHandler,
+		PdfHandler,
+		ImageHandler
+	}
+}

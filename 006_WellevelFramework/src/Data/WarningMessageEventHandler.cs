@@ -1,0 +1,4 @@
+namespace Wellevel.Framework.Data
+{
+    public delegate void WarningMessageEventHandler(object sender, string warningmessage);
+}

@@ -1,0 +1,11 @@
+namespace Wellevel.Framework.Extensions
+{
+    public enum StringCasingType
+    {
+        Unchanged,
+        Uppercase,
+        Lowercase,
+        CamelCase,
+        Titelcase
+    }
+}

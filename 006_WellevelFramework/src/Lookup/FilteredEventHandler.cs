@@ -1,0 +1,6 @@
+using DevExpress.XtraEditors.Repository;
+
+namespace Wellevel.Framework.Lookup
+{
+    public delegate void FilteredEventHandler(IRepositoryItemExtendedBase sender);
+}

@@ -1,0 +1,4 @@
+namespace Wellevel.Framework.Lookup
+{
+    public delegate void PopupClosedEventHandler(object sender);
+}

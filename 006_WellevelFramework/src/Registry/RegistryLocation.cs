@@ -1,0 +1,8 @@
+namespace Wellevel.Framework.Registry
+{
+    public enum RegistryLocation
+    {
+        CurrentUser,
+        LocalMachine
+    }
+}

@@ -1,0 +1,7 @@
+namespace Wellevel.Framework.Splash
+{
+    public enum SplashScreenCommand
+    {
+        SetProgress
+    }
+}

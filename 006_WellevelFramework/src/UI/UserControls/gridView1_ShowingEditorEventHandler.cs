@@ -1,0 +1,17 @@
+using System;
+using System.ComponentModel;
+using DevExpress.XtraGrid.Views.Grid;
+using DevExpress.XtraEditors;
+using DevExpress.XtraGrid.Columns;
+using DevExpress.XtraGrid;
+
+namespace Wellevel.Framework.UI.UserControls
+{
+    //<summary> 
+    //Represents the method that will handle the ShowingEditor event of <b>gridView1</b>.
+    //</summary> 
+    //<param name="sender"> An System.Object from which the event originates. In Wellevel Framework it will be <b>GridView</b> </param> 
+    //<param name="e">An object that contains the event data.</param> 
+    //<seealso cref="DevExpress.XtraGrid.Views.Grid.GridView"/>
+    public delegate void gridView1_ShowingEditorHandler(object sender, System.ComponentModel.CancelEventArgs e); 
+}

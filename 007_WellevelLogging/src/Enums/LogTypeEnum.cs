@@ -1,0 +1,9 @@
+namespace Wellevel.Logging.Enums
+{
+    public enum LogTypeEnum
+    {
+        Info,
+        Catch,
+        Critical,
+    }
+}

@@ -1,0 +1,7 @@
+namespace Dornera.API.Mail.Connector.Enums
+{
+    public enum ApiMailMessageReciptientType
+    {
+        Bcc, Cc, To
+    }
+}

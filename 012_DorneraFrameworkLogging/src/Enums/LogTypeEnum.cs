@@ -1,0 +1,9 @@
+namespace Dornera.Framework.Logging.Enums
+{
+	public enum LogTypeEnum
+	{
+		Info,
+		Catch,
+		Critical
+	}
+}

@@ -1,0 +1,10 @@
+namespace Dornera.Identity.Authenticator.Enum
+{
+    public enum AuthFlow
+    {
+        ImplicitFlow = 0,
+        ClientCredentialsFlow,
+        ClientCredentialsPasswordFlow,
+        ResourceOwnerPasswordFlow
+    }
+}

@@ -1,0 +1,9 @@
+namespace Dornera.Reporting.CrashInvestigator.Enums
+{
+    public enum CrashHandlerType
+    {
+        Local,
+        Wellevel,
+        Sentry
+    }
+}

@@ -1,0 +1,11 @@
+namespace Dornera.Reporting.CrashInvestigator.Enums
+{
+    public enum LogLevel
+    {
+        Fatal,
+        Error,
+        Warning,
+        Info,
+        Debug,
+    }
+}

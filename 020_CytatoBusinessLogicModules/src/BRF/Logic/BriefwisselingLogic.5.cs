@@ -1,0 +1,254 @@
+using Cytato.BusinessLogic.Vertalingen.Literals;
+using Wellevel.RichEditor.Objects;
+using System;
+using System.Collections;
+using System.Collections.Generic;
+using System.Data;
+using System.Linq;
+using Cytato.Data.Modules.BRF.Data;
+using Cytato.Data.Modules.BRF.Data.Enums;
+using Cytato.Data.Modules.BRF.Data.MergeFields.Interfaces;
+using Cytato.Data.Modules.NAW.Data.Enums;
+
+namespace Cytato.BusinessLogic.Modules.BRF.Logic
+{
+    public partial class BriefwisselingLogic
+    {
+        public TreeListDataModel GenerateGridDataSource(byte type, BriefwisselingTreeType standardBriefwisselingTreeType)
+        {
+            if (_mergeDataCollection == null)
+            {
+                return new TreeListDataModel(null, null);
+            }
+
+            ChangeEmptyComToStandard(standardBriefwisselingTreeType);
+
+            var multiple = _mergeDataCollection.All(l => l.PARENTID > 0);
+
+            _askForPrinter = false;
+
+            _briefwisselingTreeType = type;
+
+            var sourceSelection = new TreeListDataModel(null, null);
+            var printSelection = (TreeListDataModel)null;
+            var emailSelection = (TreeListDataModel)null;
+            var invalidEmailSelection = (TreeListDataModel)null;
+            var aangetektSelection = (TreeListDataModel)null;
+            var faxSelection = (TreeListDataModel)null;
+            var queryableData = _mergeDataCollection.Where<IMergeFieldsGlobal>(l => (type == 0 && !l.COM_EMAILEXCLUSIVELY) || (l.COM_AFDRUK && !l.COM_AANGETEKEND && type == 1));
+            int count = multiple ? queryableData.GroupBy<IMergeFieldsGlobal, int>(l => l.PARENTID).Count<IGrouping<int, IMergeFieldsGlobal>>() : queryableData.Count<IMergeFieldsGlobal>();
+            if (count > 0)
+            {
+                _askForPrinter = true;
+                printSelection = new TreeListDataModel(sourceSelection, (IList)new ArrayList()
+                {
+          (object) BriefwisselingTreeType.PRINT,
+          (object) (count > 0 ? string.Format(Resources.BriefwisselingLogic_GenerateGridDataSource_Afdruk___0__, (object) count) : Resources.BriefwisselingLogic_GenerateGridDataSource_Afdruk),
+          (object) null,
+          (object) null,
+          (object) ""
+                });
+            }
+            if (type == 1 || type == 2)
+            {
+                queryableData = _mergeDataCollection.Where<IMergeFieldsGlobal>(l => l.InValidEmail);
+                count = multiple ? queryableData.GroupBy<IMergeFieldsGlobal, int>(l => l.PARENTID).Count<IGrouping<int, IMergeFieldsGlobal>>() : queryableData.Count<IMergeFieldsGlobal>();
+                if (count > 0)
+                {
+                    _askForPrinter = true;
+                    invalidEmailSelection = new TreeListDataModel(sourceSelection, (IList)new ArrayList()
+            {
+              (object) BriefwisselingTreeType.INVALIDEMAIL,
+              (object) (count > 0 ? string.Format(Resources.BriefwisselingLogic_GenerateGridDataSource_Afdruk___Ongeldig_e_mailadres___0__, (object) count) : Resources.BriefwisselingLogic_GenerateGridDataSource_Afdruk___Ongeldig_emailadres),
+              (object) null,
+              (object) null,
+              (object) ""
+            });
+                }
+
+                var naNodata = _mergeDataCollection.Where<IMergeFieldsGlobal>(l => l.COM_EMAIL && !l.InValidEmail);
+                count = multiple ? naNodata.GroupBy<IMergeFieldsGlobal, int>(l => l.PARENTID).Count<IGrouping<int, IMergeFieldsGlobal>>() : naNodata.Count<IMergeFieldsGlobal>();
+                if (count > 0)
+                {
+                    emailSelection = new TreeListDataModel(sourceSelection, (IList)new ArrayList()
+            {
+              (object) BriefwisselingTreeType.EMAIL,
+              (object) (count > 0 ? string.Format(Resources.BriefwisselingLogic_GenerateGridDataSource_Email___0__, (object) count) : Resources.BriefwisselingLogic_GenerateGridDataSource_Email),
+              (object) null,
+              (object) null,
+              (object) ""
+            });
+                }
+                if (type == 1)
+                {
+                    var sfNodata = _mergeDataCollection.Where<IMergeFieldsGlobal>(l => l.COM_FAX);
+                    count = multiple ? sfNodata.GroupBy<IMergeFieldsGlobal, int>(l => l.PARENTID).Count<IGrouping<int, IMergeFieldsGlobal>>() : sfNodata.Count<IMergeFieldsGlobal>();
+                    if (count > 0)
+                    {
+                        _askForPrinter = true;
+                        faxSelection = new TreeListDataModel(sourceSelection, (IList)new ArrayList()
+            {
+              (object) BriefwisselingTreeType.FAX,
+              (object) (count > 0 ? string.Format(Resources.BriefwisselingLogic_GenerateGridDataSource_Fax___0__, (object) count) : Resources.BriefwisselingLogic_GenerateGridDataSource_Fax),
+              (object) null,
+              (object) null,
+              (object) ""
+            });
+                    }
+
+                    var aaNodata = _mergeDataCollection.Where<IMergeFieldsGlobal>(l => l.COM_AANGETEKEND);
+                    count = multiple ? aaNodata.GroupBy<IMergeFieldsGlobal, int>(l => l.PARENTID).Count<IGrouping<int, IMergeFieldsGlobal>>() : aaNodata.Count<IMergeFieldsGlobal>();
+                    if (count > 0)
+                    {
+                        _askForPrinter = true;
+                        aangetektSelection = new TreeListDataModel(sourceSelection, (IList)new ArrayList()
+            {
+              (object) BriefwisselingTreeType.AANGETEKEND,
+              (object) (count > 0 ? string.Format(Resources.BriefwisselingLogic_GenerateGridDataSource_Aangetekend___0__, (object) count) : Resources.BriefwisselingLogic_GenerateGridDataSource_Aangetekend),
+              (object) null,
+              (object) null,
+              (object) ""
+            });
+                    }
+                }
+            }
+
+            var list = new List<(int, BriefwisselingTreeType, TreeListDataModel)>();
+
+            if (multiple)
+            {
+                foreach ((int parentid, string parentname, bool com_afdruk, bool com_email, bool com_emailexclusively, bool com_aangetekend, bool com_fax) in _mergeDataCollection.Where<IMergeFieldsGlobal>(l => l.PARENTID > 0).OrderBy<IMergeFieldsGlobal, string>(l => l.PARENTNAME).Select(l => ((l.PARENTID, l.PARENTNAME, l.COM_AFDRUK, l.COM_EMAIL, l.COM_EMAILEXCLUSIVELY, l.COM_AANGETEKEND, l.COM_FAX))))
+                {
+                    if ((type == 0 || com_afdruk) && !list.Any(l => l.Item1 == parentid && l.Item2 == BriefwisselingTreeType.PRINT && l.Item2 != BriefwisselingTreeType.AANGETEKEND))
+                    {
+                        if (com_emailexclusively)
+                        {
+                            continue;
+                        }
+                        list.Add((parentid, BriefwisselingTreeType.PRINT, new TreeListDataModel(printSelection, (IList)new ArrayList()
+              {
+                (object) BriefwisselingTreeType.PRINT,
+                (object) parentname,
+                (object) null,
+                (object) Taal.Nederlands,
+                (object) ""
+              })));
+                    }
+                    if (com_email && !list.Any(l => l.Item1 == parentid && l.Item2 == BriefwisselingTreeType.EMAIL))
+                    {
+                        list.Add((parentid, BriefwisselingTreeType.EMAIL, new TreeListDataModel(emailSelection, (IList)new ArrayList()
+            {
+              (object) BriefwisselingTreeType.EMAIL,
+              (object) parentname,
+              (object) null,
+              (object) Taal.Nederlands,
+              (object) ""
+            })));
+                    }
+                    if (com_fax && !list.Any(l => l.Item1 == parentid && l.Item2 == BriefwisselingTreeType.FAX))
+                    {
+                        list.Add((parentid, BriefwisselingTreeType.FAX, new TreeListDataModel(faxSelection, (IList)new ArrayList()
+            {
+              (object) BriefwisselingTreeType.FAX,
+              (object) parentname,
+              (object) null,
+              (object) Taal.Nederlands,
+              (object) ""
+            })));
+                    }
+                    if (com_aangetekend && !list.Any(l => l.Item1 == parentid && l.Item2 == BriefwisselingTreeType.AANGETEKEND))
+                    {
+                        list.Add((parentid, BriefwisselingTreeType.AANGETEKEND, new TreeListDataModel(aangetektSelection, (IList)new ArrayList()
+            {
+              (object) BriefwisselingTreeType.AANGETEKEND,
+              (object) parentname,
+              (object) null,
+              (object) Taal.Nederlands,
+              (object) ""
+            })));
+                    }
+                }
+            }
+
+            foreach (IMergeFieldsGlobalData mergeFieldsGlobal in (IEnumerable)_mergeDataCollection.Cast<IMergeFieldsGlobalData>().OrderBy<IMergeFieldsGlobalData, string>(l => l.SortField))
+            {
+                char ch = mergeFieldsGlobal.TaalObject == Taal.Nederlands ? 'N' : (mergeFieldsGlobal.TaalObject == Taal.Frans ? 'F' : (mergeFieldsGlobal.TaalObject == Taal.Engels ? 'E' : 'D'));
+                if (type == 0 || (mergeFieldsGlobal.COM_AFDRUK && !mergeFieldsGlobal.COM_AANGETEKEND))
+                {
+                    if (mergeFieldsGlobal.COM_EMAILEXCLUSIVELY)
+                    {
+                        continue;
+                    }
+                    new TreeListDataModel(mergeFieldsGlobal.PARENTID == 0 ? printSelection : list.Where<(int, BriefwisselingTreeType, TreeListDataModel)>(l => l.Item1 == mergeFieldsGlobal.PARENTID && l.Item2 == BriefwisselingTreeType.PRINT).Select<(int, BriefwisselingTreeType, TreeListDataModel), TreeListDataModel>(l => l.Item3).FirstOrDefault<TreeListDataModel>(), (IList)new ArrayList()
+          {
+            (object) BriefwisselingTreeType.PRINT,
+            (object) (_briefwisselingSettings.VolgensTaal ? string.Format("{0} ({1})", (object) mergeFieldsGlobal.NAAM1, (object) ch) : mergeFieldsGlobal.NAAM1),
+            (object) mergeFieldsGlobal,
+            (object) mergeFieldsGlobal.TAAL,
+            (object) ""
+          });
+                }
+                if (mergeFieldsGlobal.InValidEmail && invalidEmailSelection != null)
+                {
+                    new TreeListDataModel(invalidEmailSelection, (IList)new ArrayList()
+          {
+            (object) BriefwisselingTreeType.INVALIDEMAIL,
+            (object) (_briefwisselingSettings.VolgensTaal ? string.Format("{0} ({1})", (object) mergeFieldsGlobal.NAAM1, (object) ch) : mergeFieldsGlobal.NAAM1),
+            (object) mergeFieldsGlobal,
+            (object) mergeFieldsGlobal.TAAL,
+            (object) ""
+          });
+                }
+                if (mergeFieldsGlobal.COM_EMAIL && !mergeFieldsGlobal.InValidEmail && emailSelection != null)
+                {
+                    TreeListDataModel treeListDataModel = new TreeListDataModel(mergeFieldsGlobal.PARENTID == 0 ? emailSelection : list.Where<(int, BriefwisselingTreeType, TreeListDataModel)>(l => l.Item1 == mergeFieldsGlobal.PARENTID && l.Item2 == BriefwisselingTreeType.EMAIL).Select<(int, BriefwisselingTreeType, TreeListDataModel), TreeListDataModel>(l => l.Item3).FirstOrDefault<TreeListDataModel>(), (IList)new ArrayList()
+          {
+            (object) BriefwisselingTreeType.EMAIL,
+            (object) (_briefwisselingSettings.VolgensTaal ? string.Format("{0} ({1})", (object) mergeFieldsGlobal.NAAM1, (object) ch) : mergeFieldsGlobal.NAAM1),
+            (object) mergeFieldsGlobal,
+            (object) mergeFieldsGlobal.TAAL,
+            (object) ""
+          });
+                    IMergeFieldsMailCopies mergeFieldsMailCopies = mergeFieldsGlobal as IMergeFieldsMailCopies;
+                    if (mergeFieldsMailCopies != null)
+                    {
+                        foreach (BriefwisselingMailCopy mailCopy in mergeFieldsMailCopies.MailCopies)
+                        {
+                            new TreeListDataModel(treeListDataModel, (IList)new ArrayList()
+              {
+                (object) BriefwisselingTreeType.MAILCOPY,
+                (object) mailCopy.Naam,
+                (object) mailCopy,
+                (object) mergeFieldsGlobal.TAAL,
+                (object) mailCopy.Email
+              });
+                        }
+                    }
+                }
+                if (type != 2 && mergeFieldsGlobal.COM_AANGETEKEND && aangetektSelection != null)
+                {
+                    new TreeListDataModel(aangetektSelection, (IList)new ArrayList()
+          {
+            (object) BriefwisselingTreeType.AANGETEKEND,
+            (object) (_briefwisselingSettings.VolgensTaal ? string.Format("{0} ({1})", (object) mergeFieldsGlobal.NAAM1, (object) ch) : mergeFieldsGlobal.NAAM1),
+            (object) mergeFieldsGlobal,
+            (object) mergeFieldsGlobal.TAAL,
+            (object) ""
+          });
+                }
+                if (type != 2 && mergeFieldsGlobal.COM_FAX && faxSelection != null)
+                {
+                    new TreeListDataModel(faxSelection, (IList)new ArrayList()
+          {
+            (object) BriefwisselingTreeType.FAX,
+            (object) (_briefwisselingSettings.VolgensTaal ? string.Format("{0} ({1})", (object) mergeFieldsGlobal.NAAM1, (object) ch) : mergeFieldsGlobal.NAAM1),
+            (object) mergeFieldsGlobal,
+            (object) mergeFieldsGlobal.TAAL,
+            (object) ""
+          });
+                }
+            }
+            return sourceSelection;
+        }
+    }
+}

@@ -1,0 +1,10 @@
+using Cytato.Data.Global;
+using Cytato.Data.Modules.SYS.Data;
+
+namespace Cytato.BusinessLogic.Modules.SYS.Logic
+{
+    public class RekeningLogic : LogicBase
+    {
+        
+    }
+}

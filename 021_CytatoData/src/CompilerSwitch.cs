@@ -1,0 +1,6 @@
+namespace Cytato.Data
+{
+    public class CompilerSwitch
+    {
+    }
+}

@@ -1,0 +1,37 @@
+namespace Cytato.Data.Modules.BOE.Data.Enums
+{
+    public enum ProbleemJournaalType
+    {
+        DefaultP,
+        Rekening_Klant_Niet_Gedefineerd_Bij_Standaardrekeningen,
+        Rekening_KlantReservefonds_Niet_Gedefineerd_Bij_Standaardrekeningen,
+        Rekening_KlantWerkkapitaal_Niet_Gedefineerd_Bij_Standaardrekeningen,
+        Rekening_KlantKost_Niet_Gedefineerd_Bij_Standaardrekeningen,
+        Rekeningen_KlantAfrekening_Niet_Gedefineerd_Bij_Standaardrekeningen,
+        Rekening_Leverancier_Niet_Gedefineerd_Bij_Standaardrekeningen,
+        Rekening_VoorschotLeverancier_Niet_Gedefineerd_Bij_Standaardrekeningen,
+        Rekening_VoorschotKlant_Niet_Gedefineerd_Bij_Standaardrekeningen,
+        Debet_Verschillend_Credit,
+        Geen_Provisie_Aanwezig,
+        Geen_Leverancier_Aanwezig_In_Aankoopfactuur,
+        Geen_Leverancier_Aanwezig_In_Bankdetail,
+        Geen_Leverancier_Aanwezig_In_Journaal,
+        Geen_Aankoopfactuur_Aanwezig,
+        Geen_Privatiefklant_Aanwezig_In_Provisiedetail,
+        Geen_Voorschot_Aanwezig_In_ManueleBewegingDetail,
+        Geen_Bankdetail_Aanwezig_In_ManueleBewegingDetail_Voorschot,
+        Geen_Leverancier_Aanwezig_In_ManueleBewegingDetail_Voorschot_BankDetail,
+        Geen_Leverancier_Aanwezig_In_ManueleBewegingDetail_Aankoopfactuur,
+        BankDetail_PrivatiefKlant_IsNull,
+        Geen_Klant_Aanwezig_In_Journaal,
+        Rekening_Geldbeweging_Niet_Gedefineerd_Bij_Standaardrekeningen,
+        Geen_Rekening_Ingevuld_Bij_Provisie,
+        Geen_Boekhoudkundige_Rekening_Aanwezig_Voor_Bankrekening,
+        Rekening_Huurder_Niet_Gedefineerd_Bij_Standaardrekeningen,
+        Rekening_Eigenaar_Niet_Gedefineerd_Bij_Standaardrekeningen,
+        Rekening_Derde_Niet_Gedefineerd_Bij_Standaardrekeningen,
+        Geen_Boekingsrekening_Ingevuld_Bij_Bankrekening,
+        Geen_Rekening_Ingevuld_Bij_Standaard_Kostprijsfactor,
+        Geen_Boekjaar_Gedefinieerd
+    }
+}

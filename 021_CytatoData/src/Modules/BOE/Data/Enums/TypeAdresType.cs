@@ -1,0 +1,12 @@
+namespace Cytato.Data.Modules.BOE.Data.Enums
+{
+    using System.ComponentModel;
+
+    public enum TypeAdresType
+    {
+        [Description("Algemeen adres")]
+        Standaard,
+        [Description("Communicatie adres")]
+        Communicatie
+    }
+}

@@ -1,0 +1,10 @@
+namespace Cytato.Data.Modules.BOE.Data.Enums
+{
+    public enum VoorschotAfdruk
+    {
+        Huurder,
+        Eigenaar,
+        Derde,
+        Leverancier
+    }
+}

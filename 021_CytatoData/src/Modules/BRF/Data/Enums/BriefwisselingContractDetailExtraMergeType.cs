@@ -1,0 +1,7 @@
+namespace Cytato.Data.Modules.BRF.Data.Enums
+{
+    public enum BriefwisselingContractDetailExtraMergeType
+    {
+        Kostprijsfactor
+    }
+}

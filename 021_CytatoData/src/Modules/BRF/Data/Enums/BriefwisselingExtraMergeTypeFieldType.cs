@@ -1,0 +1,20 @@
+namespace Cytato.Data.Modules.BRF.Data.Enums
+{
+    using System.ComponentModel;
+
+    public enum BriefwisselingExtraMergeTypeFieldType
+    {
+        OmschrijvingN,
+        OmschrijvingF,
+        OmschrijvingD,
+        OmschrijvingE,
+        OpmerkingN,
+        OpmerkingF,
+        OpmerkingD,
+        OpmerkingE,
+        Bedrag,
+        [Description("Interne code")]
+        InterneCode,
+        Aantal
+    }
+}

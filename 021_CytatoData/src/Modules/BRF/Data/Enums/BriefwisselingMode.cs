@@ -1,0 +1,8 @@
+namespace Cytato.Data.Modules.BRF.Data.Enums
+{
+    public enum BriefwisselingMode
+    {
+        Communication,
+        PreviewAndPrint
+    }
+}

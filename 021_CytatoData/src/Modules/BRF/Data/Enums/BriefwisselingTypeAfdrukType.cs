@@ -1,0 +1,12 @@
+namespace Cytato.Data.Modules.BRF.Data.Enums
+{
+    using System.ComponentModel;
+
+    public enum BriefwisselingTypeAfdrukType
+    {
+        [Description("Documenten apart afdrukken")]
+        DocumentenApartAfdrukken,
+        [Description("In één document afdrukken")]
+        SamenAfdrukken
+    }
+}

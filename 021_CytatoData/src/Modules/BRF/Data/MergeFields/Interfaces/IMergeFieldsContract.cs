@@ -1,0 +1,7 @@
+namespace Cytato.Data.Modules.BRF.Data.MergeFields.Interfaces
+{
+    public interface IMergeFieldsContract
+    {
+        string CONTRACTBETAALD { get; set; }
+    }
+}

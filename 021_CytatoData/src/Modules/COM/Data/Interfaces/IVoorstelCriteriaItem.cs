@@ -1,0 +1,8 @@
+namespace Cytato.Data.Modules.COM.Data.Interfaces
+{
+    public interface IVoorstelCriteriaItem
+    {
+        string DisplayCode { get; }
+        string Tooltip { get; }   
+    }
+}

@@ -1,0 +1,10 @@
+namespace Cytato.Data.Modules.DOC.Data.Enums
+{
+	public enum DocumentHandlerHandlingType
+	{
+		Delete = 0,
+		Print,
+		Save,
+		Email,
+	}
+}

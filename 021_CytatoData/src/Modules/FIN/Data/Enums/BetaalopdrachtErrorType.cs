@@ -1,0 +1,9 @@
+namespace Cytato.Data.Modules.FIN.Data.Enums
+{
+	public enum BetaalopdrachtErrorType
+	{
+		BetaalbestandWegschrijven = 0,
+        AanmakenBetaalopdracht,
+        AanmakenBetaalbestand,
+    }
+}

@@ -1,0 +1,10 @@
+namespace Cytato.Data.Modules.FIN.Data.Enums
+{
+	public enum BetaalopdrachtToegangType
+	{
+		Alle = 0,
+		GoedTeKeuren,
+		TeVerzenden,
+		AfTeBoeken
+	}
+}

@@ -1,0 +1,13 @@
+using System;
+
+namespace Cytato.Data.Modules.HOP.Data.Enums
+{
+	[Flags]
+	public enum OpdrachtEmailKantoorType
+	{
+		Gebouwkantoor = 1 << 1,
+		Hoofdkantoor = 1 << 2,
+		Creatiegebruiker = 1 << 3,
+		Planningsgebruiker = 1 << 4,
+	}
+}

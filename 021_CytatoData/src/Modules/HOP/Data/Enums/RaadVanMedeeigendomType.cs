@@ -1,0 +1,12 @@
+using System;
+
+namespace Cytato.Data.Modules.HOP.Data.Enums
+{
+	[Flags]
+	public enum RaadVanMedeeigendomType
+	{
+		Voorzitter = 1 << 1,
+		Bijzitter = 1 << 2,
+		Rekencommissaris = 1 << 3,
+	}
+}

@@ -1,0 +1,8 @@
+namespace Cytato.Data.Modules.HOP.Data.Enums
+{
+	public enum SleutelBarcodeType
+	{
+		Sleutelbarcode = 0,
+		Sleutelnummer = 1
+	}
+}

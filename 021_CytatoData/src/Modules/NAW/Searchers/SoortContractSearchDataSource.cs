@@ -1,0 +1,24 @@
+using Wellevel.Framework.SearchDatasource;
+using Cytato.Data.Modules.NAW.Data;
+using System.Linq;
+
+namespace Cytato.Data.Modules.NAW.Searchers
+{
+    public class SoortContractSearchDataSource : SearchDataSource<SoortContract>
+    {
+        public override IQueryable DataSource()
+        {
+            var result = from r in Query
+                         select new
+                         {
+                             r.ID,
+                             r.Omschrijving,
+                             r.OmschrijvingF,
+                             r.OmschrijvingE,
+                             r.OmschrijvingD,
+                         };
+
+            return result;
+        }
+    }
+}

@@ -1,0 +1,4 @@
+namespace Cytato.Data.Modules.PRJ.Data
+{
+    public delegate void WettelijkVerlofChangedEventHandler(object sender);
+}

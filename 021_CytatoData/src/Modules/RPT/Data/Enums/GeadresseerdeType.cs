@@ -1,0 +1,10 @@
+using DevExpress.Xpo;
+
+namespace Cytato.Data.Modules.RPT.Data.Enums
+{
+    public enum GeadresseerdeType
+    {
+        Klant,
+        Leverancier
+    }
+}

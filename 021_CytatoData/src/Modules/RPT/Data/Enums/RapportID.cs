@@ -1,0 +1,122 @@
+using DevExpress.Xpo;
+using System;
+
+namespace Cytato.Data.Modules.RPT.Data.Enums
+{
+    public enum RapportID
+    {
+        KLANLIJST
+        , LEVLIJST
+        , GEBLIJST
+        , GEBSLEUT
+        , GEBREKEN
+        , VERZEKER
+        , VERSLEUT
+        , PROVLIJST
+        , PRODAGBOEK
+        , AANDAGBOEK
+        , FINDAGBOEK
+        , MANDAGBOEK
+        , GROOTBOEK
+        , KLANETIKE
+        , LEVETIKE
+        , WERKKAPNOR
+        , WERKKAPDET
+        , RESERVENOR
+        , RESERVEDET
+        , RESWERKNOR
+        , RESWERKDET
+        , AFREKFACT
+        , AFREKSLEUT
+        , PSBALANS
+        , CUMBALANS
+        , PRIBALANS
+        , EIGBALANS
+        , EIGRC
+        , LEVBALANS
+        , LEVRC
+        , TECHFICH
+        , AFREKINDI
+        , AFREKINDIDET,
+        [Obsolete("Gebruik ACTIEFPASSIEF")]
+        APBALANS
+        , RESULTREK
+        , OPENBALANS
+        , AANWEZIGLST
+        , AFREKGEGR
+        , LIJSTSLEUTELS
+        , BARCODES
+        , ZICHTREKENING
+        , AANKOOPFACT
+        , SALDIBALANS
+        , LIQUIDITEIT
+        , BETAALOPDRACHT
+        , ACTIEFPASSIEF
+        , ZICHTREKENINGDETAIL
+        , TEBETALENAANKOOPFACT
+        , MB
+        , F208BC
+        , VERGELIJKPER
+        , TELLERVERT
+        , TELLERHORZ
+        , TEBETALENPROVISIES
+        , DAGAFSCHRIFT
+        , AFRGEGVOORBLD
+        , GEBTECHFICH
+        , PRITECHFICH
+        , TECHFICHAANVRAAG
+        , TECHFICHREGISTRATIE
+        , PRIVATIEF
+        , ONDERHOUDSCONTRACT
+        , BUDGETTERING
+        , TEBETALENRAPPELS
+        , CONTROLECOMMUNICATIE
+        , LIJSTRAPPELS
+        , GEBLIJSTBIV
+        , STANDAARDREKENINGSTELSEL
+        , VERWIJLINTRESTEN
+        , VERGELIJKENBESTEK
+        , OPDRACHTEN
+        , SLEUTELBON
+        , VERGADERINGEN
+        , UITLENINGEN
+        , OPVOLGINGEN
+        , IMPORTAANKOOPFACT
+        , HUUTECHFICH
+        , HUUREENHEDEN
+        , HUUREENHEDENFICHE
+        , KOSTEN
+        , TEBETALENKOSTEN
+        , BETALINGEN
+        , VOORSCHOTTEN
+        , DAGBOEK
+        , BALANS
+        , RC
+        , TEBETALENVOORSCHOTTENTEBETALEN
+        , ONBETAALDECONTRACTEN
+        , VERVALLENWAARBORG
+        , AFREKENINGHUURDEREIGENAAR
+        , GROOTBOEKINDIVIDUEEL
+        , JOURNAAL
+        , TEBETALENVOORSCHOTTEN
+        , LEEGSTAND
+        , OPENSTAANDEKOST
+        , COMFORTEN
+        , LIGGINGEN
+        , SOORTEN
+        , STEMGEDRAG
+        , HUUREENHEDENVRIJ
+        , MANDAATPERIODEHUUREENHEID
+        , NIS
+        , WES
+        , ANNULATIEVERZEKERING
+        , VERZEKERING
+        , OPTIES
+        , GEANNULEERDE
+        , BESTEK
+        , PERIODES
+        , NIETAFGEREKENDHUURDEREIGENAAR
+        , GEBLOKKEERDEWAARBORGEN
+        , CONTRACT
+    }
+}

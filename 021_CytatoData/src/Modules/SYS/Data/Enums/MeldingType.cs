@@ -1,0 +1,8 @@
+namespace Cytato.Data.Modules.SYS.Data.Enums
+{
+    public enum MeldingType
+    {
+        Info,
+        Warning
+    }
+}

@@ -1,0 +1,9 @@
+namespace Cytato.Data.Modules.SYS.Data.Enums
+{
+    public enum ToolbarLocatieType
+    {
+        Boven,
+        Onder,
+        Verbeg,
+    }
+}

@@ -1,0 +1,11 @@
+using DevExpress.Xpo;
+
+namespace Cytato.Data.Modules.SYS.Data.Enums
+{
+    public enum TreeviewDisplayMode
+    {
+        ShowNoCheckboxes,
+        ShowAllCheckboxes,
+        ShowArtikelCheckboxes,
+    }
+}

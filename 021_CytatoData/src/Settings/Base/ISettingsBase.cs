@@ -1,0 +1,7 @@
+namespace Cytato.Data.Settings.Base
+{
+    public interface ISettingsBase
+    {
+        void Save();
+    }
+}

@@ -1,0 +1,6 @@
+using System;
+
+namespace Cytato.Data.Settings.Base
+{
+    public delegate void PropertyChangedEventHandler(Object sender);
+}

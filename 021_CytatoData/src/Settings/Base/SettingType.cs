@@ -1,0 +1,10 @@
+namespace Cytato.Data.Settings.Base
+{
+    public enum SettingType
+    {
+        Application,
+        Firma,
+        User,
+        Configurationfile
+    }
+}

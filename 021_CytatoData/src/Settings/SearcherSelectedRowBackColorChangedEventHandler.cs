@@ -1,0 +1,7 @@
+using System;
+using System.Drawing;
+
+namespace Cytato.Data.Settings
+{
+    public delegate void SearcherSelectedRowBackColorChangedEventHandler(Object sender, Color color);
+}

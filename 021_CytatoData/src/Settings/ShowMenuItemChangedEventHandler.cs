@@ -1,0 +1,6 @@
+using System;
+
+namespace Cytato.Data.Settings
+{
+    public delegate void ShowMenuItemChangedEventHandler(Object sender);
+}

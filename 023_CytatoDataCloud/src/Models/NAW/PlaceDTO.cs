@@ -1,0 +1,15 @@
+namespace Cytato.Data.Cloud.Models.NAW
+{
+    public class PlaceDTO : GlobalDTO
+    {
+        public string DescriptionDutch { get; set; }
+
+        public string DescriptionFrench { get; set; }
+
+        public string DescriptionGerman { get; set; }
+
+        public string DescriptionEnglish { get; set; }
+
+        public int Order { get; set; }
+    }
+}

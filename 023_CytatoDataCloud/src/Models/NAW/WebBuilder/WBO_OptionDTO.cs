@@ -1,0 +1,42 @@
+using DevExpress.Xpo;
+using Cytato.Data.Cloud.Classes;
+using Cytato.Data.Cloud.ExpReporting.Classes;
+using Cytato.Data.Cloud.TransferModification.Classes;
+using Cytato.Data.Cloud.Services;
+using Cytato.Data.Cloud.Enums;
+using Cytato.Data.Cloud.Resources;
+using Cytato.Data.Cloud.Interfaces;
+using Cytato.Data.Cloud.Helpers;
+
+namespace Cytato.Data.Cloud.Models.NAW.WebBuilder
+{
+	public class WBO_OptionDTO : GlobalDTO
+    {
+		public int Code { get; set; }
+		public string DescriptionDutch { get; set; }
+		public string DescriptionFrench { get; set; }
+		public string DescriptionGerman { get; set; }
+		public string DescriptionEnglish { get; set; }
+		public string ExportCode { get; set; }
+		public bool ShowCatalog { get; set; }
+
+		public WBO_OptionDTO() { }
+
+		public WBO_OptionDTO(OptionDTO dto) : base(dto)
+		{ 
+			if (dto == null) 
+				return;
+
+			int code;
+			int.TryParse(dto.Code, out code);
+
+			Code = code;
+			DescriptionDutch = dto.DescriptionDutch;
+			DescriptionFrench = dto.DescriptionFrench;
+			DescriptionGerman = dto.DescriptionGerman;
+			DescriptionEnglish = dto.DescriptionEnglish;
+			ExportCode = dto.ExportCode;
+			ShowCatalog = dto.ShowCatalog;
+		} 
+	}
+}

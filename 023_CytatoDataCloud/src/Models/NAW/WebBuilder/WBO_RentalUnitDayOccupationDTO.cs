@@ -1,0 +1,31 @@
+using DevExpress.Xpo;
+using Cytato.Data.Cloud.Classes;
+using Cytato.Data.Cloud.ExpReporting.Classes;
+using Cytato.Data.Cloud.TransferModification.Classes;
+using Cytato.Data.Cloud.Services;
+using Cytato.Data.Cloud.Enums;
+using Cytato.Data.Cloud.Resources;
+using Microsoft.AspNetCore.Mvc;
+using Cytato.Data.Cloud.Interfaces;
+using Cytato.Data.Cloud.Helpers;
+
+namespace Cytato.Data.Cloud.Models.NAW.WebBuilder
+{
+	public class WBO_RentalUnitDayOccupationDTO : GlobalDTO
+    {
+		public int RentalUnitNumber { get; set; }
+		public int Year { get; set; }
+	    public string Month01 { get; set; }
+	    public string Month02 { get; set; }
+	    public string Month03 { get; set; }
+	    public string Month04 { get; set; }
+	    public string Month05 { get; set; }
+	    public string Month06 { get; set; }
+	    public string Month07 { get; set; }
+	    public string Month08 { get; set; }
+	    public string Month09 { get; set; }
+	    public string Month10 { get; set; }
+	    public string Month11 { get; set; }
+	    public string Month12 { get; set; }
+    }
+}

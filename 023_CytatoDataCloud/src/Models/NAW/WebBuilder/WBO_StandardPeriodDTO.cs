@@ -1,0 +1,39 @@
+using System;
+using DevExpress.Xpo;
+using Cytato.Data.Cloud.Classes;
+using Cytato.Data.Cloud.ExpReporting.Classes;
+using Cytato.Data.Cloud.TransferModification.Classes;
+using Cytato.Data.Cloud.Services;
+using Cytato.Data.Cloud.Enums;
+using Cytato.Data.Cloud.Resources;
+using Cytato.Data.Cloud.Interfaces;
+using Cytato.Data.Cloud.Helpers;
+
+namespace Cytato.Data.Cloud.Models.NAW.WebBuilder
+{
+	public class WBO_StandardPeriodDTO : GlobalDTO, ICloudMap
+    {
+		public string Prefix { get; set; }
+		public int Year { get; set; }
+		public int Number { get; set; }
+        public DateTime BeginDateTime { get; set; }
+        public DateTime EndDateTime { get; set; }
+		public string DescriptionDutch { get; set; }
+		public string DescriptionFrench { get; set; }
+		public string DescriptionGerman { get; set; }
+		public string DescriptionEnglish { get; set; }
+		public int AvailableOnline { get; set; }
+		public DateTime AvailableOnlineAt { get; set; }
+
+		public WBO_StandardPeriodDTO() { }
+
+		public WBO_StandardPeriodDTO(StandardPeriodDTO dto) : base(dto)
+		{
+			if (dto == null)
+				return;
+
+			BeginDateTime = dto.BeginDateTime;
+			EndDateTime = dto.EndDateTime;
+		} 
+	}
+}

@@ -1,0 +1,6 @@
+namespace Cytato.Data.Cloud.Models.SYS
+{
+    public class CustomApiDataDTO : GlobalDTO
+    {
+    }
+}

@@ -1,0 +1,6 @@
+namespace Cytato.Generic
+{
+    public class CompilerSwitch
+    {
+    }
+}

@@ -1,0 +1,7 @@
+namespace Cytato.Generic.Controllers
+{
+    public interface ISearchInfo
+    {
+        object ID { get; set; }
+    }
+}

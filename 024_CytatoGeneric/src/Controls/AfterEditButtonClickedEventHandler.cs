@@ -1,0 +1,4 @@
+namespace Cytato.Generic.Controls
+{
+    public delegate void AfterEditButtonClickedEventHandler(object sender, int recid);
+}

@@ -1,0 +1,6 @@
+using Wellevel.Framework.Data;
+
+namespace Cytato.Generic.Controls
+{
+    public delegate void AppointmentInserted1EventHandler(object sender, ICustomXPObject iCustomXpObject);
+}

@@ -1,0 +1,6 @@
+using DevExpress.XtraVerticalGrid.Rows;
+
+namespace Cytato.Generic.Controls
+{
+    public delegate void ButtonClickEventHandler(object sender, EditorRow row);
+}

@@ -1,0 +1,6 @@
+using DevExpress.XtraVerticalGrid.Rows;
+
+namespace Cytato.Generic.Controls
+{
+    public delegate void CellValueDoubleClickEventHandler(object sender, EditorRow row);
+}

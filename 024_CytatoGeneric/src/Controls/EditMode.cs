@@ -1,0 +1,9 @@
+namespace Cytato.Generic.Controls
+{
+    public enum EditMode
+    {
+        Internal,
+        External,
+        ExternalNonModal
+    }
+}

@@ -1,0 +1,6 @@
+using DevExpress.XtraVerticalGrid.Rows;
+
+namespace Cytato.Generic.Controls
+{
+    public delegate void EditValueClearedEventHandler(object sender, EditorRow row);
+}

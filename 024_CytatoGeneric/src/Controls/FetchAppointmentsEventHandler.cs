@@ -1,0 +1,6 @@
+using DevExpress.Data.Filtering;
+
+namespace Cytato.Generic.Controls
+{
+    public delegate void FetchAppointmentsEventHandler(object sender, CriteriaOperator criteria);
+}

@@ -1,0 +1,4 @@
+namespace Cytato.Generic.Controls.Filters
+{
+    public delegate void BookingCriteriaApplyFilterEventHandler();
+}

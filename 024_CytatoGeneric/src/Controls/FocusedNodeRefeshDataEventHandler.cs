@@ -1,0 +1,6 @@
+using DevExpress.XtraTreeList.Nodes;
+
+namespace Cytato.Generic.Controls
+{
+    public delegate void FocusedNodeRefeshDataEventHandler(TreeListNode node);
+}

@@ -1,0 +1,6 @@
+using DevExpress.XtraVerticalGrid.Events;
+
+namespace Cytato.Generic.Controls
+{
+    public delegate void FocusedRowChangedEventHandler(object sender, FocusedRowChangedEventArgs e);
+}

@@ -1,0 +1,4 @@
+namespace Cytato.Generic.Controls
+{
+    public delegate void FocusedRowChangedGridEventHandler(object sender,int focusedRowHandle);
+}

@@ -1,0 +1,6 @@
+using DevExpress.XtraEditors.Controls;
+
+namespace Cytato.Generic.Controls
+{
+    public delegate void GetItemEnabledEventHandler(object sender, GetCheckedComboBoxItemEnabledEventArgs e);
+}

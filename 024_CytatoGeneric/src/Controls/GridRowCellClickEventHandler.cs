@@ -1,0 +1,6 @@
+using DevExpress.XtraGrid.Views.Grid;
+
+namespace Cytato.Generic.Controls
+{
+    public delegate void GridRowCellClickEventHandler(object sender, RowCellClickEventArgs e);
+}

@@ -1,0 +1,6 @@
+using Cytato.Generic.Forms;
+
+namespace Cytato.Generic.Controls
+{
+    public delegate void InsertClickedEventHandler(object sender, CommandCompletedEventArgs args);
+}

@@ -1,0 +1,6 @@
+using Wellevel.Framework.Lookup;
+
+namespace Cytato.Generic.Controls
+{
+    public delegate void LookupEditCreatedEventHandler(IRepositoryItemExtendedBase sender);
+}

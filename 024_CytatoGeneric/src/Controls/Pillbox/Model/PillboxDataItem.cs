@@ -1,0 +1,9 @@
+namespace Cytato.Generic.Controls.Pillbox.Model
+{
+    public class PillboxDataItem
+    {
+        public int ID { get; set; }
+
+        public string Name { get; set; }
+    }
+}

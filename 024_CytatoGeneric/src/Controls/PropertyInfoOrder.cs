@@ -1,0 +1,11 @@
+using System.Reflection;
+
+namespace Cytato.Generic.Controls
+{
+    public class PropertyInfoOrder
+    {
+        public int Order { get; set; }
+
+        public PropertyInfo PropertyInfo { get; set; }
+    }
+}

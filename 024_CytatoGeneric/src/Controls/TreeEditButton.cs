@@ -1,0 +1,7 @@
+namespace Cytato.Generic.Controls
+{
+    public enum TreeEditButton
+    {
+        AddRootItem, AddItem, EditItem, DeleteItem, SelectItem
+    }
+}

@@ -1,0 +1,4 @@
+namespace Cytato.Generic.Controls
+{
+    public delegate void ValidationErrorEventHandler(object sender, string errorstring);
+}

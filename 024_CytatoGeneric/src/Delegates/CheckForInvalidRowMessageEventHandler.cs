@@ -1,0 +1,4 @@
+namespace Cytato.Generic.Delegates
+{
+    public delegate void CheckForInvalidRowMessageEventHandler(object sender);
+}

@@ -1,0 +1,7 @@
+namespace Cytato.Generic.DesignerExtensions
+{
+    public interface IClsGuid
+    {
+        string ClsGuid { get; set; }
+    }
+}

@@ -1,0 +1,6 @@
+using DevExpress.XtraGrid.Views.Base;
+
+namespace Cytato.Generic.Forms
+{
+    public delegate void CustomColumnDisplayTextEventHandler(object sender, CustomColumnDisplayTextEventArgs e);
+}

@@ -1,0 +1,6 @@
+using DevExpress.XtraGrid.Columns;
+
+namespace Cytato.Generic.Forms
+{
+    public delegate bool DoubleClickHandler(object sender, GridColumn gridColumn);
+}

@@ -1,0 +1,4 @@
+namespace Cytato.Generic.Forms
+{
+    public delegate void PrintClickedEventHandler(object sender);
+}

@@ -1,0 +1,5 @@
+namespace Cytato.Generic.Forms
+{
+    public delegate void UserFunctionHandler(object sender);
+    public delegate object UserFunctionHandler1(object sender);
+}

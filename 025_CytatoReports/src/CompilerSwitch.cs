@@ -1,0 +1,6 @@
+namespace Cytato.Reports
+{
+    public class CompilerSwitch
+    {
+    }
+}
