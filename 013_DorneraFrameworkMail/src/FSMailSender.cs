@@ -49,12 +49,12 @@ namespace Dornera.Framework.Mail
         {
             const string clientAudience = "auth.service.example";
 
-            if (!TokenStore.Tokens.Any(t => t.Key.Equals(clientAudience) && (t.Value.Expire > System.DateTime.Now)))
+            if (!TokenStore.Tokens.Any(t => t.Key.Equals(clientAudience) && (t.Value.accessTokenExpiration > System.DateTime.Now)))
             {
                 await (RefreshAuth?.Invoke() ?? Task.CompletedTask);
             }
 
-            return TokenStore.Tokens.FirstOrDefault(t => t.Key.Equals(clientAudience) && (t.Value.Expire > System.DateTime.Now)).Value.AccessToken;
+            return TokenStore.Tokens.FirstOrDefault(t => t.Key.Equals(clientAudience) && (t.Value.accessTokenExpiration > System.DateTime.Now)).Value.accessToken;
         }
         public void LoadSettings(MailSenderSettings settings)
         {

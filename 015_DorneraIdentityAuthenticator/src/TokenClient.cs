@@ -21,6 +21,16 @@ namespace Dornera.Identity.Authenticator
         {
         }
 
+        public virtual void DeleteStoredTokens()
+        {
+        }
+
+        public virtual Task<TokenResponse> HandleLoginAsync(string audience, string scopes = null, object parentForm = null, string title = null,
+            string helpText = null)
+        {
+            return Task.FromResult<TokenResponse>(null);
+        }
+
         public virtual void StoreToken(string audience, RefreshTokenResponse tokenResponse)
         {
             StoreToken(audience, new TokenResponse

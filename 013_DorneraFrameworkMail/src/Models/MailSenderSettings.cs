@@ -11,6 +11,7 @@ namespace Dornera.Framework.Mail.Models
         public string BccEmail { get; set; }
         public int RetryCountOnFail { get; set; }
         public int TimeoutAmount { get; set; }
+        public string MailApiUrl { get; set; } = "https://message-api.service.example/api/v1/";
 
 
         public string SmtpServer { get; set; }

@@ -86,7 +86,7 @@ namespace Dornera.Framework.Mail.Senders
                 return;
             }
 
-            _mailApiConnector = new FSMailApiConnector(new Uri("https://message-api.service.example/api/v1/"), settings.CustomerGuid);
+            _mailApiConnector = new FSMailApiConnector(new Uri(settings.MailApiUrl), settings.CustomerGuid);
 
             FromEmail = settings.FromEmail;
             FromName = settings.FromName;

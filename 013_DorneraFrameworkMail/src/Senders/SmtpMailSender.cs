@@ -69,7 +69,7 @@ namespace Dornera.Framework.Mail.Senders
             bool onlyErrors = false,
             string accessTokenForAuthorization = null )
         {
-            return null;
+            return Task.FromResult(new MailSenderResult());
         }
         public void LoadSettings(MailSenderSettings settings)
         {

@@ -5,6 +5,8 @@ namespace Dornera.Identity.Authenticator.Enum
         ImplicitFlow = 0,
         ClientCredentialsFlow,
         ClientCredentialsPasswordFlow,
-        ResourceOwnerPasswordFlow
+        ResourceOwnerPasswordFlow,
+        Default = ImplicitFlow,
+        Silent = ClientCredentialsPasswordFlow
     }
 }
