@@ -38,11 +38,11 @@ namespace Wellevel.Logging
             }
         }
 
-        public string LogErrorOld(LogTypeEnum type, Exception exception, string message, bool toFile = false)
+        public string LogErrorOld(LogTypeEnum type, Exception exception, string message, bool showerror = false)
         {
             try
             {
-                if (toFile == false)
+                if (showerror == false)
                 {
                     using (UnitOfWork unitOfWork = new UnitOfWork())
                     {

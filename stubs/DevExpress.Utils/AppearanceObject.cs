@@ -6,11 +6,25 @@ namespace DevExpress.Utils
 {
     public class AppearanceObject
     {
-        public Color BackColor { get; set; }
+        Color backColor, foreColor;
+        Font font;
+
+        /// <summary>Raised when a colour or the font that a control shows changes.</summary>
+        public event System.EventHandler Changed;
+
+        public Color BackColor { get => backColor; set { backColor = value; Changed?.Invoke(this, System.EventArgs.Empty); } }
         public Color BackColor2 { get; set; }
-        public Color ForeColor { get; set; }
+        public Color ForeColor { get => foreColor; set { foreColor = value; Changed?.Invoke(this, System.EventArgs.Empty); } }
         public Color BorderColor { get; set; }
-        public Font Font { get; set; }
+        public Font Font { get => font; set { font = value; Changed?.Invoke(this, System.EventArgs.Empty); } }
+
+        /// <summary>Puts the colours and font that are set onto a WinForms control.</summary>
+        public void ApplyTo(System.Windows.Forms.Control target)
+        {
+            if (!backColor.IsEmpty) target.BackColor = backColor;
+            if (!foreColor.IsEmpty) target.ForeColor = foreColor;
+            if (font != null) target.Font = font;
+        }
         public AppearanceOptions Options { get; } = new AppearanceOptions();
         public TextOptions TextOptions { get; } = new TextOptions();
 

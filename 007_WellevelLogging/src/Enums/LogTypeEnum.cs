@@ -5,5 +5,11 @@ namespace Wellevel.Logging.Enums
         Info,
         Catch,
         Critical,
+        Error,
+        All,
+        ServiceHandler,
+        Exception = Catch,
+        error = Error,
+        ERROR = Error,
     }
 }

@@ -8,5 +8,8 @@ namespace Wellevel.Logging.Enums
         Toevoegen = 0x1,
         Wijzigen = 0x2,
         Verwijderen = 0x4,
+        Added = Toevoegen,
+        Edited = Wijzigen,
+        Deleted = Verwijderen,
     }
 }

@@ -5,5 +5,8 @@ namespace Wellevel.Logging.Enums
         Toegevoegd,
         Gewijzigd,
         Verwijderd,
+        Add = Toegevoegd,
+        Edit = Gewijzigd,
+        Delete = Verwijderd,
     }
 }
