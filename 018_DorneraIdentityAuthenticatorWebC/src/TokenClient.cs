@@ -20,13 +20,13 @@ namespace Dornera.Identity.Authenticator.Web.Core
 		public override Task<TokenResponse> HandleLoginAsync(string audience, string scopes = null,
 			object parentForm = null, string title = null, string helpText = null)
 		{
-			return null;
+			return Task.FromResult<TokenResponse>(null);
 		}
 
 		public override Task<RefreshTokenResponse> HandleRefreshTokenAsync(string audience, string refreshToken,
 			object parentForm = null, string title = null, string helpText = null)
 		{
-			return null;
+			return Task.FromResult<RefreshTokenResponse>(null);
 		}
 	}
 }

@@ -16,7 +16,7 @@ namespace Dornera.Identity.Authenticator.WinForms.Browser
         private readonly int _height;
         private string _text;
 
-        public async Task<BrowserResult> InvokeAsync(BrowserOptions options)
+        public async Task<BrowserResult> InvokeAsync(BrowserOptions options, CancellationToken cancellationToken = default)
         {
             var result = new BrowserResult
             {

@@ -31,7 +31,7 @@ namespace Dornera.Identity.Authenticator.WinForms.Extensions
         private void OnApplicationIdle(object s, EventArgs e)
         {
             Application.Idle -= OnApplicationIdle;
-            _tcs.SetResult(TaskScheduler.FromCurrentSynchronizationContext());
+            _tcs.TrySetResult(TaskScheduler.FromCurrentSynchronizationContext()); // Mono raises Idle for its other UI threads too
         }
 
         public void Dispose()
@@ -43,7 +43,7 @@ namespace Dornera.Identity.Authenticator.WinForms.Extensions
             TaskScheduler = null;
 
             Task.Factory.StartNew(Application.ExitThread, CancellationToken.None, TaskCreationOptions.None, scheduler).Wait();
-            _thread.Join();
+            _thread.Join(TimeSpan.FromSeconds(1)); // background thread; under Mono a second UI thread's loop doesn't end on ExitThread
             _thread = null;
             _tcs = null;
         }

@@ -1,3 +1,4 @@
+using System;
 using System.IO;
 using System.Security.Cryptography;
 using System.Text;
@@ -34,7 +35,7 @@ namespace Dornera.Identity.Authenticator.WinForms.Security
             var decBuffer = new byte[length];
             if (S.CanRead)
             {
-                S.Read(decBuffer, 0, length);
+                Array.Resize(ref decBuffer, S.Read(decBuffer, 0, length));
 
                 //Decrypt information
                 return System.Security.Cryptography.ProtectedData.Unprotect(decBuffer, entropy, scope);

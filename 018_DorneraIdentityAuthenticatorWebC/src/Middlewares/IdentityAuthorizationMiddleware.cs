@@ -78,9 +78,9 @@ namespace Dornera.Identity.Authenticator.Web.Core.Middlewares
         private bool ValidateToken(string authToken)
         {
             var tokenHandler = new JwtSecurityTokenHandler();
-            var validationParameters = GetValidationParameters();
             try
             {
+                var validationParameters = GetValidationParameters();
                 tokenHandler.ValidateToken(authToken, validationParameters, out _);
                 return true;
             }

@@ -1,0 +1,79 @@
+using System;
+using System.IO;
+using System.Net;
+using System.Threading.Tasks;
+using Dornera.Identity.Authenticator.Enum;
+using Dornera.Identity.Authenticator.Model;
+using Dornera.Identity.Authenticator.Stores;
+using IdentityServerStandIn;
+using Xunit;
+
+namespace Dornera.Identity.Authenticator.WinForms.Tests
+{
+    // The desktop token client and its encrypted stores, against the stand-in identity provider on 127.0.0.1 (TLS).
+    public class WinFormsClientTests : IDisposable
+    {
+        private readonly IdentityProviderStandIn _idp = new IdentityProviderStandIn();
+        private readonly string _store = Path.Combine(Path.GetTempPath(), "fsstore-" + Guid.NewGuid().ToString("N"));
+
+        public WinFormsClientTests()
+        {
+            LoopbackHttpServer.TrustLoopbackCertificateOnMono(); // as a host trusts its servers
+
+            _idp.AddClient("desktop");
+            TokenStore.Tokens.Clear();
+            TokenStore.Domain = _idp.HostAndPort;
+            TokenStore.ApplicationID = "desktop";
+            TokenStore.RedirectUri = _idp.BaseUrl + "/callback";
+            TokenStore.StoreLocation = AuthStore.StoreLocation = _store;
+            AuthStore.AuthorizationServer = "authz.test";
+        }
+
+        public void Dispose()
+        {
+            _idp.Dispose();
+            if (Directory.Exists(_store))
+                Directory.Delete(_store, true);
+        }
+
+        [Fact]
+        public async Task StoredRefreshTokenSignsInAgain()
+        {
+            var refreshToken = _idp.IssueRefreshToken("desktop", "user-7", "https://api.test");
+            new TokenClient().StoreToken("api.test", new TokenResponse { RefreshToken = refreshToken, AccessTokenExpiration = DateTime.Now.AddHours(-1) });
+            TokenStore.Tokens.Clear();
+
+            var client = new TokenClient();
+            client.LoadStoredTokens();
+            Assert.Equal(refreshToken, TokenStore.Tokens["api.test"].refreshToken);
+
+            var token = await client.GetTokenAsync("api.test", AuthFlow.Default);
+            Assert.Equal("user-7", _idp.Validate(token, "https://api.test").Subject);
+        }
+
+        [Fact]
+        public async Task InteractiveSignInFailsCleanlyWithoutBrowserEngine()
+        {
+            var started = DateTime.Now;
+            Assert.Null(await new TokenClient().GetTokenAsync("api.test", AuthFlow.ImplicitFlow, "read:customers"));
+            Assert.Empty(TokenStore.Tokens);
+            Assert.Contains("GET /.well-known/openid-configuration", _idp.Log);
+            Assert.True(DateTime.Now - started < TimeSpan.FromSeconds(30));
+        }
+
+        [Fact]
+        public void StoredAuthorizationOnlyForTheSameSession()
+        {
+            var authClient = new AuthClient();
+            TokenStore.SessionCode = new NetworkCredential("", "session-1").SecurePassword;
+            authClient.StoreAuthResponse(new AuthResponse { SessionCode = "session-1", CustomerFSID = "C1" });
+            authClient.LoadStoredAuthResponse();
+            Assert.Equal("C1", AuthStore.AuthResponse.CustomerFSID);
+
+            TokenStore.SessionCode = new NetworkCredential("", "session-2").SecurePassword;
+            authClient.LoadStoredAuthResponse();
+            Assert.Null(AuthStore.AuthResponse);
+            Assert.Empty(Directory.GetFiles(_store)); // the rejected cache is removed
+        }
+    }
+}
