@@ -89,18 +89,18 @@ namespace Dornera.Framework.Logging
 		{
 			if (CrashInvestigator != null)
 			{
-				var logLevel = LogLevel.Information;
+				var logLevel = LogLevel.Info;
 
 				switch (type)
 				{
 					case LogTypeEnum.Info:
-						logLevel = LogLevel.Information;
+						logLevel = LogLevel.Info;
 						break;
 					case LogTypeEnum.Catch:
 						logLevel = showCrashReportForm ? LogLevel.Error : LogLevel.Debug;
 						break;
 					case LogTypeEnum.Critical:
-						logLevel = LogLevel.Critical;
+						logLevel = LogLevel.Fatal;
 						break;
 					default:
 						break;

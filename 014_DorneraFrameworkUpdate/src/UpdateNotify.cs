@@ -41,6 +41,7 @@ namespace Dornera.Framework.Update
         private readonly string _overrideUpdateLogic;
         private readonly string _overrideUpdatePermission;
         private readonly bool _useTls;
+        private readonly string _pingHost = "google.com";
         private bool _checkSilent;
         public readonly UpdateController UpdateController = new UpdateController();
 
@@ -79,6 +80,9 @@ namespace Dornera.Framework.Update
                 UpdateController.ProxyUserName = appSettings["ProxyUser"].Value;
                 UpdateController.ProxyPassword = appSettings["ProxyPass"].Value;
             }
+
+            if (appSettings["PingHost"] != null)
+                _pingHost = appSettings["PingHost"].Value;
 
             if (appSettings["OverrideUpdatePermission"] != null)
                 _overrideUpdatePermission = appSettings["OverrideUpdatePermission"].Value;
@@ -242,7 +246,7 @@ namespace Dornera.Framework.Update
             var options = new PingOptions();
             try
             {
-                PingReply result = ping.Send("google.com", 1000, buffer, options);
+                PingReply result = ping.Send(_pingHost, 1000, buffer, options);
                 if (result != null && result.Status == IPStatus.Success)
                 {
                     hostNameStatus = true;

@@ -6,7 +6,6 @@ using System.Threading.Tasks;
 using System.Windows.Forms;
 using Dornera.Reporting.CrashInvestigator.Data;
 using Dornera.Reporting.CrashInvestigator.Enums;
-using Dornera.Reporting.CrashInvestigator.Extensions;
 using Dornera.Reporting.CrashInvestigator.Sentry;
 
 namespace Dornera.Reporting.CrashInvestigator

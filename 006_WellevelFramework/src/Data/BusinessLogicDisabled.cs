@@ -14,6 +14,15 @@ namespace Wellevel.Framework.Data
         Deleting = 32,
         Deleted = 64,
         Changed = 128,
-        WijzigingsDatumNietWijzigen = 256
+        WijzigingsDatumNietWijzigen = 256,
+        CompanyRelationSaving = 512,
+        SaveDependencies = 1024,
+        Communicatie = 2048,
+        EmailQuery = 4096,
+        DynamicCollectionLoad = 8192,
+        All = ExistingLoaded | NewCreated | NewChildCreated | Saving | Saved | Deleting | Deleted | Changed,
+        NoBusinessLogic = All,
+        Force = None,
+        DatabinderDisablesBusinessOrDataBinder = NewCreated
     }
 }

@@ -1616,12 +1616,9 @@ namespace Wellevel.Framework.Data
             BusinessObjects.Add(businessobject);
         }
 
-        /// <summary>
-        /// Empties the whole list for T; the argument is not consulted.
-        /// </summary>
         public static void UnRegisterBusinessObject(IBaseBusinessObject businessobject)
         {
-            BusinessObjects.Clear();
+            BusinessObjects.Remove(businessobject);
         }
 
         public static List<IBaseBusinessObject> BusinessObjects = new List<IBaseBusinessObject>();
@@ -1796,48 +1793,6 @@ namespace Wellevel.Framework.Data
                 LogHandler.Instance.LogErrorOld(LogTypeEnum.Error, exception, "BC Framework -> CustomXPObject");
             }
         }
-    }
-    /// <summary>
-    /// The type-independent view of CustomXPObject&lt;T&gt;. It lets code such as
-    /// HandleDefaultValue, the lookup queries and the expando conversion reach IsDefaultValue, ID
-    /// and the other members without knowing T.
-    /// </summary>
-    public interface ICustomXPObject
-    {
-        void Reload();
-        void Save();
-        List<CustomXPObjectBasisInfo> BasisInformatie { get; }
-        List<ChangedPropertyData> ChangedPropertyList { get; set; }
-        string DisplayValue { get; }
-        Type BaseType { get; }
-        string Caption { get; }
-        string TextWaarde { get; }
-        Session DefaultSession { get; }
-        int ID { get; set; }
-        bool IsDefaultValue { get; set; }
-        bool IsNewRecord { get; }
-        TransactionState TransactionState { get; }
-        bool ValidationEnabled { get; set; }
-        TransactionLogEvent? TransactionEventsToLog { get; }
-        bool IsNestedObject { get; }
-
-        bool IsConstructing { get; }
-        BusinessLogicDisabled BusinessLogicDisabled { get; set; }
-
-        bool DisableTransactionLogging { get; set; }
-        bool IsDatapomp { get; set; }
-
-        bool IsValid(ref List<ErrorRecord> errorrecords);
-
-        string GetPropertyValue(string propertyName);
-        object GetProperty(string propertyName);
-        string GetErrorMessage(string propertyName);
-        bool PropertyChanged(string propertyname);
-        object PropertyOldValue(string propertyname);
-        List<IBaseBusinessObject> GetBusinessObjects();
-        object GetMergeUpdateFields(Type type);
-        IDictionary<string, object> ConvertToSerializableExpandoObject(int depth = 3);
-        bool UpdatePropertyWithExecuteQuery(PropertyInfo property, int id, object value);
     }
 
 }

@@ -18,7 +18,6 @@ using Wellevel.Framework.Extensions;
 using DevExpress.Xpo;
 using DevExpress.Xpo.Metadata;
 using DevExpress.XtraTreeList;
-using DevExpress.XtraTreeList.Data;
 
 namespace Wellevel.Framework.Data
 

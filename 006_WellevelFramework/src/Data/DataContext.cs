@@ -199,7 +199,8 @@ namespace Wellevel.Framework.Data
             // marked Saved and nothing is asked or rolled back.
             if (type.GetCustomAttributes(typeof(NonPersistentAttribute), false).Any() && !_doCancelForNonPersistent)
             {
-                _dataObject.TransactionState = TransactionState.Saved;
+                if (_dataObject != null)
+                    _dataObject.TransactionState = TransactionState.Saved;
                 return TransactionState.Saved;
             }
             
@@ -268,12 +269,13 @@ namespace Wellevel.Framework.Data
                 {
                     // On a locking conflict the commit is retried with locking switched off, so
                     // these changes are written over the newer data. Optimistic locking is then
-                    // restored. Even if the retry succeeds, the method returns false and
-                    // DataContextCommitted is not raised.
+                    // restored.
                     UnitOfWork.LockingOption = LockingOption.None;
                     try
                     {
                         UnitOfWork.CommitChanges();
+                        DataContextCommitted?.Invoke(this, DataContextChangeReason.Saved, DataSource.ID);
+                        result = true;
                     }
                     catch (Exception e)
                     {
@@ -322,8 +324,8 @@ namespace Wellevel.Framework.Data
                         // other objects.
                         UnitOfWork.CommitChanges();
 
-                        // Reported as Saved with a null ID, because the record no longer exists.
-                        DataContextCommitted?.Invoke(this, DataContextChangeReason.Saved, null);
+                        // Reported with a null ID, because the record no longer exists.
+                        DataContextCommitted?.Invoke(this, DataContextChangeReason.Deleted, null);
                         result = true;
                     }
                 }

@@ -3,6 +3,8 @@ namespace Wellevel.Framework.Data
     public enum DataContextChangeReason
     {
         Saved,
-        Deleted
+        Deleted,
+        InsertOrUpdate = Saved,
+        Delete = Deleted
     }
 }

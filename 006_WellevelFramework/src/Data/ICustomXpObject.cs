@@ -1,6 +1,7 @@
 using System;
 using System.Collections;
 using System.Collections.Generic;
+using System.Reflection;
 using DevExpress.XtraTreeList;
 using DevExpress.Xpo;
 using Wellevel.Framework.BusinessObjects;
@@ -9,6 +10,11 @@ using Wellevel.Logging.Enums;
 
 namespace Wellevel.Framework.Data
 {
+    /// <summary>
+    /// The type-independent view of CustomXPObject&lt;T&gt;. It lets code such as
+    /// HandleDefaultValue, the lookup queries and the expando conversion reach IsDefaultValue, ID
+    /// and the other members without knowing T.
+    /// </summary>
     public interface ICustomXPObject
     {
         int CID { get; set; }
@@ -51,5 +57,11 @@ namespace Wellevel.Framework.Data
         void RaiseTransactionLogChanged();
         IDictionary<string, object> ConvertToSerializableExpandoObject(int depth = 3);
         object GetMergeUpdateFields(Type type);
+        bool IsConstructing { get; }
+        bool DisableTransactionLogging { get; set; }
+        bool IsDatapomp { get; set; }
+        bool PropertyChanged(string propertyname);
+        object PropertyOldValue(string propertyname);
+        bool UpdatePropertyWithExecuteQuery(PropertyInfo property, int id, object value);
     }
 }

@@ -33,5 +33,10 @@ namespace Wellevel.Framework.Extensions
     {
       return Math.Round(bedrag, 8, MidpointRounding.AwayFromZero);
     }
+
+    public static decimal ToDecimal(this double bedrag)
+    {
+      return Convert.ToDecimal(bedrag);
+    }
   }
 }

@@ -13,7 +13,7 @@ namespace Wellevel.Framework.Extensions
       UnitOfWork uow, bool isnewrecord)
     {
       col.FieldName = property.Name + "!Key";
-      var lookup = new RepositoryItemLookupEditExtended(property, UnitOfWork: uow)
+      var lookup = new RepositoryItemLookupEditExtended(property, uow)
       {
         ForeigKeyFieldName = col.FieldName
       };
@@ -38,7 +38,7 @@ namespace Wellevel.Framework.Extensions
     private static RepositoryItemGridLookupEditExtended CreateGridLookup(GridColumn col, PropertyInfo property, UnitOfWork uow, bool isnewrecord)
     {
       col.FieldName = property.Name + "!Key";
-      var lookup = new RepositoryItemGridLookupEditExtended(propertyinfo: property, UnitOfWork: uow)
+      var lookup = new RepositoryItemGridLookupEditExtended(property, uow)
       {
         ForeigKeyFieldName = col.FieldName
       };
@@ -63,7 +63,7 @@ namespace Wellevel.Framework.Extensions
   bool isnewrecord)
     {
       col.FieldName = property.Name + "!Key";
-      var lookup = new RepositoryItemSearchLookupEditExtended(propertyinfo: property, UnitOfWork: uow)
+      var lookup = new RepositoryItemSearchLookupEditExtended(property, uow)
       {
         ForeigKeyFieldName = col.FieldName
       };

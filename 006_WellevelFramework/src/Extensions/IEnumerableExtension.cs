@@ -107,7 +107,7 @@ public static class IEnumerableExtension
         }
 
         var removed = lookup.Where(x => !localKeys.Contains(x.Key)).Select(x => x.Value).ToList();
-        var result = new ChangeResult<TSource>(inserted, modified, removed);
+        var result = new ChangeResult<TSource>(removed, modified, inserted);
         return result;
     }
     #endregion

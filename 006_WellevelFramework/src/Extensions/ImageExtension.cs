@@ -18,13 +18,13 @@ namespace Wellevel.Framework.Extensions
     {
         private static byte[] GetByteArrayFromString(string base64)
         {
+            if (string.IsNullOrEmpty(base64))
+                return null;
+
             // The regex keeps everything after the first comma that follows data:image/, so
             // "data:image/png;base64,AAAA" gives "AAAA". Input without that prefix leaves data as
             // an empty string, and FromBase64String then returns an empty array.
             string data = Regex.Match(base64, @"data:image/(?<type>.+?),(?<data>.+)").Groups["data"].Value;
-
-            if (string.IsNullOrEmpty(base64))
-                return null;
 
             return Convert.FromBase64String(data);
         }

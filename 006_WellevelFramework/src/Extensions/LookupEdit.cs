@@ -109,7 +109,7 @@ namespace Wellevel.Framework.Extensions
                     lookupedit.Properties.ShowHeader = false;
 
                     IList<EnumRecord> enumList = new List<EnumRecord>();
-                    foreach (var item in Enum.GetValues(type))
+                    foreach (var item in System.Enum.GetValues(type))
                     {
                         if (item != null)
                         {
@@ -170,7 +170,7 @@ namespace Wellevel.Framework.Extensions
                     lookupedit.Properties.ShowHeader = false;
                     // Enum values are bound here directly, without descriptions. Errors in this
                     // overload are shown in a message box but not logged.
-                    lookupedit.Properties.DataSource = Enum.GetValues(type);
+                    lookupedit.Properties.DataSource = System.Enum.GetValues(type);
                 }
             }
             catch (Exception ex)

@@ -26,10 +26,10 @@ namespace Wellevel.Framework.Extensions
 
             foreach (Control c in control.Controls)
             {
-                if (control is LookUpEdit) 
-                    BindLookupEditControl<S>(control, datacontext.UnitOfWork);
-                else if (control is TextEdit) 
-                    BindTextEditControl<S>(control);
+                if (c is LookUpEdit) 
+                    BindLookupEditControl<S>(c, datacontext.UnitOfWork);
+                else if (c is TextEdit) 
+                    BindTextEditControl<S>(c);
 
                 BindUIControls<S>(c, datacontext);
             }
@@ -78,7 +78,7 @@ namespace Wellevel.Framework.Extensions
                     if (datatype.Type != null)
                     {                        
                         var lineType = datatype.Type;
-                        LookupEdit.Bind(lookupedit, lineType, unitofwork);
+                        LookupEdit.Bind(lookupedit, lineType, unitofwork, null);
                     }
                 }
             }

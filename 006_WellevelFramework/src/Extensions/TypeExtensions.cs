@@ -1,6 +1,5 @@
 using System;
 using Wellevel.Framework.Attributes;
-using Wellevel.Framework.Interfaces;
 
 namespace Wellevel.Framework.Extensions
 {

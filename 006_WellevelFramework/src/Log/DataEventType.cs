@@ -5,6 +5,7 @@ namespace Wellevel.Framework.Log
         Create = 0,
         Update = 1,
         Delete = 2,
-        Other = 3
+        Other = 3,
+        Insert = Create
     }
 }

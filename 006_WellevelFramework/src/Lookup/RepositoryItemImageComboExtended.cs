@@ -7,6 +7,7 @@ using System.Windows.Forms;
 using DevExpress.Data.Filtering;
 using DevExpress.Utils;
 using DevExpress.XtraEditors;
+using DevExpress.XtraEditors.Controls;
 using DevExpress.XtraEditors.Repository;
 using DevExpress.Xpo;
 using Wellevel.Framework.Attributes;

@@ -6,6 +6,11 @@ namespace Wellevel.Framework.UI
     public static class MessageBox
     {
         #region Show OK
+        public static void ShowOK(string text)
+        {
+            ShowOK(text, MessageBoxIcon.Information);
+        }
+
         /// <summary>
         /// Show messagebox gestyled OK
         /// </summary>
@@ -29,6 +34,11 @@ namespace Wellevel.Framework.UI
         #endregion
 
         #region Show Yes No
+        public static DialogResult ShowYesNo(string text)
+        {
+            return ShowYesNo(text, MessageBoxIcon.Question);
+        }
+
         public static DialogResult ShowYesNo(string text, MessageBoxIcon icon)
         {
             return DevExpress.XtraEditors.XtraMessageBox.Show(text, System.Windows.Forms.Application.ProductName, System.Windows.Forms.MessageBoxButtons.YesNo, System.Windows.Forms.MessageBoxIcon.Question, System.Windows.Forms.MessageBoxDefaultButton.Button2);

@@ -11,6 +11,13 @@ namespace Wellevel.Framework.UI {
 
     public enum WaitFormCommand {
 		SetDescription,
+		SetCaption,
+		ResetForm,
+		ChangeText = SetDescription,
+		ChangeDescription = SetDescription,
+		Update = SetDescription,
+		ConfigureMessage = SetDescription,
+		SetMainText = SetCaption,
     }
 
 }

@@ -4,6 +4,26 @@ namespace Dornera.Framework.Logging.Enums
 	{
 		Info,
 		Catch,
-		Critical
+		Critical,
+		Error,
+		Debug,
+		NonCritical,
+		DataError,
+		DatabaseError,
+		Database,
+		File,
+		System,
+		Screen,
+		Application,
+		Technical,
+		Functional,
+		Standard,
+		General,
+		Diagnostics,
+		Operations,
+		FRAMEWORK,
+		NAW,
+		DoNotSendMail,
+		Const_MessageLog
 	}
 }

@@ -5,13 +5,15 @@ namespace Dornera.Framework.Update.Enums
     public enum UpdatePoolType
     {
         [Description("Standaard")]
-        Default = 0,
+        CurrentPool = 0,
         [Description("Pool 01")]
         Pool01 = 1,
         [Description("Pool 02")]
         Pool02 = 2,
         [Description("Pool 03")]
         Pool03 = 3,
+        [Description("Delivery")]
+        Delivery = 4,
 
     }
 }

@@ -3,6 +3,13 @@ namespace Wellevel.Framework.Attributes.Enum
     public enum Accessibility
     {
         ReadWrite,
-        ReadOnly
+        ReadOnly,
+        Manual,
+        NotVisible,
+        Editable = ReadWrite,
+        Normal = ReadWrite,
+        Write = ReadWrite,
+        Protected = ReadOnly,
+        NotShown = NotVisible
     }
 }

@@ -4,6 +4,10 @@ namespace Wellevel.Framework.Attributes.Enum
     {
         ShowSearcher,
         ShowDefaultForm,
-        GenerateEvent
+        GenerateEvent,
+        Controller = ShowSearcher,
+        Search = ShowSearcher,
+        Form = ShowDefaultForm,
+        Event = GenerateEvent
     }
 }

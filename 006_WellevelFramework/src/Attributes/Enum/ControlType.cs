@@ -6,6 +6,14 @@ namespace Wellevel.Framework.Attributes.Enum
         ServerSideLookup,
         ImageCombo,
         ServerSideSearchLookup,
-        NoLookup
+        NoLookup,
+        MultipleSelectLookup,
+        Gridlookup = ClientSideLookup,
+        ComboText = ClientSideLookup,
+        GridlookupWithFindPanel = ServerSideSearchLookup,
+        ComboPopupText = ServerSideSearchLookup,
+        Lookup = ServerSideLookup,
+        ComboList = ServerSideLookup,
+        ImageComboLookup = ImageCombo
     }
 }

@@ -8,6 +8,13 @@
         Gsm,
         Website,
         Deadline,
-        Fax
+        Fax,
+        Personal,
+        Id,
+        Telephone = Telefoon,
+        Mobile = Gsm,
+        MobilePhone = Gsm,
+        Mail = Email,
+        Earth = Website
     }
 }

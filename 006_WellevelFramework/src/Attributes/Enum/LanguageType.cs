@@ -3,6 +3,11 @@ namespace Wellevel.Framework.Attributes.Enum
     public enum LanguageType
     {
         SingleLanguage,
-        MultiLanguage
+        MultiLanguage,
+        Current,
+        Clear,
+        Memo,
+        Multi = MultiLanguage,
+        DontMulti = SingleLanguage
     }
 }

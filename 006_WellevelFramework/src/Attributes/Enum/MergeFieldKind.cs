@@ -5,6 +5,8 @@ namespace Wellevel.Framework.Attributes.Enum
 		Normal,
 		DocumentVariable,
 		IncludePicture,
-		Picture
+		Picture,
+		Image = Picture,
+		Img = Picture
 	}
 }

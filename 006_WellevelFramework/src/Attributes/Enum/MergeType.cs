@@ -19,6 +19,13 @@ namespace Wellevel.Framework.Attributes.Enum
         Prospect,
         Aanvrager,
         Leverancier,
-        Verkoopsdossier
+        Verkoopsdossier,
+        Opdracht,
+        Document,
+        Documentbeheer,
+        Forms,
+        Image,
+        Hoofdkantoor = Kantoor,
+        User = Gebruiker
     }
 }

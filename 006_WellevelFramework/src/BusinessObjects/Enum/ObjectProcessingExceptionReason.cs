@@ -5,6 +5,11 @@ namespace Wellevel.Framework.BusinessObjects.Enum
         CancelNonVerbose,
         RecordIsProtected,
         InvalidData,
-        RecordsCannotBeDeleted
+        RecordsCannotBeDeleted,
+        DuplicateRecord,
+        DefaultValueAlreadyExist,
+        invalidvaluereason = InvalidData,
+        SaveFailed = InvalidData,
+        CancelOperationException = CancelNonVerbose
     }
 }

@@ -5,7 +5,6 @@ using DevExpress.XtraGrid;
 using DevExpress.Data;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraBars;
-using DevExpress.Utils.Svg;
 using DevExpress.XtraEditors.Repository;
 using DevExpress.XtraGrid.Views.Base;
 using DevExpress.Data.Filtering;

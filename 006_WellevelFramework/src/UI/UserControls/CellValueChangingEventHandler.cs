@@ -6,11 +6,7 @@ using DevExpress.Data;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.Utils.Drawing;
 using DevExpress.XtraBars;
-using DevExpress.Utils.Svg;
 using DevExpress.XtraEditors.Repository;
-using DevExpress.XtraGrid.Menu;
-using DevExpress.Data.Summary;
-using DevExpress.XtraGrid.Blending;
 using DevExpress.XtraGrid.Views.Base;
 using DevExpress.Data.Filtering;
 

@@ -5,13 +5,9 @@ using DevExpress.XtraGrid;
 using DevExpress.Data;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraBars;
-using DevExpress.Utils.Svg;
 using DevExpress.XtraEditors.Repository;
 using DevExpress.XtraGrid.Views.Base;
 using DevExpress.Data.Filtering;
-using DevExpress.XtraGrid.Menu;
-using DevExpress.Data.Summary;
-using DevExpress.XtraGrid.Blending;
 
 namespace Wellevel.Framework.UI.UserControls
 {

@@ -5,7 +5,6 @@ using DevExpress.Data;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.Utils.Drawing;
 using DevExpress.XtraBars;
-using DevExpress.Utils.Svg;
 using DevExpress.XtraEditors.Repository;
 
 namespace Wellevel.Framework.UI.UserControls

@@ -1,0 +1,52 @@
+using System;
+using System.IO;
+using System.Linq;
+using DevExpress.Xpo;
+using DevExpress.Xpo.DB;
+using Wellevel.DatabaseManager.Upgrade;
+using Wellevel.Framework.Configuration;
+using Xunit;
+
+namespace Wellevel.DatabaseManager.Tests
+{
+    public class DatabaseManagerTests : IDisposable
+    {
+        private readonly string _folder = Path.Combine(Path.GetTempPath(), "dbmtest-" + Guid.NewGuid());
+        private readonly string _previousFolder = Environment.CurrentDirectory;
+
+        public DatabaseManagerTests()
+        {
+            Directory.CreateDirectory(_folder);
+            Environment.CurrentDirectory = _folder;
+        }
+
+        public void Dispose()
+        {
+            XpoDefault.Session = null;
+            XpoDefault.DataLayer = null;
+            Environment.CurrentDirectory = _previousFolder;
+            Directory.Delete(_folder, true);
+        }
+
+        [Fact]
+        public void LocalDatabaseIsCreatedOpenedAndNamed()
+        {
+            var manager = new DatabaseManager();
+            var config = new Config { ConnectionString = "LOCAL/vergadering" };
+
+            Assert.True(manager.OpenDatabase(AutoCreateOption.DatabaseAndSchema, config, new[] { typeof(SoftUpgrade) }, true, localDb: true));
+            Assert.True(File.Exists(Path.Combine(_folder, "vergadering.sqlite3")));
+            Assert.StartsWith("LOCALDB - ", manager.DatabaseName);
+
+            using (var uow = new UnitOfWork())
+            {
+                new SoftUpgrade(uow) { ApplicationGuid = "AVA", MinimumVersion = "1.0" };
+                uow.CommitChanges();
+            }
+            using (var uow = new UnitOfWork())
+            {
+                Assert.Equal("1.0", uow.Query<SoftUpgrade>().Single(u => u.ApplicationGuid == "AVA").MinimumVersion);
+            }
+        }
+    }
+}
