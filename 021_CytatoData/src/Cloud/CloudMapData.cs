@@ -1,6 +1,5 @@
 /*
- * A single shared registry of mappings keyed by type, looked up by DTO type. MapTypes must be
- * assigned before the first lookup.
+ * A single shared registry of mappings keyed by type, looked up by DTO type. It starts empty.
  */
 using System;
 using System.Collections.Generic;
@@ -11,7 +10,7 @@ namespace Cytato.Data.Cloud
     {
         public static CloudMapData Instance { get; } = new CloudMapData();
 
-        public Dictionary<Type, CloudMap> MapTypes;
+        public Dictionary<Type, CloudMap> MapTypes = new Dictionary<Type, CloudMap>();
 
         public CloudMapData()
         {

@@ -1,6 +1,6 @@
 /*
  * Base class for stored records that can be turned into DTOs of type P. ConvertToDto serves only
- * Information requests. GenerateDtoData maps the record with AutoMapper, turns unset dates into
+ * NORMAL requests. GenerateDtoData maps the record with AutoMapper, turns unset dates into
  * null, and then replaces each relation listed in CloudMapData with a RelationDTO. Related records
  * are expanded through their own ConvertToDto with one less depth, so depth limits how far the
  * walk goes.
@@ -24,11 +24,11 @@ namespace Cytato.Data.Cloud
         {
             switch (structType)
             {
-                case ApiStructType.Information:
+                case ApiStructType.NORMAL:
                     return GenerateDtoData(depth);
             }
 
-            // Every struct type other than Information gets a denial instead of data.
+            // Every struct type other than NORMAL gets a denial instead of data.
             return new DeniedDTO()
             {
                 Message = "Insufficient permissions.",
@@ -51,8 +51,7 @@ namespace Cytato.Data.Cloud
             else
                 dtoData.ModificationDateTime = null;
 
-            // Without an entry for P, the AutoMapper result is returned unchanged. A null MapTypes
-            // makes this lookup throw.
+            // Without an entry for P, the AutoMapper result is returned unchanged.
             if (CloudMapData.Instance.MapTypes.TryGetValue(typeof(P), out CloudMap value))
             {
                 foreach (var property in value.Properties.Where(l => l.DatabasePropertyInfo != null && l.IsRelation))
@@ -83,7 +82,7 @@ namespace Cytato.Data.Cloud
                     // relations, and their own relations get depth 0 and carry just their IDs.
                     if (relatedObject is Interface.ICloudData relationData && depth > 0)
                     {
-                        goVal = relationData.ConvertToDto(ApiStructType.Information, depth - 1);
+                        goVal = relationData.ConvertToDto(ApiStructType.NORMAL, depth - 1);
                     }
                     else
                     {
@@ -101,6 +100,10 @@ namespace Cytato.Data.Cloud
             }
 
             return (dtoData);
+        }
+
+        public CustomCloudXPObject()
+        {
         }
 
         public CustomCloudXPObject(Session session) : base(session)

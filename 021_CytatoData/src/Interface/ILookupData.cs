@@ -1,7 +1,6 @@
 /*
  * Minimal contract for lookup items: an integer Id paired with the text shown for it.
  */
-using Wellevel.Framework.Data.Interfaces;
 
 namespace Cytato.Data.Interface
 {

@@ -6,7 +6,6 @@ using System.Security.Cryptography.X509Certificates;
 using System.Security.Cryptography;
 using System.Xml.Xsl;
 using Wellevel.Framework.Extensions;
-using Cytato.Data.Finance;
 
 namespace Cytato.Data.Isabel
 {

@@ -153,6 +153,12 @@ namespace Cytato.Data.Ava.Modules.AVA.Data {
             get { return _volgenstaal; }
             set { SetPropertyValue("VolgensTaal", ref _volgenstaal, value); }
         }
+
+        private bool _sluimerend;
+        public bool Sluimerend {
+            get { return _sluimerend; }
+            set { SetPropertyValue(nameof(Sluimerend), ref _sluimerend, value); }
+        }
         #endregion
 
         #region Associations
@@ -224,17 +230,17 @@ namespace Cytato.Data.Ava.Modules.AVA.Data {
         }
 
         public decimal GeefEigenaarsTotaal() {
-            var uitkomst = this.AanwezigheidCollection.Where(a => a.Klant != 0 && a.Type == Cytato.Data.Modules.AVA.Data.Enums.AanwezigheidsType.Klant).GroupBy(x => x.Klant).Count();
+            var uitkomst = this.AanwezigheidCollection.Where(a => a.Klant != 0 && a.Type == Cytato.Data.Modules.AVA.Data.Enums.AanwezigheidsType.Eigenaar).GroupBy(x => x.Klant).Count();
             return (decimal)uitkomst;
         }
 
         public decimal GeefEigenaarsAanwezig() {
-            var uitkomst = this.AanwezigheidCollection.Where(a => a.Klant != 0 && a.Type == Cytato.Data.Modules.AVA.Data.Enums.AanwezigheidsType.Klant && a.LaattijdigAanwezig == DateTime.MinValue && (a.Aanwezig || (a.Aanwezig == false && !a.VolmachtNP && a.VroegtijdigVerlaten > DateTime.MinValue))).GroupBy(x => x.Klant).Count();
+            var uitkomst = this.AanwezigheidCollection.Where(a => a.Klant != 0 && a.Type == Cytato.Data.Modules.AVA.Data.Enums.AanwezigheidsType.Eigenaar && a.LaattijdigAanwezig == DateTime.MinValue && (a.Aanwezig || (a.Aanwezig == false && !a.VolmachtNP && a.VroegtijdigVerlaten > DateTime.MinValue))).GroupBy(x => x.Klant).Count();
             return (decimal)uitkomst;
         }
 
         public decimal GeefEigenaarsVolmacht() {
-            var uitkomst = this.AanwezigheidCollection.Where(a => a.Klant != 0 && a.Type == Cytato.Data.Modules.AVA.Data.Enums.AanwezigheidsType.Klant && a.VolmachtNP && a.VolmachthebberGuid != Guid.Empty && a.LaattijdigAanwezig == DateTime.MinValue).GroupBy(x => x.Klant).Count();
+            var uitkomst = this.AanwezigheidCollection.Where(a => a.Klant != 0 && a.Type == Cytato.Data.Modules.AVA.Data.Enums.AanwezigheidsType.Eigenaar && a.VolmachtNP && a.VolmachthebberGuid != Guid.Empty && a.LaattijdigAanwezig == DateTime.MinValue).GroupBy(x => x.Klant).Count();
             return (decimal)uitkomst;
         }
 

@@ -225,7 +225,7 @@ namespace Cytato.Data.Ava.Modules.AVA.Data
         public AlgemeneVergaderingAgendapunt AlgemeneVergaderingAgendapuntParent
         {
             get { return _algemeneVergaderingAgendapuntParent; }
-            set { SetPropertyValue("AlgemeneVergaderingAgendapunt", ref _algemeneVergaderingAgendapuntParent, value); }
+            set { SetPropertyValue("AlgemeneVergaderingAgendapuntParent", ref _algemeneVergaderingAgendapuntParent, value); }
         }
 
         [EditMask("N2", MaskType = MaskType.Numeric)]
@@ -538,7 +538,7 @@ namespace Cytato.Data.Ava.Modules.AVA.Data
 
             if (TotaalAandelenGeldig > 0)
             {
-                if (StemCollection[0].AlgemeneVergaderingAgendapunt.BenodigdeMeerderheid == BenodigdeMeerderheid.Gewone)
+                if (StemCollection[0].AlgemeneVergaderingAgendapunt.BenodigdeMeerderheid == BenodigdeMeerderheid.Helft)
                 {
                     if ((AantalAandelenVoor / TotaalAandelenGeldig) * 100 > 50)
                         unaniemGestemd = true;
@@ -546,12 +546,12 @@ namespace Cytato.Data.Ava.Modules.AVA.Data
                 else if ((AantalAandelenVoor / TotaalAandelenGeldig) * 100 >=
                     (StemCollection[0].AlgemeneVergaderingAgendapunt.BenodigdeMeerderheid == BenodigdeMeerderheid.Geen
                          ? 0
-                         : StemCollection[0].AlgemeneVergaderingAgendapunt.BenodigdeMeerderheid == BenodigdeMeerderheid.ZwakkeGewone
+                         : StemCollection[0].AlgemeneVergaderingAgendapunt.BenodigdeMeerderheid == BenodigdeMeerderheid.Tweederde
                                ? 66.6666M
-                               : StemCollection[0].AlgemeneVergaderingAgendapunt.BenodigdeMeerderheid == BenodigdeMeerderheid.Gekwalificeerde
+                               : StemCollection[0].AlgemeneVergaderingAgendapunt.BenodigdeMeerderheid == BenodigdeMeerderheid.Drievierde
                                      ? 75
                                      : StemCollection[0].AlgemeneVergaderingAgendapunt.BenodigdeMeerderheid ==
-                                       BenodigdeMeerderheid.Dubbele
+                                       BenodigdeMeerderheid.Viervijfde
                                            ? 80
                                            : 100))
                     unaniemGestemd = true;
@@ -560,9 +560,9 @@ namespace Cytato.Data.Ava.Modules.AVA.Data
             if (anderEenOfMeerStemmenOpStem & ongetelde)
             {
                 if (unaniemGestemd)
-                    Resultaat = ResultaatType.Aangenomen;
+                    Resultaat = ResultaatType.Voor;
                 else
-                    Resultaat = ResultaatType.Verworpen;
+                    Resultaat = ResultaatType.Tegen;
             }
         }
 

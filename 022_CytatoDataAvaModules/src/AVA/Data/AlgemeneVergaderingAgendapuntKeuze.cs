@@ -106,6 +106,9 @@ namespace Cytato.Data.Ava.Modules.AVA.Data
             set { SetPropertyValue("OmschrijvingE", ref _omschrijvingE, value); }
         }
                
+        [Association("AlgemeneVergaderingAgendapuntKeuze-Stemkeuze")]
+        public XPCollection<Stemkeuze> StemkeuzeCollection => GetAssociatedCollection<Stemkeuze>(nameof(StemkeuzeCollection));
+
         #endregion
 
         public static IQueryable GetQueryableLookupList(UnitOfWork uow, Expression expression)
@@ -113,6 +116,10 @@ namespace Cytato.Data.Ava.Modules.AVA.Data
             var filter = expression as Expression<Func<AlgemeneVergaderingAgendapuntKeuze, bool>> ?? (g => true);
             var lookupList = from g in new XPQuery<AlgemeneVergaderingAgendapuntKeuze>(uow).Where(filter) select new { g.ID, g.Nummer, Datum = g.CreatieDatum };
             return lookupList;
+        }
+
+        public AlgemeneVergaderingAgendapuntKeuze(Session session) : base(session)
+        {
         }
     }
 }

@@ -116,7 +116,7 @@ namespace Cytato.Data.Ava.Modules.AVA.Data
                         return BerekendAandeelGebruiken ? "Laattijdig aanwezig, " + aggregateText : "Laattijdig aanwezig";
                     }
 
-                    if (aanwezigheid != null && (aanwezigheid.Aanwezig || aanwezigheid.Type == AanwezigheidsType.Afstemming))
+                    if (aanwezigheid != null && (aanwezigheid.Aanwezig || aanwezigheid.Type == AanwezigheidsType.Volmachthebber))
                     {
                         return BerekendAandeelGebruiken ? $"{aggregateText}" : "";
                     }
@@ -170,6 +170,9 @@ namespace Cytato.Data.Ava.Modules.AVA.Data
             get { return _stemResultaat; }
             set { SetPropertyValue(nameof(StemResultaat), ref _stemResultaat, value); }
         }
+
+        [Association("Stem-Stemkeuze"), Aggregated]
+        public XPCollection<Stemkeuze> StemkeuzeCollection => GetAssociatedCollection<Stemkeuze>(nameof(StemkeuzeCollection));
 
         private string _guid;
 
@@ -242,7 +245,7 @@ namespace Cytato.Data.Ava.Modules.AVA.Data
         {
             if (!StemOnthouding && !StemTegen && !StemVoor)
             {
-                StemResultaat = StemResultaatType.Onjuist;
+                StemResultaat = StemResultaatType.Blanco;
             }
             else if (StemVoor && !StemOnthouding && !StemTegen)
             {

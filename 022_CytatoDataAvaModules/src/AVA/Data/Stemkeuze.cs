@@ -19,7 +19,7 @@ namespace Cytato.Data.Ava.Modules.AVA.Data
         public Stem StemResultaat
         {
             get { return _stem; }
-            set { SetPropertyValue(nameof(Stem), ref _stem, value); }
+            set { SetPropertyValue(nameof(StemResultaat), ref _stem, value); }
         }
 
         private AlgemeneVergaderingAgendapuntKeuze _algemeneVergaderingAgendapuntKeuze;
@@ -28,7 +28,7 @@ namespace Cytato.Data.Ava.Modules.AVA.Data
         public AlgemeneVergaderingAgendapuntKeuze AlgemeneVergaderingAgendapunt
         {
             get { return _algemeneVergaderingAgendapuntKeuze; }
-            set { SetPropertyValue(nameof(AlgemeneVergaderingAgendapuntKeuze), ref _algemeneVergaderingAgendapuntKeuze, value); }
+            set { SetPropertyValue(nameof(AlgemeneVergaderingAgendapunt), ref _algemeneVergaderingAgendapuntKeuze, value); }
         }
 
         public static IQueryable GetQueryableLookupList(UnitOfWork uow, System.Linq.Expressions.Expression expression)

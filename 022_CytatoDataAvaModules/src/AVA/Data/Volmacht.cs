@@ -33,7 +33,7 @@ namespace Cytato.Data.Ava.Modules.AVA.Data
         public AlgemeneVergadering Vergadering
         {
             get { return _vergadering; }
-            set { SetPropertyValue(nameof(AlgemeneVergadering), ref _vergadering, value); }
+            set { SetPropertyValue(nameof(Vergadering), ref _vergadering, value); }
         }
 
         private int? _eigenaar;

@@ -12,6 +12,7 @@ using System.Xml;
 using System.Xml.Serialization;
 using DevExpress.Xpo;
 using Wellevel.Framework.UI;
+using MessageBox = Wellevel.Framework.UI.MessageBox;
 using Cytato.Data.Modules.AVA.Data;
 using Cytato.Data.Modules.AVA.Data.Enums;
 using Cytato.Data.Modules.NAW.Data.Enums;
@@ -120,32 +121,32 @@ namespace Cytato.Data.Ava.Modules.AVA.Data
 				avgAgendaPunt.OmschrijvingE = agendapuntElement.OmschrijvingE;
 				avgAgendaPunt.Aanvrager = agendapuntElement.Aanvrager;
 				avgAgendaPunt.StemmingSchriftelijk = agendapuntElement.StemmingSchriftelijk;
-				if (agendapuntElement.BenodigdeMeerderheid == BenodigdeMeerderheid.EnkeleMeerderheid.ToString())
+				if (agendapuntElement.BenodigdeMeerderheid == BenodigdeMeerderheid.Helft.ToString())
 				{
-					avgAgendaPunt.BenodigdeMeerderheid = BenodigdeMeerderheid.EnkeleMeerderheid;
+					avgAgendaPunt.BenodigdeMeerderheid = BenodigdeMeerderheid.Helft;
 				}
-				else if (string.Equals(agendapuntElement.BenodigdeMeerderheid, BenodigdeMeerderheid.ArtikelVijfendertig.ToString(), StringComparison.CurrentCultureIgnoreCase))
+				else if (string.Equals(agendapuntElement.BenodigdeMeerderheid, BenodigdeMeerderheid.Drievierde.ToString(), StringComparison.CurrentCultureIgnoreCase))
 				{
-					avgAgendaPunt.BenodigdeMeerderheid = BenodigdeMeerderheid.ArtikelVijfendertig;
+					avgAgendaPunt.BenodigdeMeerderheid = BenodigdeMeerderheid.Drievierde;
 				}
-				else if (string.Equals(agendapuntElement.BenodigdeMeerderheid, BenodigdeMeerderheid.DubbeleMeerderheid.ToString(), StringComparison.CurrentCultureIgnoreCase))
+				else if (string.Equals(agendapuntElement.BenodigdeMeerderheid, BenodigdeMeerderheid.Viervijfde.ToString(), StringComparison.CurrentCultureIgnoreCase))
 				{
-					avgAgendaPunt.BenodigdeMeerderheid = BenodigdeMeerderheid.DubbeleMeerderheid;
+					avgAgendaPunt.BenodigdeMeerderheid = BenodigdeMeerderheid.Viervijfde;
 				}
-				else if (string.Equals(agendapuntElement.BenodigdeMeerderheid, BenodigdeMeerderheid.MeerderheidHoofden.ToString(), StringComparison.CurrentCultureIgnoreCase))
+				else if (string.Equals(agendapuntElement.BenodigdeMeerderheid, BenodigdeMeerderheid.Tweederde.ToString(), StringComparison.CurrentCultureIgnoreCase))
 				{
-					avgAgendaPunt.BenodigdeMeerderheid = BenodigdeMeerderheid.MeerderheidHoofden;
+					avgAgendaPunt.BenodigdeMeerderheid = BenodigdeMeerderheid.Tweederde;
 				}
-				else if (string.Equals(agendapuntElement.BenodigdeMeerderheid, BenodigdeMeerderheid.SpecialeMeerderheid.ToString(), StringComparison.CurrentCultureIgnoreCase))
+				else if (string.Equals(agendapuntElement.BenodigdeMeerderheid, BenodigdeMeerderheid.Unanimiteit.ToString(), StringComparison.CurrentCultureIgnoreCase))
 				{
-					avgAgendaPunt.BenodigdeMeerderheid = BenodigdeMeerderheid.SpecialeMeerderheid;
+					avgAgendaPunt.BenodigdeMeerderheid = BenodigdeMeerderheid.Unanimiteit;
 				}
-				else if (string.Equals(agendapuntElement.BenodigdeMeerderheid, BenodigdeMeerderheid.StemRecht.ToString(), StringComparison.CurrentCultureIgnoreCase))
+				else if (string.Equals(agendapuntElement.BenodigdeMeerderheid, BenodigdeMeerderheid.Geen.ToString(), StringComparison.CurrentCultureIgnoreCase))
 				{
-					avgAgendaPunt.BenodigdeMeerderheid = BenodigdeMeerderheid.StemRecht;
+					avgAgendaPunt.BenodigdeMeerderheid = BenodigdeMeerderheid.Geen;
 				}
 
-				avgAgendaPunt.AanvraagDatum = Convert.ToDateTime(agendapuntElement.AanvraagDatum);
+				avgAgendaPunt.AanvraagDatum = Convert.ToDateTime(agendapuntElement.AanvraagDatum, CultureInfo.InvariantCulture);
 				avgAgendaPunt.Nummer = agendapuntElement.Nummer;
 				avgAgendaPunt.Sleutelomschrijving = agendapuntElement.Sleutelomschrijving;
 			}
@@ -228,8 +229,9 @@ namespace Cytato.Data.Ava.Modules.AVA.Data
 				aanwezigheid.Naam = aanwezigheidElement.KlantNaam.TrimStart();
 				aanwezigheid.Aandeel = aandeel;
 				aanwezigheid.Aanwezigheid_SID = Convert.ToInt32(aanwezigheidElement.AanwezigheidSid);
-				aanwezigheid.Type = aanwezigheidElement.AanwezigheidsType == AanwezigheidsType.Eigenaar.ToString() ? AanwezigheidsType.Eigenaar : AanwezigheidsType.Volmacht;
+				aanwezigheid.Type = aanwezigheidElement.AanwezigheidsType == AanwezigheidsType.Eigenaar.ToString() ? AanwezigheidsType.Eigenaar : AanwezigheidsType.Volmachthebber;
 				aanwezigheid.Nummer = aanwezigheidElement.NummerField;
+				aanwezigheid.Guid = algemenevergadering.AanwezigheidCollection.FirstOrDefault(a => a.Klant == aanwezigheid.Klant && a.Naam == aanwezigheid.Naam && a.Guid != Guid.Empty)?.Guid ?? Guid.NewGuid();
 			}
 		}
 
@@ -241,14 +243,14 @@ namespace Cytato.Data.Ava.Modules.AVA.Data
 				Vergadering_SID = vergaderingSid,
 				Gebouw = exportElement.AlgemenevergaderingElement.Gebouw,
 				Sluimerend = false,
-				Datum = (exportElement.AlgemenevergaderingElement.Datum != null) ? Convert.ToDateTime(exportElement.AlgemenevergaderingElement.Datum) : DateTime.MinValue,
+				Datum = (exportElement.AlgemenevergaderingElement.Datum != null) ? Convert.ToDateTime(exportElement.AlgemenevergaderingElement.Datum, CultureInfo.InvariantCulture) : DateTime.MinValue,
 				Opmerking = exportElement.AlgemenevergaderingElement.Opmerking,
 				Locatie = exportElement.AlgemenevergaderingElement.Locatie,
 				Betreft = exportElement.AlgemenevergaderingElement.Betreft,
 				ControleRechtsgeldigheid = Convert.ToBoolean(exportElement.AlgemenevergaderingElement.ControleRechtsgeldigheid),
 				GebouwVerdeelSleutel = exportElement.AlgemenevergaderingElement.GebouwVerdeelSleutel,
 				VolgensTaal = exportElement.AlgemenevergaderingElement.VolgensTaal,
-				Tijdstip = (exportElement.AlgemenevergaderingElement.Tijdstip != null) ? Convert.ToDateTime(exportElement.AlgemenevergaderingElement.Tijdstip) : DateTime.MinValue,
+				Tijdstip = (exportElement.AlgemenevergaderingElement.Tijdstip != null) ? Convert.ToDateTime(exportElement.AlgemenevergaderingElement.Tijdstip, CultureInfo.InvariantCulture) : DateTime.MinValue,
 				OmschrijvingSleutel = exportElement.AlgemenevergaderingElement.Sleutelomschrijving,
 				SyndicExportVersie = ((Cytato.Data.Modules.AVA.Data.Version)exportElement).SyndicExportVersie,
 				AvaImportVersie = Application.ProductVersion,
@@ -421,7 +423,7 @@ namespace Cytato.Data.Ava.Modules.AVA.Data
 			{
 				VergaderingSid = algemenevergadering.Vergadering_SID,
 				Gebouw = algemenevergadering.Gebouw,
-				Datum = algemenevergadering.Datum.ToShortDateString(),
+				Datum = algemenevergadering.Datum.ToString(CultureInfo.InvariantCulture),
 				Opmerking = algemenevergadering.Opmerking,
 				Betreft = algemenevergadering.Betreft,
 				Locatie = algemenevergadering.Locatie,

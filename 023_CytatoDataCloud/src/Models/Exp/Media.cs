@@ -1,7 +1,5 @@
 using System.Xml.Serialization;
 
-using Cytato.Data.Cloud.Services;
-using Cytato.Data.Cloud.Resources;
 
 using DevExpress.Xpo;
 

@@ -1,11 +1,6 @@
 using System;
 
-using Cytato.Data.Cloud.Classes;
-using Cytato.Data.Cloud.ExpReporting.Classes;
-using Cytato.Data.Cloud.TransferModification.Classes;
-using Cytato.Data.Cloud.Services;
 using Cytato.Data.Cloud.Enums;
-using Cytato.Data.Cloud.Resources;
 
 using DevExpress.Xpo;
 

@@ -7,7 +7,6 @@
 using System;
 using Wellevel.Framework.Attributes;
 using Wellevel.Framework.Data;
-using Wellevel.Framework.Data.Interfaces;
 using DevExpress.Xpo;
 using Cytato.Data.Attributes;
 using Cytato.Data.Modules.BOE.Data.Enums;

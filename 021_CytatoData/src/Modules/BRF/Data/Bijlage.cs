@@ -2,7 +2,6 @@ using Wellevel.Framework.Attributes;
 using Wellevel.Framework.Data;
 using DevExpress.Xpo;
 using Cytato.Data.Attributes;
-using Cytato.Data.Enums;
 using Cytato.Data.Modules.NAW.Data.Enums;
 using Cytato.Data.Modules.SYS.Data.Enums;
 using System;

@@ -15,22 +15,16 @@ using System.Linq;
 using System.Linq.Expressions;
 using Wellevel.Framework.Attributes;
 using Wellevel.Framework.Data;
-using Wellevel.Framework.Eventing;
 using Wellevel.Framework.Extensions;
 using DevExpress.Xpo;
 using Cytato.Data.Attributes;
-using Cytato.Data.Exceptions;
 using Cytato.Data.Extensions;
-using Cytato.Data.Helpers.Formulier;
-using Cytato.Data.Modules.BOP.Data;
 using Cytato.Data.Modules.BRF.Data.Enums;
 using Cytato.Data.Modules.BRF.Data.NP;
 using Cytato.Data.Modules.DOC.Data;
-using Cytato.Data.Modules.DRB.Data;
 using Cytato.Data.Modules.NAW.Data.Enums;
 using Cytato.Data.Modules.SYS.Data;
 using Cytato.Data.Modules.SYS.Data.Enums;
-using Cytato.Data.Styling;
 using Cytato.Data.Vertalingen.Literals;
 
 namespace Cytato.Data.Modules.BRF.Data

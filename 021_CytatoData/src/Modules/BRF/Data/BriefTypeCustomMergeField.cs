@@ -75,7 +75,7 @@ namespace Cytato.Data.Modules.BRF.Data
 
         #region Collections
         [Association("BriefTypeCustomMergeFieldDetail-BriefTypeCustomMergeField")]
-        public XPCollection<BriefTypeCustomMergeFieldDetail> CustomMergeFieldDetailCollection => GetAssociatedCollection<BriefTypeCustomMergeFieldDetail>();
+        public XPCollection<BriefTypeCustomMergeFieldDetail> CustomMergeFieldDetailCollection => GetAssociatedCollection<BriefTypeCustomMergeFieldDetail>(nameof(CustomMergeFieldDetailCollection));
         #endregion
 
         #region Constructor

@@ -7,17 +7,14 @@ using Wellevel.Framework.Data;
 using Wellevel.Framework.Extensions;
 using DevExpress.Xpo;
 using Cytato.Data.Attributes;
-using Cytato.Data.Modules.BRF.Data.Merge;
 using Cytato.Data.Modules.BRF.Data.NP;
 using Cytato.Data.Modules.DOC.Data;
 using Cytato.Data.Modules.NAW.Data;
 using Cytato.Data.Modules.NAW.Data.Enums;
 using Cytato.Data.Modules.SYS.Data;
 using Cytato.Data.Modules.SYS.Data.Enums;
-using Cytato.Data.Services.Reports;
 using Cytato.Data.Settings;
 using Cytato.Data.Settings.Base;
-using DocumentService = Cytato.Data.Services.DocumentService;
 using MD = Cytato.Data.Modules.BRF.Data.MergeFields.Interfaces;
 using MG = Cytato.Data.Modules.BRF.Data.MergeFields;
 
@@ -211,7 +208,7 @@ namespace Cytato.Data.Modules.BRF.Data
 
             dataObject.TYPEBRIEF = BriefType != null ? BriefType.Omschrijving : string.Empty;
             dataObject.NUMMERBRIEF = $"{Nummer:0000/00000}";
-            dataObject.BRIEFPLAATS = Settings.Base.SettingsBase<Firma>.Settings.BriefwisselingBriefPlaats == FirmaBriefwisselingBriefPlaats.OpKantoor ?
+            dataObject.BRIEFPLAATS = Settings.Base.SettingsBase<Firma>.Settings.BriefwisselingBriefPlaats == KantoorLocatieSelectorType.Hoofdkantoor ?
                 string.IsNullOrEmpty(mergeGebouw?.Woonplaats) ? string.Empty :
                 mergeGebouw.Woonplaats.Contains(" ") ? mergeGebouw.Woonplaats.Substring(mergeGebouw.Woonplaats.IndexOf(' ') + 1, mergeGebouw.Woonplaats.Length - mergeGebouw.Woonplaats.IndexOf(' ') - 1) : mergeGebouw.Woonplaats : string.IsNullOrEmpty(eigendomKantoorlocatieInfo?.Woonplaats) ? string.Empty :
                 eigendomKantoorlocatieInfo.Woonplaats.Contains(" ") ? eigendomKantoorlocatieInfo.Woonplaats.Substring(eigendomKantoorlocatieInfo.Woonplaats.IndexOf(' ') + 1, eigendomKantoorlocatieInfo.Woonplaats.Length - eigendomKantoorlocatieInfo.Woonplaats.IndexOf(' ') - 1) : eigendomKantoorlocatieInfo.Woonplaats;

@@ -22,7 +22,7 @@ namespace Cytato.Data.Modules.BRF.Data
 
             switch (extraMergeType)
             {
-                case BriefwisselingContractDetailExtraMergeType.BriefwisselingUitgebreid:
+                case BriefwisselingContractDetailExtraMergeType.Kostprijsfactor:
                 {
                     list.Add(new BriefwisselingContractDetailExtraMergeFieldNP(1, 1, "Bedrag", BriefwisselingExtraMergeTypeFieldType.Bedrag));
                     break;

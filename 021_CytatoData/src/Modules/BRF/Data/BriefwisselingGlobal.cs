@@ -76,7 +76,7 @@ namespace Cytato.Data.Modules.BRF.Data
         #region Collections
         [Association("Briefwisseling-BriefwisselingGlobal")]
         [Aggregated]
-        public XPCollection<Briefwisseling> BriefwisselingCollection => GetAssociatedCollection<Briefwisseling>();
+        public XPCollection<Briefwisseling> BriefwisselingCollection => GetAssociatedCollection<Briefwisseling>(nameof(BriefwisselingCollection));
         #endregion
     }
 }

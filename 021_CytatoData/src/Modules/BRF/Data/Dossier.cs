@@ -10,7 +10,6 @@ using DevExpress.Xpo;
 using Wellevel.Framework.Attributes;
 using Wellevel.Framework.Attributes.Enum;
 using Wellevel.Framework.Data;
-using Wellevel.Framework.Tools;
 using System;
 using System.Collections.Generic;
 using System.Linq;
@@ -52,9 +51,9 @@ namespace Cytato.Data.Modules.BRF.Data
 
         /// <summary>
         /// Unsaved records get the add caption. Saved ones fill the format with the date in the
-        /// current culture's short form and the Type enum value.
+        /// current culture's short form and the dossier number.
         /// </summary>
-        public override string Caption => IsNewRecord ? Resources.Dossier_Caption_Dossierregistratie___Toevoegen : string.Format(Resources.Dossier_Caption_Dossierregistratie____0___1_, Datum.ToShortDateString(), Type);
+        public override string Caption => IsNewRecord ? Resources.Dossier_Caption_Dossierregistratie___Toevoegen : string.Format(Resources.Dossier_Caption_Dossierregistratie____0___1_, Datum.ToShortDateString(), Nummer);
 
         private string _nummer;
         /// <summary>
@@ -180,19 +179,19 @@ namespace Cytato.Data.Modules.BRF.Data
         /// associated collection for that link.
         /// </summary>
         [Association("Dossierdetail-Dossier"), Aggregated]
-        public XPCollection<Dossierdetail> DossierdetailCollection => GetAssociatedCollection<Dossierdetail>();
+        public XPCollection<Dossierdetail> DossierdetailCollection => GetAssociatedCollection<Dossierdetail>(nameof(DossierdetailCollection));
 
         [Association("DossierPartij-Dossier"), Aggregated]
-        public XPCollection<DossierPartij> DossierPartijCollection => GetAssociatedCollection<DossierPartij>();
+        public XPCollection<DossierPartij> DossierPartijCollection => GetAssociatedCollection<DossierPartij>(nameof(DossierPartijCollection));
 
         [Association("DossierTechnischeFiche-Dossier"), Aggregated]
-        public XPCollection<DossierTechnischeFiche> DossierTechnischeFicheCollection => GetAssociatedCollection<DossierTechnischeFiche>();
+        public XPCollection<DossierTechnischeFiche> DossierTechnischeFicheCollection => GetAssociatedCollection<DossierTechnischeFiche>(nameof(DossierTechnischeFicheCollection));
 
         [Association("DossierOnderhoudscontract-Dossier"), Aggregated]
-        public XPCollection<DossierOnderhoudscontract> DossierOnderhoudscontractCollection => GetAssociatedCollection<DossierOnderhoudscontract>();
+        public XPCollection<DossierOnderhoudscontract> DossierOnderhoudscontractCollection => GetAssociatedCollection<DossierOnderhoudscontract>(nameof(DossierOnderhoudscontractCollection));
 
         [Association("DossierVerzekering-Dossier"), Aggregated]
-        public XPCollection<DossierVerzekering> DossierVerzekeringCollection => GetAssociatedCollection<DossierVerzekering>();
+        public XPCollection<DossierVerzekering> DossierVerzekeringCollection => GetAssociatedCollection<DossierVerzekering>(nameof(DossierVerzekeringCollection));
         #endregion
 
         /// <summary>

@@ -3,9 +3,7 @@ using System.Linq;
 using Wellevel.Framework.SearchDatasource;
 using Cytato.Data.Modules.BRF.Data;
 using Cytato.Data.Modules.BRF.Data.Enums;
-using Cytato.Data.Modules.ADM.Data;
 using Cytato.Data.Modules.NAW.Data;
-using Cytato.Data.Modules.CRM.Data;
 
 namespace Cytato.Data.Modules.BRF.Searchers
 {

@@ -289,7 +289,7 @@ namespace Cytato.Data.Modules.DOC.Data
                 if (LockFolder(clsguid))
                     blocked = false;
 
-                if (Applicatie != Applicatie.Alle) 
+                if (Applicatie != Applicatie.Algemeen) 
                 { 
                     if ((Applicatie & Global.Data.Applicatie) != Global.Data.Applicatie) 
                         blocked = false;
@@ -302,7 +302,7 @@ namespace Cytato.Data.Modules.DOC.Data
         [Association("Documentgroep-DocumentgroepToegang"), DontDeleteObjectsOnRemove, Aggregated]
         public XPCollection<DocumentgroepToegang> DocumentgroepToegangCollection
         {
-            get { return GetAssociatedCollection<DocumentgroepToegang>(); }
+            get { return GetAssociatedCollection<DocumentgroepToegang>(nameof(DocumentgroepToegangCollection)); }
         }
 
         public override void VirtualTreeGetChildNodes(DevExpress.XtraTreeList.VirtualTreeGetChildNodesInfo info)
@@ -342,9 +342,9 @@ namespace Cytato.Data.Modules.DOC.Data
 
             if (HasChildRecords)
             {
-                foreach (var documentgroep in Children)
+                foreach (Documentgroep documentgroep in Children)
                 {
-                    if (documentgroep.Applicatie == Applicatie.Alle || (documentgroep.Applicatie & Global.Data.Applicatie) == Global.Data.Applicatie)
+                    if (documentgroep.Applicatie == Applicatie.Algemeen || (documentgroep.Applicatie & Global.Data.Applicatie) == Global.Data.Applicatie)
                         documentgroep.FindChildren(listIds);
                 }
             }
@@ -362,7 +362,7 @@ namespace Cytato.Data.Modules.DOC.Data
 
             if (HasChildRecords)
             {
-                foreach (var documentgroep in Children)
+                foreach (Documentgroep documentgroep in Children)
                 {
                     documentgroep.FindChildren(listIds);
                 }

@@ -6,10 +6,8 @@
 
 using System.Linq.Expressions;
 using Wellevel.Framework;
-using Wellevel.Framework.Actions;
 using Wellevel.Framework.Attributes;
 using Wellevel.Framework.Data;
-using Wellevel.Framework.Form;
 using Wellevel.Framework.Lookup;
 
 using DevExpress.Xpo;

@@ -12,11 +12,9 @@ using System.Drawing;
 using System.Linq;
 using System.Linq.Expressions;
 using Wellevel.Framework;
-using Wellevel.Framework.Actions;
 using Wellevel.Framework.Attributes;
 using Wellevel.Framework.Attributes.Enum;
 using Wellevel.Framework.Data;
-using Wellevel.Framework.Form;
 using Wellevel.Framework.Lookup;
 using DevExpress.Xpo;
 

@@ -43,12 +43,12 @@ namespace Cytato.Data.Modules.EXP.Data
         [EditCategory("Algemeen", Accessibility.ReadOnly)]
         [Caption("Mediatype")]
         [PropertyOrder(0)]
-        [ShowInChildRecord(includeInDefaultLayout: false)]
+        [ShowInChildRecord(false, true)]
         [MapTo("MediaType")]
         public MediaType MediaType { get => _mediaType; set => SetPropertyValue(nameof(MediaType), ref _mediaType, value); }
 
         [EditCategory("Algemeen", Accessibility.ReadOnly)]
-        [ShowInChildRecord(includeInDefaultLayout: false)]
+        [ShowInChildRecord(false, true)]
         [Caption("Externe referentie")]
         [Size(20)]
         [PropertyOrder(1)]
@@ -65,7 +65,7 @@ namespace Cytato.Data.Modules.EXP.Data
 
         [EditCategory("Algemeen", Accessibility.ReadOnly)]
         [Caption("Frans")]
-        [ShowInChildRecord(useDefaultLayout: false)]
+        [ShowInChildRecord(false, true)]
         [Size(80)]
         [PropertyOrder(3)]
         [MapTo("DescriptionF")]
@@ -73,7 +73,7 @@ namespace Cytato.Data.Modules.EXP.Data
 
         [EditCategory("Algemeen", Accessibility.ReadOnly)]
         [Caption("Duits")]
-        [ShowInChildRecord(useDefaultLayout: false)]
+        [ShowInChildRecord(false, true)]
         [Size(80)]
         [PropertyOrder(4)]
         [MapTo("DescriptionD")]
@@ -81,7 +81,7 @@ namespace Cytato.Data.Modules.EXP.Data
 
         [EditCategory("Algemeen", Accessibility.ReadOnly)]
         [Caption("Engels")]
-        [ShowInChildRecord(useDefaultLayout: false)]
+        [ShowInChildRecord(false, true)]
         [Size(80)]
         [PropertyOrder(5)]
         [MapTo("DescriptionE")]

@@ -6,7 +6,6 @@ using DevExpress.Xpo;
 using DevExpress.XtraEditors.Mask;
 using Cytato.Data.Attributes;
 using Cytato.Data.Cloud.Attributes;
-using Cytato.Data.Cloud.Models.Fin;
 using Cytato.Data.Modules.FIN.Data.Enums;
 using Cytato.Data.Modules.NAW.Data;
 using Cytato.Data.Modules.SYS.Data;

@@ -2,21 +2,16 @@ using DevExpress.Xpo;
 using Wellevel.Framework.Data;
 using System.ComponentModel;
 using Wellevel.Framework.Attributes;
-using Wellevel.Framework.Hulpmiddelen;
+using Enum = Wellevel.Framework.Attributes.Enum;
 using Cytato.Data.Vertalingen.Literals;
 using System.Linq;
 using Cytato.Data.Modules.NAW.Data;
-using Cytato.Data.Database;
 using Cytato.Data.Modules.DOC.Data;
 using System;
 using Cytato.Data.Settings.Base;
 using Cytato.Data.Settings;
 using Cytato.Data.Extensions;
 using Dornera.Framework.Logging;
-using Cytato.Data.Modules.BRF.FilterTypes;
-using Cytato.Data.Tools.XpoQueryHelpers;
-using CytaTo.Data.Tools.LookupItems;
-using Cytato.Data.Misc.LookupItems;
 using DevExpress.Xpo.DB;
 
 namespace Cytato.Data.Modules.HOP.Data {

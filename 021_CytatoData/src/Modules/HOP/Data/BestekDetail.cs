@@ -9,7 +9,7 @@ using System.IO;
 using Wellevel.Framework.Data;
 using Cytato.Data.Settings;
 using Wellevel.Framework.Attributes;
-using Wellevel.Framework.Hulpmiddelen;
+using Enum = Wellevel.Framework.Attributes.Enum;
 using Cytato.Data.Modules.NAW.Data;
 using Cytato.Data.Modules.DOC.Data;
 using Cytato.Data.Extensions;
@@ -147,7 +147,7 @@ namespace Cytato.Data.Modules.HOP.Data {
 
 		public Modules.BRF.Data.MergeFields.MergeFieldsGlobal GetMergeDataObject(bool priGrouped, bool rappel) {
 			try {
-				var briefwisselingCommunicatie = this.Leverancier.GetBriefwisselingCommunicatie(rappel ? Cytato.Data.Modules.NAW.Data.Enums.CommunicatieVormType.BestekAanvraagRappel : Cytato.Data.Modules.NAW.Data.Enums.CommunicatieVormType.BestekAanvraagNieuw);
+				var briefwisselingCommunicatie = this.Leverancier.GetBriefwisselingCommunicatie(rappel ? Cytato.Data.Modules.NAW.Data.Enums.CommunicatieVormType.BriefwisselingRappelBestek : Cytato.Data.Modules.NAW.Data.Enums.CommunicatieVormType.BriefwisselingBestek);
 				var mergeObj = new MergeFieldsBestek() {
 					CustomXPObject = this,
 					WType = typeof(BestekDetail),
@@ -243,7 +243,7 @@ namespace Cytato.Data.Modules.HOP.Data {
 				}
 				return mergeObj;
 			} catch (Exception exc) {
-				LogHandler.Instance.LogError(Dornera.Framework.Logging.Enums.LogTypeEnum.AppException, exc, string.Format("{0} - {1} - BESTEK:{2:####/#####} Leverancier:{3} Opdracht:{4:####/#####} - {5}", "BestekDetail", "GetMergeObject", this.Bestek?.Nummer, this.Leverancier?.Naam, this.Bestek?.Opdracht?.Nummer, exc.Message));
+				LogHandler.Instance.LogError(Dornera.Framework.Logging.Enums.LogTypeEnum.Error, exc, string.Format("{0} - {1} - BESTEK:{2:####/#####} Leverancier:{3} Opdracht:{4:####/#####} - {5}", "BestekDetail", "GetMergeObject", this.Bestek?.Nummer, this.Leverancier?.Naam, this.Bestek?.Opdracht?.Nummer, exc.Message));
 			}
 			return null;
 		}

@@ -5,7 +5,6 @@ namespace Cytato.Data.Modules.HOP.Data
     using DevExpress.Xpo;
     using Cytato.Data.Modules.BRF.Data;
     
-    using Database;
     using System.Drawing; 
     using Vertalingen.Literals;
     using System.Windows.Forms;
@@ -19,7 +18,6 @@ namespace Cytato.Data.Modules.HOP.Data
     using Cytato.Data.Modules.SYS.Data;
 
     using GEN.Data;
-    using GEN.Data.Base;
     
     using Modules.HOP.Data.Enums;
     using Modules.SYS.Data.Enums;
@@ -779,7 +777,7 @@ namespace Cytato.Data.Modules.HOP.Data
         {
             try
             {
-                var comm = Leverancier.GetBriefwisselingCommunicatie(rappel ? Cytato.Data.Modules.NAW.Data.Enums.CommunicatieVormType.BriefwisselingBestekRappel : Cytato.Data.Modules.NAW.Data.Enums.CommunicatieVormType.BriefwisselingBestekaanvraag);
+                var comm = Leverancier.GetBriefwisselingCommunicatie(rappel ? Cytato.Data.Modules.NAW.Data.Enums.CommunicatieVormType.BriefwisselingRappelBestek : Cytato.Data.Modules.NAW.Data.Enums.CommunicatieVormType.BriefwisselingBestek);
                 var data = new MergeFieldsOpdracht
                 {
                     CustomXPObject = this,

@@ -13,7 +13,6 @@ using Cytato.Data.Attributes;
 using Cytato.Data.Modules.GEN.Data;
 using Cytato.Data.Modules.HOP.Data.Enums;
 using Cytato.Data.Modules.NAW.Data;
-using Cytato.Data.Modules.SMS.Data;
 using Cytato.Data.Modules.SYS.Data;
 using Cytato.Data.Modules.SYS.Data.Enums;
 using Cytato.Data.Vertalingen.Literals;
@@ -81,7 +80,7 @@ namespace Cytato.Data.Modules.HOP.Data
             }
             set
             {
-                base.SetPropertyValue("AlsBijlageBijBestek", ref this._publiceerOpBestek, value);
+                base.SetPropertyValue("PubliceerOpBestek", ref this._publiceerOpBestek, value);
             }
         }
 

@@ -19,7 +19,6 @@ using Cytato.Data.Attributes;
 using Cytato.Data.Modules.GEN.Data;
 using Cytato.Data.Modules.HOP.Data.Enums;
 using Cytato.Data.Modules.NAW.Data;
-using Cytato.Data.Modules.SMS.Data;
 using Cytato.Data.Modules.SYS.Data;
 using Cytato.Data.Modules.SYS.Data.Enums;
 using Cytato.Data.Vertalingen.Literals;

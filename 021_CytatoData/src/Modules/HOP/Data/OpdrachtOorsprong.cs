@@ -12,7 +12,6 @@ using Wellevel.Framework;
 using Wellevel.Framework.Attributes;
 using Wellevel.Framework.Attributes.Enum;
 using Wellevel.Framework.Data;
-using Wellevel.Framework.Documents.Attributes;
 using Cytato.Data.Attributes;
 using Cytato.Data.Modules.HOP.Data.Enums;
 using Cytato.Data.Modules.SYS.Data.Enums;

@@ -14,11 +14,9 @@ using Wellevel.Framework.Attributes;
 using Wellevel.Framework.Attributes.Enum;
 using Wellevel.Framework.Data;
 using Cytato.Data.Attributes;
-using Cytato.Data.Helpers;
 using Cytato.Data.Modules.GEN.Data;
 using Cytato.Data.Modules.HOP.Data.Enums;
 using Cytato.Data.Modules.NAW.Data;
-using Cytato.Data.Modules.OEX.Data;
 using Cytato.Data.Modules.SYS.Data;
 using Cytato.Data.Modules.SYS.Data.Enums;
 using Cytato.Data.Vertalingen.Literals;
@@ -219,7 +217,7 @@ namespace Cytato.Data.Modules.HOP.Data
             {
                 // Any exception is logged and not rethrown, so the caller gets no signal that the
                 // follow-up was not made.
-                Dornera.Framework.Logging.LogHandler.Instance.LogError(Dornera.Framework.Logging.Enums.LogTypeEnum.Exception, ex, "OpdrachtOpvolging - MaakOpvolging", false);
+                Dornera.Framework.Logging.LogHandler.Instance.LogError(Dornera.Framework.Logging.Enums.LogTypeEnum.Error, ex, "OpdrachtOpvolging - MaakOpvolging", false);
             }
         }
 

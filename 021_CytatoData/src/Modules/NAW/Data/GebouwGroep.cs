@@ -49,7 +49,7 @@ namespace Cytato.Data.Modules.NAW.Data
 		}
 
 		[Association(nameof(GebouwGroepGebruiker) + "-" + nameof(GebouwGroep))]
-		public XPCollection<GebouwGroepGebruiker> GebouwGroepGebruikerCollection => GetAssociatedCollection<GebouwGroepGebruiker>();
+		public XPCollection<GebouwGroepGebruiker> GebouwGroepGebruikerCollection => GetAssociatedCollection<GebouwGroepGebruiker>(nameof(GebouwGroepGebruikerCollection));
 
 		public override string DisplayValue => Naam;
 

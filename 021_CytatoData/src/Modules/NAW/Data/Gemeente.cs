@@ -49,13 +49,13 @@ namespace Cytato.Data.Modules.NAW.Data
 		public Land Land { get => _land; set => SetPropertyValue(nameof(Land), ref _land, value); }
 
 		[Association(nameof(Klant) + "-" + nameof(Gemeente)), DontDeleteObjectsOnRemove]
-		public XPCollection<Klant> KlantCollection { get => GetAssociatedCollection<Klant>(); }
+		public XPCollection<Klant> KlantCollection { get => GetAssociatedCollection<Klant>(nameof(KlantCollection)); }
 
 		[Association(nameof(Leverancier) + "-" + nameof(Gemeente)), DontDeleteObjectsOnRemove]
-		public XPCollection<Leverancier> LeverancierCollection { get => GetAssociatedCollection<Leverancier>(); }
+		public XPCollection<Leverancier> LeverancierCollection { get => GetAssociatedCollection<Leverancier>(nameof(LeverancierCollection)); }
 
 		[Association(nameof(Gebouw) + "-" + nameof(Gemeente)), DontDeleteObjectsOnRemove]
-		public XPCollection<Gebouw> GebouwCollection { get => GetAssociatedCollection<Gebouw>(); }
+		public XPCollection<Gebouw> GebouwCollection { get => GetAssociatedCollection<Gebouw>(nameof(GebouwCollection)); }
 
 
 		static public System.Linq.IQueryable GetQueryableLookupList(UnitOfWork uow, System.Linq.Expressions.Expression expression)

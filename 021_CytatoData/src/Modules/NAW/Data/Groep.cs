@@ -40,7 +40,7 @@ namespace Cytato.Data.Modules.NAW.Data
 		[Aggregated, Association(nameof(LeverancierGroep) + "-" + nameof(Groep))]
 		public XPCollection<LeverancierGroep> LeverancierGroepCollection
 		{
-			get => GetAssociatedCollection<LeverancierGroep>();
+			get => GetAssociatedCollection<LeverancierGroep>(nameof(LeverancierGroepCollection));
 		}
 
 		static public System.Linq.IQueryable GetQueryableLookupList(UnitOfWork uow, System.Linq.Expressions.Expression expression)

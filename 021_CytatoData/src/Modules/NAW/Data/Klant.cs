@@ -638,7 +638,7 @@ namespace Cytato.Data.Modules.NAW.Data
 
 		[Association("Klantcommunicatie-Klant")]
 		[Aggregated]
-		public XPCollection<Klantcommunicatie> KlantcommunicatieCollection => GetAssociatedCollection<Klantcommunicatie>();
+		public XPCollection<Klantcommunicatie> KlantcommunicatieCollection => GetAssociatedCollection<Klantcommunicatie>(nameof(KlantcommunicatieCollection));
 
 		#region CommunicatieVormCollectionAll
 		public XPCollection<CommunicatieVorm> CommunicatieVormCollection
@@ -655,7 +655,7 @@ namespace Cytato.Data.Modules.NAW.Data
 
 		[Association("CommunicatieVorm-Klant")]
 		[Aggregated]
-		public XPCollection<CommunicatieVorm> CommunicatieVormCollectionAll => GetAssociatedCollection<CommunicatieVorm>();
+		public XPCollection<CommunicatieVorm> CommunicatieVormCollectionAll => GetAssociatedCollection<CommunicatieVorm>(nameof(CommunicatieVormCollectionAll));
         #endregion
 
         [Association("BriefwisselingDetail-Klant")]
@@ -663,19 +663,19 @@ namespace Cytato.Data.Modules.NAW.Data
         {
             get
             {
-                XPCollection<BriefwisselingDetail> collection =  GetAssociatedCollection<BriefwisselingDetail>();
+                XPCollection<BriefwisselingDetail> collection =  GetAssociatedCollection<BriefwisselingDetail>(nameof(BriefwisselingDetailCollection));
                 collection.Filter = XPQuery<BriefwisselingDetail>.TransformExpression(Session, bd => ((Applicatie)bd.Briefwisseling.BriefwisselingGlobal.Applicatie & Global.Data.Applicatie) == Global.Data.Applicatie);
                 return collection;
             }
         }
         [Association("Doc-Klant")]
 		[DontDeleteObjectsOnRemove]
-		public XPCollection<Document> DocumentCollection => GetAssociatedCollection<Document>();
+		public XPCollection<Document> DocumentCollection => GetAssociatedCollection<Document>(nameof(DocumentCollection));
 
 		[Association("Taak-Klant")]
 		[Aggregated]
 		[DontDeleteObjectsOnRemove]
-		public XPCollection<Taak> TaakCollection => GetAssociatedCollection<Taak>();
+		public XPCollection<Taak> TaakCollection => GetAssociatedCollection<Taak>(nameof(TaakCollection));
 
 		public static IQueryable GetQueryableLookupList(UnitOfWork uow, Expression expression)
 		{
@@ -921,7 +921,7 @@ namespace Cytato.Data.Modules.NAW.Data
             }
             catch (Exception e)
             {
-                LogHandler.Instance.LogError(LogTypeEnum.Exception, e, string.Format("{0} - {1} - KLANT:{2} {3} - {4}", nameof(Klant), nameof(GetMergeObject), Nummer, Naam, e.Message));
+                LogHandler.Instance.LogError(LogTypeEnum.Error, e, string.Format("{0} - {1} - KLANT:{2} {3} - {4}", nameof(Klant), nameof(GetMergeObject), Nummer, Naam, e.Message));
             }
             return null;
         }

@@ -638,7 +638,7 @@ namespace Cytato.Data.Modules.NAW.Data
 		public bool GeldigOndernemingsNr()
         {
             // Bij buitenlandse landcode is de controle van het ondernemingsnummer niet zinvol.
-			if (Landcode != Landcode.Belgie)
+			if (Landcode != Landcode.België)
 			{
                 return true;
 			}

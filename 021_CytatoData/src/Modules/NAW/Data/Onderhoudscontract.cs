@@ -41,7 +41,7 @@ namespace Cytato.Data.Modules.NAW.Data
 		#region b) PROPERTY overrides
 		public override string DisplayValue => Maatschappij != null ? Maatschappij.Naam : "";
 
-		public override string Caption => IsNewRecord ? Literals.Resources.Onderhoudscontract_Caption_Onderhoudscontract___Toevoegen : string.Format(Literals.Resources.Onderhoudscontract_Caption_Onderhoudscontract____0_____1_, SoortContract?.Omschrijving, Maatschappij?.Naam);
+		public override string Caption => IsNewRecord ? Vertalingen.Literals.Resources.Onderhoudscontract_Caption_Onderhoudscontract___Toevoegen : string.Format(Vertalingen.Literals.Resources.Onderhoudscontract_Caption_Onderhoudscontract____0_____1_, SoortContract?.Omschrijving, Maatschappij?.Naam);
 		#endregion
 
 		#region c) PUBLIC properties

@@ -37,7 +37,7 @@ namespace Cytato.Data.Modules.NAW.Data
 		#region b) PROPERTY overrides
 		public override string DisplayValue => Nummer + " - " + OmschrijvingN;
 
-		public override string Caption => IsNewRecord ? Literals.Resources.Rekening_Caption_Rekening___Toevoegen : string.Format(Literals.Resources.Rekening_Caption_Rekening____0___1_, Nummer, OmschrijvingN);
+		public override string Caption => IsNewRecord ? Vertalingen.Literals.Resources.Rekening_Caption_Rekening___Toevoegen : string.Format(Vertalingen.Literals.Resources.Rekening_Caption_Rekening____0___1_, Nummer, OmschrijvingN);
 		#endregion
 
 		#region c) PUBLIC properties

@@ -84,7 +84,7 @@ namespace Cytato.Data.Modules.NAW.Data
             // The filter is used only when it is exactly an Expression<Func<SoortContract, bool>>.
             // Null or any other expression type falls back to c => true, which returns every
             // contract type, each projected to ID and Omschrijving.
-            IQueryable query = (from c in new XPQuery<SoortContract>(uow) where expression as System.Linq.Expressions.Expression<Func<SoortContract, bool>> ?? (c => true) select new { c.ID, c.Omschrijving });
+            IQueryable query = new XPQuery<SoortContract>(uow).Where(expression as System.Linq.Expressions.Expression<Func<SoortContract, bool>> ?? (c => true)).Select(c => new { c.ID, c.Omschrijving });
             return query;
         }
         #endregion

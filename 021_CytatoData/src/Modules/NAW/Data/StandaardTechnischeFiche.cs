@@ -174,7 +174,7 @@ namespace Cytato.Data.Modules.NAW.Data
         [Association("TechnischeFiche-StandaardTechnischeFiche")]
         [DontDeleteObjectsOnRemove]
         [Aggregated]
-        public XPCollection<TechnischeFiche> TechnischeFicheCollection { get { return GetAssociatedCollection<TechnischeFiche>(); } }
+        public XPCollection<TechnischeFiche> TechnischeFicheCollection { get { return GetAssociatedCollection<TechnischeFiche>(nameof(TechnischeFicheCollection)); } }
 
         /// <summary>
         /// Code serves as the display value, so selection controls and references show the code
@@ -208,7 +208,7 @@ namespace Cytato.Data.Modules.NAW.Data
             // an exact match on the whole value. A caller's filter replaces that default entirely,
             // so it must add its own application condition if one is wanted. Each row is projected
             // to ID, Code and OmschrijvingN.
-            IQueryable query = (from g in new XPQuery<StandaardTechnischeFiche>(uow) where expression as System.Linq.Expressions.Expression<System.Func<StandaardTechnischeFiche, bool>> ?? (g => g.Applicatie == Global.Data.Applicatie) select new { g.ID, g.Code, g.OmschrijvingN });
+            IQueryable query = new XPQuery<StandaardTechnischeFiche>(uow).Where(expression as System.Linq.Expressions.Expression<System.Func<StandaardTechnischeFiche, bool>> ?? (g => g.Applicatie == Global.Data.Applicatie)).Select(g => new { g.ID, g.Code, g.OmschrijvingN });
             return query;
         }
         #endregion

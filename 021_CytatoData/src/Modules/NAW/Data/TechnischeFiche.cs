@@ -126,7 +126,7 @@ namespace Cytato.Data.Modules.NAW.Data
         /// </summary>
         [Association("TechnischeFicheDetail-TechnischeFiche")]
         [Aggregated]
-        public XPCollection<TechnischeFicheDetail> TechnischeFicheDetailCollection { get { return GetAssociatedCollection<TechnischeFicheDetail>(); } }
+        public XPCollection<TechnischeFicheDetail> TechnischeFicheDetailCollection { get { return GetAssociatedCollection<TechnischeFicheDetail>(nameof(TechnischeFicheDetailCollection)); } }
 
         /// <summary>
         /// The display value is the template's Dutch description, or an empty string when no
@@ -166,7 +166,7 @@ namespace Cytato.Data.Modules.NAW.Data
             // A filter that is not an Expression<Func<TechnischeFiche, bool>> is ignored and all
             // sheets are returned, projected to ID and Omschrijving. Omschrijving here is the
             // computed template description, not a stored column.
-            IQueryable query = (from k in new XPQuery<TechnischeFiche>(uow) where expression as System.Linq.Expressions.Expression<Func<TechnischeFiche, bool>> ?? (k => true) select new { k.ID, k.Omschrijving });
+            IQueryable query = new XPQuery<TechnischeFiche>(uow).Where(expression as System.Linq.Expressions.Expression<Func<TechnischeFiche, bool>> ?? (k => true)).Select(k => new { k.ID, k.Omschrijving });
             return query;
         }
         #endregion

@@ -4,7 +4,6 @@
  */
 using System.Linq;
 using Wellevel.Framework.SearchDatasource;
-using DevExpress.Data.Linq.Helpers;
 using DevExpress.Xpo;
 using Cytato.Data.Modules.NAW.Data;
 

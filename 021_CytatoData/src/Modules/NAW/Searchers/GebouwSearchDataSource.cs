@@ -6,7 +6,6 @@
 using DevExpress.Xpo;
 using Wellevel.Framework.SearchDatasource;
 using System.Linq;
-using Cytato.Data.Modules.LEV.Data;
 using Cytato.Data.Modules.NAW.Data;
 
 namespace Cytato.Data.Modules.NAW.Searchers

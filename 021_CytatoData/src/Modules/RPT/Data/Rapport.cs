@@ -11,14 +11,12 @@ using DevExpress.Data.Filtering;
 using Wellevel.Framework.Attributes;
 using Wellevel.Framework.Data;
 using Wellevel.Framework.Lookup;
-using Wellevel.Framework.XPO;
 using Cytato.Data.Modules.BRF.Data;
 using Cytato.Data.Modules.SYS.Data;
 using Cytato.Data.Vertalingen;
 using Cytato.Data.Vertalingen.Literals;
 using Cytato.Data.Modules.NAW.Data.Enums;
 using Cytato.Data.Modules.RPT.Data.Enums;
-using Cytato.Libraries.Common;
 
 namespace Cytato.Data.Modules.RPT.Data
 {

@@ -83,7 +83,7 @@ namespace Cytato.Data.Modules.RPT.Data
         public bool Deleted
         {
             get { return _deleted; }
-            set { SetPropertyValue("IsDeleted", ref _deleted, value); }
+            set { SetPropertyValue("Deleted", ref _deleted, value); }
         }
         #endregion Deleted
 

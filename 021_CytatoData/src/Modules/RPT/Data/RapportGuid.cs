@@ -7,6 +7,7 @@ using System;
 using DevExpress.Xpo;
 using Wellevel.Framework.Attributes;
 using Wellevel.Framework.Data;
+using System.Linq;
 using Wellevel.Framework.Lookup;
 using Cytato.Data.Modules.SYS.Data.Enums;
 

@@ -9,7 +9,6 @@ using System.Linq;
 using DevExpress.Xpo;
 using Wellevel.Framework.Attributes;
 using Wellevel.Framework.Data;
-using Wellevel.Framework.Security;
 using Dornera.Framework.Logging;
 using Dornera.Framework.Logging.Enums;
 

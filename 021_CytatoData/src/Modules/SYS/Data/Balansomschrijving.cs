@@ -8,7 +8,6 @@ using Cytato.Data.Attributes;
 using Cytato.Data.Modules.SYS.Data.Enums;
 using Wellevel.Framework.Attributes;
 using Wellevel.Framework.Data;
-using Wellevel.Framework.Security;
 using DevExpress.Xpo;
 
 namespace Cytato.Data.Modules.SYS.Data

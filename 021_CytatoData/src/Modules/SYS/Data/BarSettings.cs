@@ -8,7 +8,6 @@ using System.Linq;
 using DevExpress.Xpo;
 using Wellevel.Framework.Attributes;
 using Wellevel.Framework.Data;
-using Wellevel.Framework.Security;
 
 namespace Cytato.Data.Modules.SYS.Data
 {
@@ -21,7 +20,7 @@ namespace Cytato.Data.Modules.SYS.Data
         public string ObjectTypeName { get { return _objectTypeName; } set { SetPropertyValue(nameof(ObjectTypeName), ref _objectTypeName, value); } }
 
         private byte[] _settings;
-        public byte[] Settings { get { return _settings; } set { SetPropertyValue("Value", ref _settings, value); } }
+        public byte[] Settings { get { return _settings; } set { SetPropertyValue("Settings", ref _settings, value); } }
 
         private Gebruiker _gebruiker;
         public Gebruiker Gebruiker { get { return _gebruiker; } set { SetPropertyValue(nameof(Gebruiker), ref _gebruiker, value); } }

@@ -8,7 +8,6 @@ using System.Linq.Expressions;
 using DevExpress.Xpo;
 using Wellevel.Framework.Attributes;
 using Wellevel.Framework.Lookup;
-using Wellevel.Framework.Security;
 using DevExpress.XtraEditors.Mask;
 using Cytato.Data.Vertalingen.Literals;
 using Cytato.Data.Attributes;

@@ -7,7 +7,6 @@ using System;
 using DevExpress.Xpo;
 using Wellevel.Framework.Attributes;
 using Wellevel.Framework.Data;
-using Wellevel.Framework.Security;
 
 namespace Cytato.Data.Modules.SYS.Data
 {

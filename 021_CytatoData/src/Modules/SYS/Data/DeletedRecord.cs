@@ -4,7 +4,6 @@
  */
 using DevExpress.Xpo;
 using Wellevel.Framework.Data;
-using Wellevel.Framework.Security;
 using Wellevel.Framework.Attributes;
 using Dornera.Framework.Logging;
 using Dornera.Framework.Logging.Enums;

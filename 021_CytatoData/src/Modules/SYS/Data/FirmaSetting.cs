@@ -8,7 +8,6 @@ using System;
 using DevExpress.Xpo;
 using Wellevel.Framework.Attributes;
 using Wellevel.Framework.Data;
-using Wellevel.Framework.Security;
 using Dornera.Framework.Logging;
 using Dornera.Framework.Logging.Enums;
 using System.Linq;

@@ -9,12 +9,9 @@ using System;
 using System.DirectoryServices.ActiveDirectory;
 using System.Linq;
 using System.Windows.Forms;
-using DevExpress.Xpo.DB.Helpers;
 using Wellevel.Framework.Attributes;
-using Wellevel.Framework.Common;
 using Wellevel.Framework.Data;
 using Wellevel.Framework.Extensions;
-using Wellevel.Framework.Invoer;
 using DevExpress.Xpo;
 using DevExpress.Xpo.DB;
 using Dornera.Framework.Logging;
@@ -75,14 +72,14 @@ namespace Cytato.Data.Modules.SYS.Data
         public int Height
         {
             get { return _height; }
-            set { SetPropertyValue("Heigth", ref _height, value); }
+            set { SetPropertyValue("Height", ref _height, value); }
         }
 
         private FormWindowState _formWindowState;
         public FormWindowState WindowState
         {
             get { return _formWindowState; }
-            set { SetPropertyValue("FormWindowState", ref _formWindowState, value); }
+            set { SetPropertyValue("WindowState", ref _formWindowState, value); }
         }
         #endregion
 

@@ -4,7 +4,6 @@ using DevExpress.Data;
 using DevExpress.Data.Filtering;
 using DevExpress.Xpo;
 using DevExpress.Data.Linq;
-using DevExpress.Data.Linq.Helpers;
 using Wellevel.Framework.Attributes;
 using Wellevel.Framework.Data;
 namespace Cytato.Data.Modules.SYS.Data

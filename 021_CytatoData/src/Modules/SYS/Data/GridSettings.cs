@@ -8,9 +8,7 @@ using Wellevel.Framework.Extensions;
 using DevExpress.Xpo;
 using Dornera.Framework.Logging;
 using Dornera.Framework.Logging.Enums;
-using Cytato.Data.Managers;
 using Cytato.Data.Modules.SYS.Data.Enums;
-using Cytato.Data.SYS;
 
 namespace Cytato.Data.Modules.SYS.Data
 {

@@ -492,9 +492,9 @@ namespace Cytato.Data.Modules.SYS.Data
             // wrapped in WBO_OfficeLocationDTO.
             switch (structType)
             {
-                case ApiStructType.Internal:
+                case ApiStructType.NORMAL:
                     return dto;
-                case ApiStructType.WebBuilder:
+                case ApiStructType.TPSBUILDER:
                     return new WBO_OfficeLocationDTO(dto);
                 // Any other structure type gets a DeniedDTO with a fixed message instead of the
                 // location's data.

@@ -99,7 +99,7 @@ namespace Cytato.Data.Modules.SYS.Data
         public MeldingObjectMode ObjectMode
         {
             get => _objectMode;
-            set => SetPropertyValue("Type", ref _objectMode, value);
+            set => SetPropertyValue("ObjectMode", ref _objectMode, value);
         }
 
         /// <summary>
@@ -352,7 +352,7 @@ namespace Cytato.Data.Modules.SYS.Data
         public MeldingResponsType ResponsType
         {
             get => _responsType;
-            set => SetPropertyValue("ResponseType", ref _responsType, value);
+            set => SetPropertyValue("ResponsType", ref _responsType, value);
         }
 
         /// <summary>

@@ -88,7 +88,7 @@ namespace Cytato.Data.Modules.SYS.Data
         public DateTime ResponsTijdstip
         {
             get => _responsTijdstip;
-            set => SetPropertyValue("ResponseTijdstip", ref _responsTijdstip, value);
+            set => SetPropertyValue("ResponsTijdstip", ref _responsTijdstip, value);
         }
 
         /// <summary>

@@ -12,7 +12,6 @@ using Cytato.Data.Modules.SYS.Data.NP;
 using Wellevel.Framework.Data;
 
 namespace Cytato.Data.Modules.SYS.Data {
-	public delegate void MRUChangedEventHandler(object sender, int recID, string omschrijving);
 
 	[DeferredDeletion(false)]
 	[Persistent("SYS_MostRecentUsed")]

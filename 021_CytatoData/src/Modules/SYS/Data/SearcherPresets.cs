@@ -48,7 +48,7 @@ namespace Cytato.Data.Modules.SYS.Data
         public string SearchTypeName
         {
             get => _searchTypeName;
-            set => SetPropertyValue("ObjectTypeName", ref _searchTypeName, value);
+            set => SetPropertyValue("SearchTypeName", ref _searchTypeName, value);
         }
 
         /// <summary>
@@ -66,7 +66,7 @@ namespace Cytato.Data.Modules.SYS.Data
         public byte[] Settings
         {
             get => _settings;
-            set => SetPropertyValue("Value", ref _settings, value);
+            set => SetPropertyValue("Settings", ref _settings, value);
         }
 
         /// <summary>

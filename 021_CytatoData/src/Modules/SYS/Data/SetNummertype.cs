@@ -32,7 +32,7 @@ namespace Cytato.Data.Modules.SYS.Data
         /// <param name="object2">Debet or Kost 2</param>
         /// <returns></returns>
         public static String Setnummer(NummerType nummertype, string doctype, Type type,
-                                       Session sessie, DateTime datum, Object object1, Object object2)
+                                       Session sessie, DateTime datum, object object1, object object2)
         {
             string sSerienummer = null;
             return sSerienummer;

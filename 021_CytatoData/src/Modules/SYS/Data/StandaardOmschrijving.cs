@@ -13,12 +13,9 @@ using Wellevel.Framework.Attributes;
 using Wellevel.Framework.Data;
 using Wellevel.Framework.Extensions;
 using Wellevel.Framework.Lookup;
-using Wellevel.Framework.Validation;
 using Dornera.Framework.Logging;
 using Dornera.Framework.Logging.Enums;
 using Cytato.Data.Attributes;
-using Cytato.Data.Collections;
-using Cytato.Data.Controls;
 using Cytato.Data.Modules.SYS.Data.Enums;
 using Cytato.Data.Vertalingen.Literals;
 namespace Cytato.Data.Modules.SYS.Data

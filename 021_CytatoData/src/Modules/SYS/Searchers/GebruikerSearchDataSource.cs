@@ -1,7 +1,6 @@
 using System;
 using System.Linq;
 using Wellevel.Framework.SearchDatasource;
-using Global;
 using Cytato.Data.Modules.SYS.Data;
 namespace Cytato.Data.Modules.SYS.Searchers
 {

@@ -3,7 +3,6 @@ using Wellevel.Framework.SearchDatasource;
 using DevExpress.Xpo;
 using Cytato.Data.Modules.SYS.Data;
 using System.Linq;
-using System.Linq.Dynamic;
 using System.Linq.Expressions;
 
 namespace Cytato.Data.Modules.SYS.Searchers

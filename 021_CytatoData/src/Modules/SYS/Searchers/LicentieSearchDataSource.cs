@@ -4,7 +4,6 @@ using DevExpress.Xpo;
 using Cytato.Data.Modules.SYS.Data;
 using System;
 using System.Linq;
-using System.Linq.Dynamic;
 using System.Linq.Expressions;
 
 namespace Cytato.Data.Modules.SYS.Searchers

@@ -1,7 +1,6 @@
 using System.Linq;
 using DevExpress.Xpo;
 using Wellevel.Framework.SearchDatasource;
-using Global;
 using Cytato.Data.Modules.SYS.Data;
 using DevExpress.XtraEditors;
 namespace Cytato.Data.Modules.SYS.Searchers

@@ -5,7 +5,6 @@ using Wellevel.Framework.Data;
 using Cytato.Data.Modules.SYS.Data;
 using Cytato.Data.Modules.NAW.Data;
 using System.Linq.Expressions;
-using System.Linq.Dynamic;
 
 namespace Cytato.Data.Modules.SYS.Searchers
 {

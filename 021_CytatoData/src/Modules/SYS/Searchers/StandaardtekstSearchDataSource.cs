@@ -1,7 +1,6 @@
 using System.Linq;
 using Wellevel.Framework.SearchDatasource;
 using Cytato.Data.Modules.SYS.Data;
-using Global;
 namespace Cytato.Data.Modules.SYS.Searchers
 {
     public class StandaardtekstSearchDataSource : SearchDataSource<Standaardtekst>

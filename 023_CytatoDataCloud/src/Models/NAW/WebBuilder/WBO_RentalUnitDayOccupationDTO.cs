@@ -1,13 +1,7 @@
 using DevExpress.Xpo;
-using Cytato.Data.Cloud.Classes;
-using Cytato.Data.Cloud.ExpReporting.Classes;
-using Cytato.Data.Cloud.TransferModification.Classes;
-using Cytato.Data.Cloud.Services;
 using Cytato.Data.Cloud.Enums;
-using Cytato.Data.Cloud.Resources;
 using Microsoft.AspNetCore.Mvc;
 using Cytato.Data.Cloud.Interfaces;
-using Cytato.Data.Cloud.Helpers;
 
 namespace Cytato.Data.Cloud.Models.NAW.WebBuilder
 {

@@ -3,8 +3,6 @@
  * cost and purchase invoice by integer IDs and carries the amount in Saldo.
  */
 using Wellevel.Framework.Attributes;
-using Wellevel.Framework.Common;
-using Wellevel.Framework.Invoer;
 using DevExpress.Xpo;
 using Cytato.Data.Modules.NAW.Data;
 

@@ -1,7 +1,6 @@
 using Wellevel.Framework.Attributes;
 using Wellevel.Framework.Attributes.Enum;
 using Cytato.Data.Attributes;
-using Cytato.Data.Helpers.Framework;
 using Cytato.Data.Modules.BRF.Data.MergeFields.Interfaces;
 using Cytato.Data.Modules.NAW.Data.Enums;
 using System;

@@ -4,7 +4,6 @@ using Wellevel.Framework.Attributes;
 using Wellevel.Framework.Attributes.Enum;
 using Cytato.Data.Attributes;
 using Cytato.Data.Modules.BRF.Data.MergeFields.Interfaces;
-using Cytato.Data.Modules.NAW.Data.ServerModules;
 #endregion
 namespace Cytato.Data.Modules.BRF.Data.MergeFields
 {

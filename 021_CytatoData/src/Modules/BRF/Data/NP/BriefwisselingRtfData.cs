@@ -1,6 +1,5 @@
 using System.Text;
 using Wellevel.Framework.Attributes;
-using Wellevel.RichEditor;
 using Cytato.Data.Modules.NAW.Data.Enums;
 
 namespace Cytato.Data.Modules.BRF.Data.NP

@@ -74,7 +74,7 @@ namespace Cytato.Data.Modules.NAW.Data.NP
 
         [EditCategory("Uitvoering")]
         [Caption("Aantal")]
-        [Repository(0, 999, 1)]
+        [Repository(0, 999, 1, "D")]
         [PropertyOrder(3)]
         public decimal AantalUitgevoerd
         {
@@ -137,7 +137,7 @@ namespace Cytato.Data.Modules.NAW.Data.NP
 
         [EditCategory("Nieuwe registratie")]
         [Caption("Aantal")]
-        [Repository(0, 999, 1)]
+        [Repository(0, 999, 1, "D")]
         [PropertyOrder(7)]
         public decimal AantalRegistratie
         {

@@ -18,7 +18,6 @@ using Cytato.Data.Modules.AUT.Data;
 using Cytato.Data.Modules.FIN.Data;
 using Cytato.Data.Attributes;
 using Cytato.Data.Vertalingen.Literals;
-using Cytato.Data.Tools;
 using Cytato.Data.Modules.SYS.Data.Enums;
 
 

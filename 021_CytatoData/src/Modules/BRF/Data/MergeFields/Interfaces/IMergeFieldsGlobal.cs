@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using Cytato.Data.Modules.NAW.Data.Enums;
 using Wellevel.Framework.Data;
-using Wellevel.Framework.Interfaces;
 
 namespace Cytato.Data.Modules.BRF.Data.MergeFields.Interfaces
 {
