@@ -1,0 +1,139 @@
+using System;
+using System.Linq;
+using Cytato.Data.Modules.AUT.Data;
+using Cytato.Data.Modules.AUT.Data.Enums;
+using Cytato.Data.Modules.NAW.Data;
+using Cytato.Data.Modules.SYS.Data;
+using Cytato.Data.Modules.SYS.Data.Enums;
+using DevExpress.Xpo;
+using DevExpress.Xpo.DB;
+using Xunit;
+
+namespace Cytato.Data.Tests
+{
+    public class SchemaTests : Database
+    {
+        // No table is made on demand: only UpdateSchema creates them.
+        public SchemaTests() : base(AutoCreateOption.SchemaAlreadyExists) { }
+
+        [Fact]
+        public void PersistentTypesOfAvaGiveTheSchemaAndRecordsRoundTripThroughIt()
+        {
+            using (var uow = new UnitOfWork())
+            {
+                uow.UpdateSchema(Global.Data.GetPersistentTypes(ava: true));
+                foreach (var table in new[] { "AVA_AgendapuntType", "NAW_Gebouw", "NAW_Verzekering", "BRF_Dossier", "AUT_Role", "SYS_ApplicationLog", "SYS_SoftUpgrade" })
+                    Assert.Equal(1L, Convert.ToInt64(uow.ExecuteScalar("SELECT COUNT(*) FROM sqlite_master WHERE type = 'table' AND name = @p0", table)));
+
+                var gebouw = new Gebouw(uow) { Code = "G1", Naam = "Residentie Linde" };
+                new Verzekering(uow) { Gebouw = gebouw, PolisNr = "P-77", BeginDatum = new DateTime(2025, 1, 1) };
+                uow.CommitChanges();
+            }
+
+            using (var uow = new UnitOfWork())
+            {
+                var verzekering = uow.Query<Verzekering>().Single();
+                Assert.Equal("P-77", verzekering.PolisNr);
+                Assert.Same(verzekering, Assert.Single(verzekering.Gebouw.VerzekeringCollection));
+            }
+        }
+    }
+
+    public class RightsTests : Database
+    {
+        private static int AddUser(UnitOfWork uow, string initialen, Role role)
+        {
+            var gebruiker = new Gebruiker(uow) { Naam = initialen, Initialen = initialen };
+            new UserRole(uow) { Gebruiker = gebruiker, Role = role };
+            uow.CommitChanges();
+            return gebruiker.ID;
+        }
+
+        [Fact]
+        public void ARoleGrantsTheModulesTickedInTheRoleGridAndAnAdminRoleAll()
+        {
+            int planner, admin;
+            using (var uow = new UnitOfWork())
+            {
+                var hop = new Secureable(uow) { ObjectType = ObjectType.Module, Guid = nameof(ApplicatieModule.HOP), FriendlyName = "Opdrachten", FriendlyDescription = "Opdrachten" };
+                var role = new Role(uow) { Naam = "Planning" };
+                new RoleRule(uow) { Role = role, Secureable = hop };
+                planner = AddUser(uow, "JP", role);
+                admin = AddUser(uow, "AV", new Role(uow) { Naam = "Beheer", IsAdmin = true });
+            }
+
+            using (var uow = new UnitOfWork())
+            {
+                var gebruiker = uow.GetObjectByKey<Gebruiker>(planner);
+                Assert.True(gebruiker.ModuleAccessAllowed(ApplicatieModule.HOP));
+                Assert.False(gebruiker.ModuleAccessAllowed(ApplicatieModule.FIN));
+                Assert.True(uow.GetObjectByKey<Gebruiker>(admin).ModuleAccessAllowed(ApplicatieModule.FIN));
+            }
+        }
+
+        [Fact]
+        public void ANewUserRuleAllowsEverythingAndKeepsWhatIsStored()
+        {
+            int id;
+            using (var uow = new UnitOfWork())
+            {
+                var rule = new UserRule(uow) { Write = false };
+                uow.CommitChanges();
+                id = rule.ID;
+            }
+
+            using (var uow = new UnitOfWork())
+            {
+                var rule = uow.GetObjectByKey<UserRule>(id);
+                Assert.Equal((RuleType.Allow, true, true, false, true), (rule.RuleType, rule.Enabled, rule.Read, rule.Write, rule.Delete));
+            }
+        }
+    }
+
+    public class SettingsTests : Database
+    {
+        [Fact]
+        public void AnApplicationSettingIsStoredAndReadBack()
+        {
+            Settings.Application.Settings.ReloadSettings();
+            Settings.Application.Settings.UpdateSucceeded = true;
+            Settings.Application.Settings.Save();
+
+            Settings.Application.Settings.ReloadSettings();
+            Assert.True(Settings.Application.Settings.UpdateSucceeded);
+        }
+
+        [Fact]
+        public void TheDatabaseSettingIsSavedIntoTheConfigurationFile()
+        {
+            Settings.Application.Settings.ReloadSettings();
+            Settings.Application.Settings.SqlServer = "Data Source=avatest.sqlite3";
+            Settings.Application.Settings.Save();
+
+            Assert.Equal("Data Source=avatest.sqlite3", Global.Data.AppConfigFile.Configuration.ConnectionString);
+        }
+    }
+
+    public class TranslationTests : Database
+    {
+        [Fact]
+        public void CaptionsComeFromTheLiteralsAndFieldNamesFromTheGenericResources()
+        {
+            using (var uow = new UnitOfWork())
+                Assert.Equal("Nieuwe verzekering toevoegen", new Verzekering(uow).Caption);
+
+            Assert.Equal("Achtergronden", Vertalingen.Generic.DataResourceManager.ResourceManager.GetString("Cytato.Data.Modules.BRF.Data.Achtergrond.Class"));
+        }
+
+        [Fact]
+        public void ASavedDossierIsCaptionedWithItsDateAndNumber()
+        {
+            using (var uow = new UnitOfWork())
+            {
+                var dossier = new Modules.BRF.Data.Dossier(uow) { Nummer = "D-1", Datum = new DateTime(2025, 5, 20) };
+                uow.CommitChanges();
+                Assert.Equal($"Dossierregistratie '{dossier.Datum.ToShortDateString()}' - D-1", dossier.Caption);
+            }
+        }
+    }
+}
