@@ -125,17 +125,16 @@ namespace AVA
 						}
 						if (!domain.Contains("prinovel"))
 						{
+							// Host en poort komen uit system.net/mailSettings in AVA.exe.config.
 							SmtpClient client = new SmtpClient
 							{
-								Host = "smtp.gmail.com",
-								Port = 587,
 								Credentials = new NetworkCredential("<SMTP_USERNAME>", "<SMTP_PASSWORD>"),
 								EnableSsl = true
 							};
 							MailAddress from = new MailAddress("sender@vendor.example", null);
 							MailAddress from2 = new MailAddress("copy@vendor.example", null);
 							MailAddress to = new MailAddress("updates@vendor.example", null);
-							MailMessage message = new MailMessage(to, from)
+							MailMessage message = new MailMessage(from, to)
 							{
 								IsBodyHtml = true,
 								Subject = string.Format("{0} - {1} - {2}", localIdentity, accountname, exeVersion)

@@ -14,7 +14,6 @@ using DevExpress.Xpo.DB;
 using System.Threading;
 using DevExpress.XtraSplashScreen;
 using System.Collections.Generic;
-using Cytato.Data.Ava.Social;
 using DevExpress.XtraBars.Helpers;
 using Cytato.Data.Ava.Settings;
 using System.Linq;
@@ -47,7 +46,7 @@ namespace AVA
         private void SetFormTitle(string databaseName)
         {
             System.Reflection.AssemblyName assemblyName = System.Reflection.Assembly.GetExecutingAssembly().GetName();
-            this.Text = string.Format("{0} {1} (Database: {2})", Cytato.Data.Global.Data.Configuratie == Bureau.AVA ? "AVA Syndic" : "AVA", assemblyName.Version, databaseName);
+            this.Text = string.Format("{0} {1} (Database: {2})", Global.Data.Configuratie == Configuratie.AVA_Syndic ? "AVA Syndic" : "AVA", assemblyName.Version, databaseName);
         }
 
         private DevExpress.XtraBars.Ribbon.RibbonControl ribbon;
@@ -408,7 +407,7 @@ namespace AVA
                         var date = vergadering.Datum.ToString("yyyy-MM-dd");
                         var time = string.Format("{0}u{1:00}", vergadering.Tijdstip.Hour, vergadering.Tijdstip.Minute);
 
-                        var fileName = string.Format("{0}\\_AVA_{1}_{2}_{3}_vergadering({4}).xml", path, vergadering.Gebouw, date.Replace("-","").Replace("/",""), time, vergadering.Vergadering_SID);
+                        var fileName = System.IO.Path.Combine(path, string.Format("_AVA_{0}_{1}_{2}_vergadering({3}).xml", vergadering.Gebouw, date.Replace("-","").Replace("/",""), time, vergadering.Vergadering_SID));
 
                         vergadering.Reload();
 

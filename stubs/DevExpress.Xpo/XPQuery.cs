@@ -53,7 +53,7 @@ namespace DevExpress.Xpo
         public static CriteriaOperator TransformExpression(Session session, Expression<Func<T, bool>> expression) => new LambdaCriteria<T>(expression);
     }
 
-    public static class XPQueryExtensions
+    public static partial class XPQueryExtensions
     {
         /// <summary>The query's results in a collection of the session that doesn't load anything else.</summary>
         public static XPCollection<T> ToXPCollection<T>(this IQueryable<T> query, Session session) where T : class
@@ -107,7 +107,7 @@ namespace DevExpress.Xpo
     }
 
     /// <summary>Rewrites a.B and a.M() to yield default when a is null, where a depends on a lambda parameter.</summary>
-    internal class NullSafeVisitor : ExpressionVisitor
+    internal partial class NullSafeVisitor : ExpressionVisitor
     {
         protected override Expression VisitMember(MemberExpression node)
         {

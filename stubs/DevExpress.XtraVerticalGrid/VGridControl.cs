@@ -131,7 +131,7 @@ namespace DevExpress.XtraVerticalGrid
         }
 
         /// <summary>Writes the focused editor's value to the record.</summary>
-        public void UpdateFocusedRecord() => PostEditor();
+        public bool UpdateFocusedRecord() => PostEditor();
         #endregion
 
         #region rows

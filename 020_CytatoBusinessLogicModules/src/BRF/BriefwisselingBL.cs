@@ -24,7 +24,7 @@ namespace Cytato.BusinessLogic.Modules.BRF
             long newId;
             if (_uow.QueryInTransaction<Briefwisseling>().Any(a => a.BriefwisselingGlobal != null && a.BriefwisselingGlobal.Applicatie == Data.Global.Data.Applicatie))
             {
-                newId = Convert.ToInt64(Data.Modules.SYS.Data.SetNummerType.Setnummer(Data.Modules.SYS.Data.Enums.NummerType.Briefwisseling, string.Empty, typeof(Briefwisseling), e.Session, obj.BriefwisselingGlobal.Datum));
+                newId = Convert.ToInt64(Data.Modules.SYS.Data.SetNummerType.Setnummer(Data.Modules.SYS.Data.Enums.NummerType.Volgnummer, string.Empty, typeof(Briefwisseling), e.Session, obj.BriefwisselingGlobal.Datum, null, obj));
             }
             else // eerste record ooit
             {

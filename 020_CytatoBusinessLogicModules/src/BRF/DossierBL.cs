@@ -17,7 +17,7 @@ namespace Cytato.BusinessLogic.Modules.BRF
             if (!(e.Object is Dossier dossier)) return;
 
             dossier.Datum = DateTime.Today;
-            dossier.Type = DossierType.Te_Behandelen;
+            dossier.Type = DossierType.Open;
 
             dossier.Gebruiker = Data.Global.Data.User.Clone(e.Session);
         }

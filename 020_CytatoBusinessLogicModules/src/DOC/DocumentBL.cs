@@ -2,7 +2,6 @@ using System;
 using Wellevel.Framework.BusinessObjects;
 using DevExpress.Xpo;
 using Cytato.Data.Modules.COM.Data;
-using Cytato.Data.Modules.DAT.Data;
 using Cytato.Data.Modules.DOC.Data;
 using Cytato.Generic.Logic;
 

@@ -1,7 +1,6 @@
 using System;
 using Wellevel.Framework.BusinessObjects;
 using DevExpress.Xpo;
-using Cytato.Data.Modules.GBK.Data;
 using Cytato.Data.Modules.DOC.Data;
 using Cytato.Generic.Logic;
 

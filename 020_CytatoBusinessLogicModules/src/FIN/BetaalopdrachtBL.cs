@@ -25,7 +25,7 @@ namespace Cytato.BusinessLogic.Modules.FIN
             betaalopdracht.DatumAanmaak = DateTime.Today;
             betaalopdracht.GebruikerAanmaak = Data.Global.Data.User.Clone(e.Session);
             betaalopdracht.Afgeboekt = false;
-            betaalopdracht.Oorsprong = Data.Modules.FIN.Data.Enums.BetaalopdrachtOorsprong.Cytato;
+            betaalopdracht.Oorsprong = Data.Modules.FIN.Data.Enums.BetaalopdrachtOorsprong.Manueel;
             betaalopdracht.Nummer = (long)(DateTime.Today.Year * 100000);
 
             //zonder validatie wordt een nieuwe betaalopdracht meteen goedgekeurd
@@ -43,7 +43,7 @@ namespace Cytato.BusinessLogic.Modules.FIN
             if (betaalopdracht == null)
                 return;
             if (betaalopdracht.Nummer == DateTime.Today.Year * 100000)
-                betaalopdracht.Nummer = Convert.ToInt64(SetNummerType.Setnummer(NummerType.Betaalopdracht, "", typeof(Betaalopdracht), e.Session, betaalopdracht.DatumAanmaak, null, betaalopdracht));
+                betaalopdracht.Nummer = Convert.ToInt64(SetNummerType.Setnummer(NummerType.Volgnummer, "", typeof(Betaalopdracht), e.Session, betaalopdracht.DatumAanmaak, null, betaalopdracht));
             //indien bij een bestaande niet goedgekeurde betaalopdracht de datum verzending gezet wordt de goedkeuring mee op zetten
             if (betaalopdracht.DatumVerzending != DateTime.MinValue&&betaalopdracht.DatumGoedkeuring==DateTime.MinValue)
             {

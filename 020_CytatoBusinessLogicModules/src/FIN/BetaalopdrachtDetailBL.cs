@@ -8,7 +8,6 @@ using Cytato.Data.Modules.FIN.Data.NP;
 using Cytato.Data.Settings;
 using Cytato.Data.Settings.Base;
 using System.Globalization;
-using Cytato.Data.Modules.FIN.Data.Facturatie;
 using Wellevel.Framework.Extensions;
 
 namespace Cytato.BusinessLogic.Modules.FIN

@@ -23,7 +23,7 @@ namespace Cytato.BusinessLogic.Modules.HOP
 		{
 			var bestek = e.Object as Bestek;
 			if(bestek == null) return;
-			bestek.Nummer = Convert.ToInt64(SetNummerType.Setnummer(NummerType.Opdracht, "", typeof (Bestek), e.Session, DateTime.Today, null, bestek));
+			bestek.Nummer = Convert.ToInt64(SetNummerType.Setnummer(NummerType.Volgnummer, "", typeof (Bestek), e.Session, DateTime.Today, null, bestek));
 			bestek.AanvraagDatum = DateTime.Today;
 		}
 
@@ -37,9 +37,9 @@ namespace Cytato.BusinessLogic.Modules.HOP
 			if(!bestek.IsNewRecord || bestek.IsNestedObject) return;
 			var qBestek = new XPQuery<Bestek>(e.Session);
 			if(!qBestek.Any(b => b.Nummer == bestek.Nummer)) return;
-			string msg = Literals.Resources.BestekBL_HandleSaving_Opgepast__de_bestekaanvraag_heeft_een_nieuw_nummer_gekregen_;
+			string msg = Vertalingen.Literals.Resources.BestekBL_HandleSaving_Opgepast__de_bestekaanvraag_heeft_een_nieuw_nummer_gekregen_;
 			MessageBox.ShowOK(msg, MessageBoxIcon.Asterisk);
-			bestek.Nummer = Convert.ToInt64(SetNummerType.Setnummer(NummerType.Opdracht, "", typeof(Bestek), e.Session, DateTime.Today, null, bestek));
+			bestek.Nummer = Convert.ToInt64(SetNummerType.Setnummer(NummerType.Volgnummer, "", typeof(Bestek), e.Session, DateTime.Today, null, bestek));
 		}
 	}
 }

@@ -1,5 +1,4 @@
 using Cytato.BusinessLogic.Vertalingen.Literals;
-using Cytato.Data.Global;
 using Cytato.Data.Modules.SYS.Data;
 using Wellevel.Framework.BusinessObjects;
 using Wellevel.Framework.BusinessObjects.Attributes;
@@ -42,7 +41,7 @@ namespace Cytato.BusinessLogic.Modules.HOP
 		{
 			var opdracht = e.Object as Opdracht;
 			if (opdracht == null) return;
-			opdracht.Nummer = Convert.ToInt64(SetNummerType.Setnummer(NummerType.Opdracht, "", typeof(Opdracht), e.Session, DateTime.Today, null, opdracht));
+			opdracht.Nummer = Convert.ToInt64(SetNummerType.Setnummer(NummerType.Volgnummer, "", typeof(Opdracht), e.Session, DateTime.Today, null, opdracht));
 			opdracht.Leverancier = e.Session.GetObjectByKey<Leverancier>(SettingsBase<User>.Settings.HuidigeLeverancier);
 			OpvullenOpdrachtGebouwOuderDan(opdracht);
 			opdracht.Gebruiker = Cytato.Data.Global.Data.User.Clone(e.Session);
@@ -89,7 +88,7 @@ namespace Cytato.BusinessLogic.Modules.HOP
 					//Creeëren nieuwe dossierdetail
 					var dossierDetail = new Dossierdetail(e.Session);
 					dossierDetail.Datum = opdracht.CreatieDatum;
-					dossierDetail.Type = DossierDetailType.Opdracht;
+					dossierDetail.Type = DossierDetailType.Herstelopdracht;
 					dossierDetail.InUit = InUitType.Uit;
 					dossierDetail.Betreft = opdracht.Betreft;
 					dossierDetail.BetreftF = opdracht.Betreft;
@@ -116,14 +115,14 @@ namespace Cytato.BusinessLogic.Modules.HOP
 			if (!opdracht.IsNewRecord || opdracht.IsNestedObject) return;
 
 			//Opschonen facturatie indien deze niet meer geselecteerd is
-			if (opdracht.FacturatieType == Cytato.Data.Modules.HOP.Data.Enums.FacturatieType.DerdePersoon && opdracht.FacturatieKlant == null)
-				opdracht.FacturatieType = Cytato.Data.Modules.HOP.Data.Enums.FacturatieType.Geen;
+			if (opdracht.FacturatieType == Cytato.Data.Modules.HOP.Data.Enums.FacturatieType.Huurder && opdracht.FacturatieKlant == null)
+				opdracht.FacturatieType = Cytato.Data.Modules.HOP.Data.Enums.FacturatieType.Onbekend;
 
 			var qOpdracht = new XPQuery<Opdracht>(e.Session);
 			if(!qOpdracht.Any(b => b.Nummer == opdracht.Nummer)) return;
-			string msg = Literals.Resources.OpdrachtBL_HandleSaving_Opgepast__de_werkopdracht_heeft_een_nieuw_nummer_gekregen_;
+			string msg = Vertalingen.Literals.Resources.OpdrachtBL_HandleSaving_Opgepast__de_werkopdracht_heeft_een_nieuw_nummer_gekregen_;
 			MessageBox.ShowOK(msg, MessageBoxIcon.Asterisk);
-			opdracht.Nummer = Convert.ToInt64(SetNummerType.Setnummer(NummerType.Opdracht, "", typeof(Opdracht), e.Session, DateTime.Today, null, opdracht));
+			opdracht.Nummer = Convert.ToInt64(SetNummerType.Setnummer(NummerType.Volgnummer, "", typeof(Opdracht), e.Session, DateTime.Today, null, opdracht));
 			
 		}
 

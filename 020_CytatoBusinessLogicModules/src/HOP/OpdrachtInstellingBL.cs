@@ -1,4 +1,3 @@
-using Cytato.Data.Global;
 using Wellevel.Framework.BusinessObjects;
 using Wellevel.Framework.BusinessObjects.Attributes;
 using DevExpress.Xpo;
@@ -181,7 +180,7 @@ namespace Cytato.BusinessLogic.Modules.HOP
 				//Controleren indien dit gebouw reeds een opdrachtinstelling heeft
 				if (opdrachtInstelling.Opdracht == null)
 					if (uok.Query<OpdrachtInstelling>().Any(l => l.Gebouw != null && l.Gebouw.ID == opdrachtInstelling.Gebouw.ID && l.Opdracht == null))
-						throw new ObjectProcessingException(ObjectProcessingExceptionReason.DefaultValueAlreadyExist, Literals.Resources.OpdrachtInstellingBL_HandleSaving_Gebouw, Literals.Resources.OpdrachtInstellingBL_HandleSaving_Er_bestaat_al_reeds_een_opdrachtinstelling_voor_dit_gebouw_);
+						throw new ObjectProcessingException(ObjectProcessingExceptionReason.DefaultValueAlreadyExist, Vertalingen.Literals.Resources.OpdrachtInstellingBL_HandleSaving_Gebouw, Vertalingen.Literals.Resources.OpdrachtInstellingBL_HandleSaving_Er_bestaat_al_reeds_een_opdrachtinstelling_voor_dit_gebouw_);
 			}
 		}
 	}

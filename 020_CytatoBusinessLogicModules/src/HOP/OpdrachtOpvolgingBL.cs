@@ -1,4 +1,4 @@
-using Cytato.Data.Global;
+using DevExpress.Xpo;
 using Wellevel.Framework.BusinessObjects;
 using Wellevel.Framework.BusinessObjects.Attributes;
 using System;

@@ -1,5 +1,5 @@
 using Cytato.BusinessLogic.Vertalingen.Literals;
-using Cytato.Data.Global;
+using DevExpress.Xpo;
 using Wellevel.Framework.BusinessObjects;
 using Wellevel.Framework.BusinessObjects.Attributes;
 using Wellevel.Framework.BusinessObjects.Enum;
@@ -30,13 +30,13 @@ namespace Cytato.BusinessLogic.Modules.HOP
 			var sleutel = e.Object as Sleutel; if (sleutel == null) return;
 			if (sleutel.Barcode != 0 && sleutel.BestaatBarcode())
 			{
-				string msgBarcode = String.Format(Literals.Resources.SleutelBL_HandleSaving_Ongeldige_barcode__0_00000000___de_barcode_bestaat_reeds_, sleutel.Barcode);
+				string msgBarcode = String.Format(Vertalingen.Literals.Resources.SleutelBL_HandleSaving_Ongeldige_barcode__0_00000000___de_barcode_bestaat_reeds_, sleutel.Barcode);
 				MessageBox.ShowOK(msgBarcode, MessageBoxIcon.Asterisk);
-				msgBarcode = Literals.Resources.SleutelBL_HandleSaving_Wenst_u_automatisch_een_nieuwe_barcode_toe_te_kennen_;
+				msgBarcode = Vertalingen.Literals.Resources.SleutelBL_HandleSaving_Wenst_u_automatisch_een_nieuwe_barcode_toe_te_kennen_;
 				if (MessageBox.ShowYesNo(msgBarcode, MessageBoxIcon.Question) == DialogResult.Yes)
 					sleutel.Barcode = sleutel.ZoekNieuweBarcode();
 				else
-					throw new ObjectProcessingException(ObjectProcessingExceptionReason.DefaultValueAlreadyExist, Literals.Resources.SleutelBL_HandleSaving_Barcode);
+					throw new ObjectProcessingException(ObjectProcessingExceptionReason.DefaultValueAlreadyExist, Vertalingen.Literals.Resources.SleutelBL_HandleSaving_Barcode);
 			}
 
 			sleutel.IsUitgeleend = sleutel.UitleningDetailCollection.Any(u => u.TeruggaveTijdstip == DateTime.MinValue);
@@ -53,9 +53,9 @@ namespace Cytato.BusinessLogic.Modules.HOP
 				case "BARCODE":
 					if (sleutel.Barcode != 0 && sleutel.BestaatBarcode())
 					{
-						string msgBarcode = String.Format(Literals.Resources.SleutelBL_HandleSaving_Ongeldige_barcode__0_00000000___de_barcode_bestaat_reeds_, sleutel.Barcode);
+						string msgBarcode = String.Format(Vertalingen.Literals.Resources.SleutelBL_HandleSaving_Ongeldige_barcode__0_00000000___de_barcode_bestaat_reeds_, sleutel.Barcode);
 						MessageBox.ShowOK(msgBarcode, MessageBoxIcon.Asterisk);
-						msgBarcode = Literals.Resources.SleutelBL_HandleSaving_Wenst_u_automatisch_een_nieuwe_barcode_toe_te_kennen_;
+						msgBarcode = Vertalingen.Literals.Resources.SleutelBL_HandleSaving_Wenst_u_automatisch_een_nieuwe_barcode_toe_te_kennen_;
 						if (MessageBox.ShowYesNo(msgBarcode, MessageBoxIcon.Question) == DialogResult.Yes)
 							sleutel.Barcode = sleutel.ZoekNieuweBarcode();
 					}

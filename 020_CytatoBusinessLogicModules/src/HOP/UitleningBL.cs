@@ -3,7 +3,6 @@ using DevExpress.Xpo;
 using Wellevel.Framework.BusinessObjects;
 using Cytato.Data.Settings.Base;
 using Cytato.Data.Settings;
-using Cytato.Data.Global;
 using System.Windows.Forms;
 using Cytato.Data.Modules.SYS.Data;
 using Cytato.Data.Modules.HOP.Data;
@@ -34,7 +33,7 @@ namespace Cytato.BusinessLogic.Modules.HOP
 				if (SettingsBase<Firma>.Settings.UitlenenSleutelsLoggen)
 				{
 					string opmerking = uitlening.Sleutel.IsBos ? (!uitlening.Sleutel.SleutelCollection.Any(s => s.SleutelLos) ? $"BOS {uitlening.Sleutel.Nummer} {uitlening.UitleningOpmerking}" : $"ONVOLLEDIGE BOS {uitlening.Sleutel.Nummer} {uitlening.UitleningOpmerking}") : uitlening.Sleutel.Nummer + " " + uitlening.UitleningOpmerking;
-					Data.Modules.HOP.Data.OpdrachtOpvolging.MaakOpvolging(uitlening.Opdracht, SettingsBase<Firma>.Settings.UitlenenSleutelsLoggenDiscreet, OpdrachtOpvolgingType.Algemeen, opmerking);
+					Data.Modules.HOP.Data.OpdrachtOpvolging.MaakOpvolging(uitlening.Opdracht, SettingsBase<Firma>.Settings.UitlenenSleutelsLoggenDiscreet, OpdrachtOpvolgingType.SleutelUit, opmerking);
 				}
 			}
 			if (uitlening.VervalDatum == System.DateTime.MinValue)

@@ -5,11 +5,8 @@ using System.Windows.Forms;
 using DevExpress.Xpo;
 using Wellevel.Framework.BusinessObjects;
 using Wellevel.Framework.Extensions;
-using Wellevel.Framework.Globalization;
 using LinqToExcel;
 using Cytato.BusinessLogic.Vertalingen.Literals;
-using Cytato.Data.Global;
-using Cytato.Data.GlobalEnums;
 using Cytato.Data.Modules.IMP.Data.NP;
 using Cytato.Data.Modules.NAW.Data;
 using Cytato.Data.Modules.NAW.Data.Enums;
@@ -74,7 +71,7 @@ namespace Cytato.BusinessLogic.Modules.IMP
 						var lijst = query.ToList();
 						if (lijst.Any())
 						{
-							foreach (var excelImportKlanttje in query.Where(k => !string.IsNullOrEmpty(k.Naam)))
+							foreach (var excelImportKlanttje in lijst.Where(k => !string.IsNullOrEmpty(k.Naam)))
 							{
 								ImportKlant(excelImportKlanttje);
 							}
@@ -615,7 +612,7 @@ namespace Cytato.BusinessLogic.Modules.IMP
 						contact.Geslacht = Geslacht.Vrouw;
 						break;
 					default:
-						contact.Geslacht = Geslacht.NietGekend;
+						contact.Geslacht = Geslacht.NietVanToepassing;
 						break;
 				}
 			}

@@ -2,6 +2,7 @@ using System;
 using System.Windows.Forms;
 using Wellevel.Framework.BusinessObjects;
 using Cytato.Data.Modules.NAW.Data;
+using Cytato.Data.Modules.NAW.Data.Enums;
 using DevExpress.Xpo;
 using Cytato.Data.Modules.GEN.Data;
 using Cytato.BusinessLogic.Vertalingen.Literals;
@@ -26,11 +27,11 @@ namespace Cytato.BusinessLogic.Modules.NAW
                 return;
             }
             Documentbeheer documentBeheer = new();
-            documentBeheer.Archiveerbestand(foto.Document.TempPath, foto.Document);
+            documentBeheer.Archiveerbestand(foto.Document.TempPath, foto.Document, Taal.Nederlands);
 
             if (!string.IsNullOrEmpty(foto.MediumDocument?.TempPath))
             {
-                documentBeheer.Archiveerbestand(foto.MediumDocument.TempPath, foto.MediumDocument);
+                documentBeheer.Archiveerbestand(foto.MediumDocument.TempPath, foto.MediumDocument, Taal.Nederlands);
             }
 
             e.Session.CommitTransaction();

@@ -4,11 +4,10 @@ using Wellevel.Framework.Data;
 using Wellevel.Framework.Extensions;
 using Wellevel.Pdf;
 using DevExpress.Xpo;
-using Cytato.Data.Modules.EPC.Data;
 using Cytato.Data.Modules.NAW.Data;
 using Cytato.Data.Modules.NAW.Data.Enums;
-using Cytato.Data.Modules.ORG.Data;
 using Cytato.Data.Modules.SYS.Data;
+using Cytato.Data.Modules.SYS.Data.Enums;
 using System;
 using System.Linq;
 using Cytato.BusinessLogic.Vertalingen.Literals;
@@ -24,13 +23,13 @@ namespace Cytato.BusinessLogic.Modules.NAW
             instance.Actief = true;
             instance.KantoorLocatieSyndic =
                 e.Session.Query<KantoorLocatie>()
-                    .FirstOrDefault(l => l.Licentie.Applicatie == UserLogin.Applicatie.MeestBevoegdeMakelaar && l.Hoofdkantoor);
+                    .FirstOrDefault(l => l.Licentie.Applicatie == Applicatie.Syndic && l.Hoofdkantoor);
             instance.KantoorLocatieRentmeester =
                 e.Session.Query<KantoorLocatie>()
-                    .FirstOrDefault(l => l.Licentie.Applicatie == UserLogin.Applicatie.Cytato && l.Hoofdkantoor);
+                    .FirstOrDefault(l => l.Licentie.Applicatie == Applicatie.Rentmeester && l.Hoofdkantoor);
             instance.KantoorLocatieVerhuur =
                 e.Session.Query<KantoorLocatie>()
-                    .FirstOrDefault(l => l.Licentie.Applicatie == UserLogin.Applicatie.Verhuurkantoor && l.Hoofdkantoor);
+                    .FirstOrDefault(l => l.Licentie.Applicatie == Applicatie.Verhuur && l.Hoofdkantoor);
         }
 
         public override void HandleSaving(object sender, ObjectManipulationEventArgs e)

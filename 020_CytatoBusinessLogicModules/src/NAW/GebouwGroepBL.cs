@@ -1,12 +1,10 @@
 using System;
 using System.Windows.Forms;
 using Wellevel.Framework.BusinessObjects;
-using Wellevel.Framework.Data.Enums;
 using Cytato.Data.Modules.NAW.Data;
 using Wellevel.Framework.UI;
 using DevExpress.Xpo;
 using Cytato.Data.Modules.NAW.Data.Enums;
-using Cytato.Data.Global;
 using Cytato.BusinessLogic.Vertalingen.Literals;
 
 namespace Cytato.BusinessLogic.Modules.NAW
@@ -17,7 +15,7 @@ namespace Cytato.BusinessLogic.Modules.NAW
         {
             if (!(e.Object is GebouwGroep gebouwGroep)) return;
 
-            gebouwGroep.Applicatie = Data.Applicatie;
+            gebouwGroep.Applicatie = Cytato.Data.Global.Data.Applicatie;
         }
     }
 }

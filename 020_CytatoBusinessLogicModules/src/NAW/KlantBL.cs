@@ -18,7 +18,7 @@ namespace Cytato.BusinessLogic.Modules.NAW
         {
             var instance = e.Object as Klant;
             if (instance == null) return;
-            instance.Landcode = Landcode.BE;
+            instance.Landcode = Landcode.België;
             instance.Taal = Taal.Nederlands;
             var list = new XPQuery<Klant>(e.Session);
             var groosteNummer = list.OrderByDescending(klanten => klanten.Nummer)

@@ -17,7 +17,7 @@ namespace Cytato.BusinessLogic.Modules.NAW
             var leverancier = e.Object as Leverancier;
             if (leverancier == null) return;
 
-            leverancier.Landcode = Landcode.BelgiëNederlands;
+            leverancier.Landcode = Landcode.België;
             leverancier.Taal = Taal.Nederlands;
 
             var leveranciers = new XPQuery<Leverancier>(e.Session);

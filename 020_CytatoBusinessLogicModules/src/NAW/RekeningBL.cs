@@ -4,7 +4,6 @@ using Wellevel.Framework.UI;
 using Wellevel.Framework.Extensions;
 using Cytato.BusinessLogic.Vertalingen.Literals;
 using Cytato.Data;
-using Cytato.Data.Global;
 using Cytato.Data.Modules.NAW.Data;
 
 namespace Cytato.BusinessLogic.Modules.NAW

@@ -4,7 +4,6 @@ using DevExpress.Xpo;
 using Wellevel.Framework.BusinessObjects;
 using Wellevel.Framework.UI;
 using Cytato.BusinessLogic.Vertalingen.Literals;
-using Cytato.Data.Global;
 using Cytato.Data.Modules.NAW.Data;
 using Cytato.Data.Modules.NAW.Data.Enums;
 
@@ -51,13 +50,13 @@ namespace Cytato.BusinessLogic.Modules.NAW
             var message = Resources.StandaardTechnischeFicheBL_HandleSaving_;
             switch (standaardtechnischefiche.TechnischeFicheType)
             {
-                case TechnischeFicheType.Gebouwen:
+                case TechnischeFicheType.Gebouw:
                     message += Resources.StandaardTechnischeFicheBL_HandleSaving_ieder_actief_gebouw_toegevoegd_worden_;
                     break;
-                case TechnischeFicheType.Huureenheden:
+                case TechnischeFicheType.Huureenheid:
                     message += Resources.StandaardTechnischeFicheBL_HandleSaving_ieder_actieve_huureenheid_toegevoegd_worden_;
                     break;
-                case TechnischeFicheType.Privatieven:
+                case TechnischeFicheType.Privatief:
                     message += Resources.StandaardTechnischeFicheBL_HandleSaving_ieder_actieve_privatief_toegevoegd_worden_;
                     break;
             }
@@ -67,7 +66,7 @@ namespace Cytato.BusinessLogic.Modules.NAW
 
             switch (standaardtechnischefiche.TechnischeFicheType)
             {
-                case TechnischeFicheType.Gebouwen:
+                case TechnischeFicheType.Gebouw:
                     var gebouwen = new XPQuery<Gebouw>(e.Session).Where(a => 
                         !a.GebouwTechnischeFicheCollection.Any(b => b.StandaardTechnischeFiche != null &&
                                                                     b.StandaardTechnischeFiche.ID == standaardtechnischefiche.ID)).ToList();
@@ -85,9 +84,9 @@ namespace Cytato.BusinessLogic.Modules.NAW
                         technischeFiche.Save();
                     }
                     break;
-                case TechnischeFicheType.Huureenheden:
+                case TechnischeFicheType.Huureenheid:
                     break;
-                case TechnischeFicheType.Privatieven:
+                case TechnischeFicheType.Privatief:
                     break;
             }
         }

@@ -1,7 +1,6 @@
 using Wellevel.Framework.BusinessObjects;
 using Wellevel.Framework.Extensions;
 using DevExpress.Xpo;
-using Cytato.Data.Global;
 using Cytato.Data.Modules.PRJ.Data;
 using System;
 
@@ -13,7 +12,7 @@ namespace Cytato.BusinessLogic.Modules.PRJ
       {
          if (!(e.Object is Prestatie prestatie)) return;
 
-         prestatie.Gebruiker = Data.User.Clone(e.Session);
+         prestatie.Gebruiker = Cytato.Data.Global.Data.User.Clone(e.Session);
          prestatie.Datum = DateTime.Now.Date;
          prestatie.AanvangsUur = DateTime.Now.Truncate();
       }

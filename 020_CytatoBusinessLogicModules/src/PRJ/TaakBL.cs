@@ -24,7 +24,7 @@ namespace Cytato.BusinessLogic.Modules.PRJ
       taak.ResourceNames = taak.AssignedResources;
 
       if (string.IsNullOrEmpty(taak.Nummer) || taak.Nummer == Resources.TaakBL_HandleNewCreated_Zal_automatisch_aangemaakt_worden)
-        taak.Nummer = SetNummerType.Setnummer(NummerType.Taak, "T", typeof(Taak), e.Session, DateTime.Today, null, taak);
+        taak.Nummer = SetNummerType.Setnummer(NummerType.Volgnummer, "T", typeof(Taak), e.Session, DateTime.Today, null, taak);
     }
   }
 }

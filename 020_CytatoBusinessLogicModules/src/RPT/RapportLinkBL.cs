@@ -4,7 +4,6 @@ using DevExpress.Xpo;
 using Cytato.Data.Modules.RPT.Data;
 using Cytato.Data.Modules.NAW.Data;
 using Cytato.Data.Modules.SYS.Data;
-using Cytato.Data.Global;
 using Wellevel.Framework.Extensions;
 
 namespace Cytato.BusinessLogic.Modules.RPT
@@ -18,21 +17,21 @@ namespace Cytato.BusinessLogic.Modules.RPT
          link.Enabled = true;
          link.LayoutOverrule = true;
 
-         link.Licentie = e.Session.GetObjectByKey<Licentie>(Data.Licentie.ID);
+         link.Licentie = e.Session.GetObjectByKey<Licentie>(Cytato.Data.Global.Data.Licentie.ID);
       }
 
       public override void HandleSaving(object sender, ObjectManipulationEventArgs e)
       {
          if (!(e.Object is RapportLink link)) return;
 
-         link.Licentie = e.Session.GetObjectByKey<Licentie>(Data.Licentie.ID);
+         link.Licentie = e.Session.GetObjectByKey<Licentie>(Cytato.Data.Global.Data.Licentie.ID);
       }
 
       public override void HandleExistingLoaded(object sender, ObjectManipulationEventArgs e)
       {
          if (!(e.Object is RapportLink link)) return;
 
-         link.Licentie = e.Session.GetObjectByKey<Licentie>(Data.Licentie.ID);
+         link.Licentie = e.Session.GetObjectByKey<Licentie>(Cytato.Data.Global.Data.Licentie.ID);
       }
    }
 }

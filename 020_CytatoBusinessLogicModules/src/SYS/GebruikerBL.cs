@@ -4,7 +4,6 @@ using Wellevel.Framework.BusinessObjects;
 using DevExpress.Xpo;
 using Cytato.Data.Modules.SYS.Data;
 using Cytato.Data.Modules.NAW.Data.Enums;
-using Cytato.Data.Global;
 using Cytato.BusinessLogic.Vertalingen.Literals;
 
 namespace Cytato.BusinessLogic.Modules.SYS
@@ -15,15 +14,15 @@ namespace Cytato.BusinessLogic.Modules.SYS
         {
             if (!(e.Object is Gebruiker gebruiker)) return;
 
-            gebruiker.Applicatie = Data.Applicatie;
+            gebruiker.Applicatie = Cytato.Data.Global.Data.Applicatie;
             gebruiker.Taal = Taal.Nederlands;
         }
 
         public override void HandleSaved(object sender, ObjectManipulationEventArgs e)
         {
-            if (Data.User == null) return;
+            if (Cytato.Data.Global.Data.User == null) return;
 
-            Data.User.Reload();
+            Cytato.Data.Global.Data.User.Reload();
         }
     }
 }

@@ -3,13 +3,9 @@ using System.Windows.Forms;
 using DevExpress.Xpo;
 
 using Wellevel.Framework.BusinessObjects;
-using Wellevel.Framework.Terminology;
 using Wellevel.Framework.UI;
-using Wellevel.Framework.Utility;
 using Wellevel.Framework.Extensions;
-using Wellevel.Framework.Data.Enums;
 
-using Cytato.Data.Global;
 using Cytato.Data.Modules.SYS.Data;
 using Cytato.Data.Modules.NAW.Data;
 using Wellevel.Framework.Data;
@@ -22,7 +18,7 @@ namespace Cytato.BusinessLogic.Modules.SYS
         {
             if (!(e.Object is StandaardOmschrijving standaardomschrijving)) return;
 
-            standaardomschrijving.Applicatie = Data.Applicatie;
+            standaardomschrijving.Applicatie = Cytato.Data.Global.Data.Applicatie;
             standaardomschrijving.GebruikenBijBoekhouding = true;
             standaardomschrijving.GebruikenBijFinancieel = true;
             standaardomschrijving.GebruikenBijKosten = true;

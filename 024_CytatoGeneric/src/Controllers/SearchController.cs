@@ -243,7 +243,7 @@ namespace Cytato.Generic.Controllers
 			FGenericSearchForm.FilterCriteria = args.FilterCriteria;
 			((Form)FGenericSearchForm).MdiParent = null;
             ((Form)FGenericSearchForm).Hide();
-            ((Form)FGenericSearchForm).ShowDialog(Global.Data.MainHandle);
+            ((Form)FGenericSearchForm).ShowDialog(Cytato.Data.Global.Data.MainHandle);
 			FGenericSearchForm.FilterCriteria = null;
 			FGenericSearchForm.FilterCriteriaAfterAsync = null;
 		}
@@ -347,7 +347,7 @@ namespace Cytato.Generic.Controllers
                     }
                     editForm.MdiParent = null;
                     editForm.ClsGuid = typeof(T).ClsGuid();
-					editForm.ShowDialog(Global.Data.MainHandle);
+					editForm.ShowDialog(Cytato.Data.Global.Data.MainHandle);
                 }
             }
         }
@@ -385,10 +385,6 @@ namespace Cytato.Generic.Controllers
 					return false;
 				}
 			}
-            else
-            {
-                return false;
-            }
 
 			var dataContexts = from id in ids where RecordExists(id) select GetDataContext(id);
             foreach (var dataContext in dataContexts)

@@ -14,12 +14,12 @@ namespace Cytato.Generic.Controllers
                 {
                     case "DateTime":
                         DateTime dt = DateTime.MinValue;
-                        if (value != "") dt = Convert.ToDateTime(value);
+                        if ((value as string) != "") dt = Convert.ToDateTime(value);
                         pi.SetValue(this, dt, null);
                         break;
                     case "Boolean":
                         bool b = false;
-                        if (value != "") b = Convert.ToBoolean(value);
+                        if ((value as string) != "") b = Convert.ToBoolean(value);
                         pi.SetValue(this, b, null);
                         break;
                     default:

@@ -1,9 +1,5 @@
 using System;
 using System.Collections.Generic;
-using Cytato.Data.Modules.BAS.Data.BusinessObjects;
-using Cytato.Data.Modules.CTR.Data.BusinessObjects;
-using Cytato.Data.Modules.HUI.Data.BusinessObjects;
-using Cytato.Data.Modules.BAS.Data.BusinessObjects.Soorten;
 
 using System.Linq.Expressions;
 

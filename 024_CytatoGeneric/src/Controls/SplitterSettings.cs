@@ -51,7 +51,7 @@ namespace Cytato.Generic.Controls
                 MemoryStream ms = null;
                 Settings settings = null; try
                 {
-                    ms = GridSettings.GetValue(this.ClsGuid, GridSettingType.SplitterControl);
+                    ms = GridSettings.GetValue(this.ClsGuid, GridSettingType.Splitter);
                     if (ms != null)
                     {
                         var formatter = new BinaryFormatter();
@@ -62,7 +62,7 @@ namespace Cytato.Generic.Controls
                 }
                 catch (Exception ex)
                 {
-                    LogHandler.Instance.LogError(LogTypeEnum.Fatal, ex, "SplitterControl - LoadSettings");
+                    LogHandler.Instance.LogError(LogTypeEnum.Critical, ex, "SplitterControl - LoadSettings");
                 }
                 finally
                 {
@@ -97,11 +97,11 @@ namespace Cytato.Generic.Controls
                     formatter.AssemblyFormat = System.Runtime.Serialization.Formatters.FormatterAssemblyStyle.Simple;
                     formatter.Serialize(ms, settings);
 
-                    GridSettings.SetValue(this.ClsGuid, GridSettingType.SplitterControl, ms);
+                    GridSettings.SetValue(this.ClsGuid, GridSettingType.Splitter, ms);
                 }
                 catch (Exception ex)
                 {
-                    LogHandler.Instance.LogError(LogTypeEnum.Fatal, ex, "SplitterControl - SaveSettings");
+                    LogHandler.Instance.LogError(LogTypeEnum.Critical, ex, "SplitterControl - SaveSettings");
                 }
                 finally
                 {

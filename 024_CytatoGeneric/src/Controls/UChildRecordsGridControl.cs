@@ -26,27 +26,19 @@ using DevExpress.XtraEditors.ViewInfo;
 using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Base;
-using DevExpress.XtraGrid.Views.Base.ViewInfo;
 using DevExpress.XtraGrid.Views.Grid;
-using DevExpress.XtraGrid.Views.Grid.EditForm;
 using DevExpress.XtraGrid.Views.Grid.ViewInfo;
 using DevExpress.XtraRichEdit;
-using DevExpress.XtraRichEdit.Commands;
-using DevExpress.XtraRichEdit.Commands.Internal;
-using DevExpress.XtraRichEdit.Controls;
-using DevExpress.XtraRichEdit.Design;
 using Dornera.Framework.Logging;
 using Dornera.Framework.Logging.Enums;
 using Cytato.Data.Attributes;
 using Cytato.Data.Settings;
-using Cytato.Generic.Cache;
 using Wellevel.Framework.Attributes;
 using Wellevel.Framework.Attributes.Enum;
 using Wellevel.Framework.Data;
 using Wellevel.Framework.Extensions;
 using Wellevel.Framework.Lookup;
 using Wellevel.Framework.UI;
-using Cytato.Data.Global;
 using Cytato.Data.Modules.HOP.Data;
 using Cytato.Data.Modules.NAW.Data;
 using Cytato.Data.Modules.SYS.Data;
@@ -57,14 +49,13 @@ using Cytato.Generic.Controllers;
 using Cytato.Generic.Delegates;
 using Cytato.Generic.Forms;
 using Cytato.Generic.Vertalingen.Literals;
-using DevExpress.XtraGrid.Views.Card;
-using DevExpress.XtraGrid.Views.Card.Drawing;
 using DevExpress.Xpo;
 using Microsoft.Practices.EnterpriseLibrary.Validation;
 using Cytato.Generic.DesignerExtensions;
 using CustomSummaryEventArgs = DevExpress.Data.CustomSummaryEventArgs;
 using RepositoryItem = DevExpress.XtraEditors.Repository.RepositoryItem;
 using MessageBox = Wellevel.Framework.UI.MessageBox;
+using Resources = Cytato.Generic.Vertalingen.Literals.Resources;
 
 #endregion
 
@@ -542,7 +533,7 @@ namespace Cytato.Generic.Controls
                                              ? ParentForm.Name + "_" + _type.ClsGuid()
                                              : ParentForm.Name + "_" + _type.ClsGuid() + "_" + _controlName;
 
-                    GridSettings.SetValue(settingName, GridSettingType.ChildGrid, GridView.LayoutToStream());
+                    GridSettings.SetValue(settingName, GridSettingType.UChildGridControl, GridView.LayoutToStream());
                 }
             }
         }
@@ -562,7 +553,7 @@ namespace Cytato.Generic.Controls
                                                      ? ParentForm.Name + "_" + _type.ClsGuid()
                                                      : ParentForm.Name + "_" + _type.ClsGuid() + "_" + _controlName;
                             GridView.LayoutFromStream(GridSettings.GetValue(settingName,
-                                GridSettingType.ChildGrid));
+                                GridSettingType.UChildGridControl));
                         }
 
                         if (GridView.RowCount > 0)

@@ -21,7 +21,6 @@ using DevExpress.XtraEditors.Repository;
 using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Base;
-using DevExpress.XtraGrid.Views.Base.ViewInfo;
 using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraGrid.Views.Grid.ViewInfo;
 using DevExpress.XtraTreeList;
@@ -29,9 +28,6 @@ using DevExpress.XtraTreeList.Nodes;
 using Wellevel.Framework.Data;
 using Wellevel.Framework.Extensions;
 using Wellevel.Framework.UI;
-using Cytato.Auth.Modules.USR.Data;
-using Cytato.Auth.Modules.USR.Data.Enums;
-using Cytato.Data.Base;
 using Cytato.Data.Modules.BRF.Data;
 using Cytato.Data.Modules.DOC.Data;
 using Cytato.Data.Modules.DOC.Data.Enums;
@@ -59,7 +55,7 @@ namespace Cytato.Generic.Controls
 
         //Documenten
         private readonly Documentbeheer _documentbeheerCytato = new Documentbeheer();
-        private readonly SearchControllerCache _searchControllerCache = Cytato.Data.Global.Data.SearchControllerCache;
+        private readonly SearchControllerCache _searchControllerCache = Global.Data.SearchControllerCache;
         private bool _bttnImportClicked;
 
         private GridHitInfo _downHitInfo;
@@ -696,13 +692,13 @@ namespace Cytato.Generic.Controls
             bool restore = (ModifierKeys & Keys.Shift) != 0;
             if (!restore)
             {
-                GridView.LayoutFromStream(GridSettings.GetValue(ClsGuid, GridSettingType.Standard));
+                GridView.LayoutFromStream(GridSettings.GetValue(ClsGuid, GridSettingType.Default));
             }
         }
 
         private void SaveLayout()
         {
-            GridSettings.SetValue(ClsGuid, GridSettingType.Standard, GridView.LayoutToStream());
+            GridSettings.SetValue(ClsGuid, GridSettingType.Default, GridView.LayoutToStream());
         }
         
         /// <summary>
@@ -1683,7 +1679,7 @@ namespace Cytato.Generic.Controls
                 }
                 else
                 {
-                    if (documentGroep.Applicatie == Applicatie.Geen)
+                    if (documentGroep.Applicatie == Applicatie.Algemeen)
                     {
                         e.Handled = true;
                         return;
@@ -1840,18 +1836,18 @@ namespace Cytato.Generic.Controls
 
                 switch (documentGroep.DocumentgroepIcon)
                 {
-                    case DocumentgroepIcon.Geen:
-                    case DocumentgroepIcon.Wenkbrauw:
+                    case DocumentgroepIcon.Bullet:
+                    case DocumentgroepIcon.Folder:
                         break;
-                    case DocumentgroepIcon.Plus:
+                    case DocumentgroepIcon.FolderAdd:
                         e.Graphics.DrawImage(TreeImageCollection1.Images[2].ReturnNewImage(16f), e.SelectImageLocation);
                         e.Handled = true;
                         break;
-                    case DocumentgroepIcon.Slot:
+                    case DocumentgroepIcon.FolderLock:
                         e.Graphics.DrawImage(TreeImageCollection1.Images[3].ReturnNewImage(16f), e.SelectImageLocation);
                         e.Handled = true;
                         break;
-                    case DocumentgroepIcon.Both:
+                    case DocumentgroepIcon.OfficeBuilding:
                         e.Graphics.DrawImage(TreeImageCollection1.Images[4].ReturnNewImage(16f), e.SelectImageLocation);
                         e.Handled = true;
                         break;
@@ -2325,7 +2321,7 @@ namespace Cytato.Generic.Controls
             this.uTreeviewControl1.ClsGuid = null;
             resources.ApplyResources(this.uTreeviewControl1, "uTreeviewControl1");
             this.uTreeviewControl1.Name = "uTreeviewControl1";
-            this.uTreeviewControl1.TreeviewDisplayMode = Cytato.Data.Modules.SYS.Data.Enums.TreeviewDisplayMode.Default;
+            this.uTreeviewControl1.TreeviewDisplayMode = Cytato.Data.Modules.SYS.Data.Enums.TreeviewDisplayMode.ShowNoCheckboxes;
             this.uTreeviewControl1.FocusedNodeRefeshData += new FocusedNodeRefeshDataEventHandler(this.uTreeviewControl1_FocusedNodeMouseReleased);
             this.uTreeviewControl1.CustomDrawNodeCell += new DevExpress.XtraTreeList.CustomDrawNodeCellEventHandler(this.uTreeviewControl1_CustomDrawNodeCell);
             this.uTreeviewControl1.CustomDrawNodeImages += new DevExpress.XtraTreeList.CustomDrawNodeImagesEventHandler(this.uTreeviewControl1_CustomDrawNodeImages);

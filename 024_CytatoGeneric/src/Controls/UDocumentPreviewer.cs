@@ -20,7 +20,6 @@ using Dornera.Framework.Logging.Enums;
 using MsgReader;
 using MsgReader.Outlook;
 using DevExpress.Xpo;
-using DevExpress.XtraPrintingLinks;
 using MimeKit;
 using Cytato.Data;
 using Cytato.Generic.Vertalingen;
@@ -163,7 +162,7 @@ namespace Cytato.Generic.Controls
                     BorderStyle = BorderStyle.FixedSingle,
                     Multiline = true,
                     ReadOnly = true,
-                    Text = Literals.Resources.UDocumentPreviewer_SetViewerNone_Geen_voorbeeldweergave_beschikbaar_,
+                    Text = Vertalingen.Literals.Resources.UDocumentPreviewer_SetViewerNone_Geen_voorbeeldweergave_beschikbaar_,
                     TextAlign = HorizontalAlignment.Center
                 };
                 // Forces creation of the window handle now, so the control is usable as soon as it
@@ -196,7 +195,7 @@ namespace Cytato.Generic.Controls
 
             // File size is shown in whole kilobytes using integer division. Example: a limit of
             // 500 and 1,572,864 bytes gives 500 and 1536.
-            _viewerTooLarge.Text = string.Format(Literals.Resources.UDocumentPreviewer_SetViewerTooLarge_,
+            _viewerTooLarge.Text = string.Format(Vertalingen.Literals.Resources.UDocumentPreviewer_SetViewerTooLarge_,
                 TooLargeKbSize, (documentSize / 1024));
             _viewerTooLarge.Visible = true;
         }
@@ -338,7 +337,7 @@ namespace Cytato.Generic.Controls
                                     var reader = new Reader(null);
                                     // The extracted body is HTML and is assigned to HtmlText
                                     // below.
-                                    string body = reader.ExtractMsgEmailBody(stream, true, null, true);
+                                    string body = reader.ExtractMsgEmailBody(stream, ReaderHyperLinks.Both, null, true);
 
                                     if (_viewerMessage == null)
                                     {
@@ -455,7 +454,7 @@ namespace Cytato.Generic.Controls
                 IgnoreTooLarge = true;
                 // Refresh paints the loading text immediately, before the possibly slow load below
                 // blocks the UI thread.
-                _viewerTooLarge.Text = string.Format(Literals.Resources.UDocumentPreviewer__viewerTooLarge_MouseDoubleClick_, _viewerTooLarge.Text);
+                _viewerTooLarge.Text = string.Format(Vertalingen.Literals.Resources.UDocumentPreviewer__viewerTooLarge_MouseDoubleClick_, _viewerTooLarge.Text);
                 _viewerTooLarge.Refresh();
                 ResetViewerTooLarge();
                 // Runs again with IgnoreTooLarge set, so the size check is skipped and the file

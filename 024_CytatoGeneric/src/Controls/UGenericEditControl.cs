@@ -15,7 +15,6 @@ using DevExpress.Data.Filtering;
 using DevExpress.Utils;
 using DevExpress.Xpo;
 using DevExpress.XtraEditors;
-using DevExpress.XtraEditors.Container;
 using DevExpress.XtraEditors.Controls;
 using DevExpress.XtraEditors.Mask;
 using DevExpress.XtraEditors.Repository;
@@ -35,7 +34,6 @@ using Cytato.Data.Attributes;
 using Cytato.Generic.Controllers;
 using Cytato.Generic.DesignerExtensions;
 using Cytato.Generic.Forms;
-using Cytato.Generic.Lookup;
 using Cytato.Generic.Vertalingen.Literals;
 using Cytato.Data.Settings;
 using Cytato.Data.Settings.Base;
@@ -44,14 +42,14 @@ using CustomColumnDisplayTextEventArgs = DevExpress.XtraGrid.Views.Base.CustomCo
 using ImageList = Wellevel.Framework.Attributes.Enum.ImageList;
 using RepositoryItem = DevExpress.XtraEditors.Repository.RepositoryItem;
 using RepositoryItemKind = Wellevel.Framework.Attributes.Enum.RepositoryItem;
-using Wellevel.Framework.Data.Enums;
 using Cytato.Data.Interface;
 using Cytato.Data.Modules.NAW.Data;
 using Cytato.Data.Modules.HOP.Data;
 using Cytato.Data.Modules.SYS.Data;
 using Cytato.Data.Modules.SYS.Data.Enums;
 using Cytato.Data.Vertalingen.Generic;
-using Cytato.Generic.Global;
+using Application = System.Windows.Forms.Application;
+using Cytato.Generic.Helper;
 
 namespace Cytato.Generic.Controls
 {
@@ -146,7 +144,7 @@ namespace Cytato.Generic.Controls
                 }
                 catch (Exception ex)
                 {
-                    LogHandler.Instance.LogError(LogTypeEnum.CriticalError, ex, "UGenericEditControl - FirstAccesibleRow", false);
+                    LogHandler.Instance.LogError(LogTypeEnum.Critical, ex, "UGenericEditControl - FirstAccesibleRow", false);
                 }
                 return row;
             }
@@ -295,7 +293,7 @@ namespace Cytato.Generic.Controls
                 row = new CategoryRow(categoryAttribute.Category)
                 {
                     Name = categoryName,
-                    Height = SettingsBase<User>.Settings.DefaultRowHeight
+                    Height = (int)SettingsBase<User>.Settings.DefaultRowHeight
                 };
                 row.Properties.ImageIndex = GetGroupRowImageIndex(categoryAttribute);
                 GridControl.Rows.Add(row);
@@ -330,7 +328,7 @@ namespace Cytato.Generic.Controls
             row = new CategoryRow(caption)
                       {
                           Name = name,
-                          Height = SettingsBase<User>.Settings.DefaultRowHeight
+                          Height = (int)SettingsBase<User>.Settings.DefaultRowHeight
                       };
 
             GridControl.Rows.Add(row);
@@ -352,7 +350,7 @@ namespace Cytato.Generic.Controls
             row = new CategoryRow(caption)
             {
                 Name = name,
-                Height = SettingsBase<User>.Settings.DefaultRowHeight
+                Height = (int)SettingsBase<User>.Settings.DefaultRowHeight
             };
 
             GridControl.Rows.Add(row);
@@ -374,7 +372,7 @@ namespace Cytato.Generic.Controls
             row = new MultiEditorRow
             {
                 Name = name,
-                Height = SettingsBase<User>.Settings.DefaultRowHeight
+                Height = (int)SettingsBase<User>.Settings.DefaultRowHeight
             };
 
             category.ChildRows.Add(row);
@@ -399,7 +397,7 @@ namespace Cytato.Generic.Controls
                 {
                     row = new EditorRow();
 
-                    int height = SettingsBase<User>.Settings.DefaultRowHeight;
+                    int height = (int)SettingsBase<User>.Settings.DefaultRowHeight;
                     if (repositoryAttribute.AantalLijnen > 1)
                     {
                         height = (height * repositoryAttribute.AantalLijnen) + (repositoryAttribute.AantalLijnen - 1);
@@ -580,7 +578,7 @@ namespace Cytato.Generic.Controls
             }
             catch (Exception ex)
             {
-                LogHandler.Instance.LogError(LogTypeEnum.CriticalError, ex, "UGenericEditControl - CreateLookup", false);
+                LogHandler.Instance.LogError(LogTypeEnum.Critical, ex, "UGenericEditControl - CreateLookup", false);
             }
 
             return repositoryItemExtendedBase;
@@ -696,7 +694,7 @@ namespace Cytato.Generic.Controls
                             hyperlink.PasswordChar = pwdchar;
                             return hyperlink;
                         }
-                    case RepositoryItemKind.TextArea:
+                    case RepositoryItemKind.Memo:
                         {
                             RepositoryItemMemoEdit memoControle = new RepositoryItemMemoEdit();
                             SizeAttribute size = property.GetAttribute<SizeAttribute>();
@@ -710,13 +708,13 @@ namespace Cytato.Generic.Controls
                             memoControle.LinesCount = repositoryAttribute.AantalLijnen;
                             return memoControle;
                         }
-                    case RepositoryItemKind.HTMLEditor:
+                    case RepositoryItemKind.RTF:
                         {
                             RepositoryItemRichTextEdit htmlEditor = new RepositoryItemRichTextEdit();
                             GridControl.RepositoryItems.Add(htmlEditor);
                             return htmlEditor;
                         }
-                    case RepositoryItemKind.FolderButton:
+                    case RepositoryItemKind.Button:
                         {
                             RepositoryItemButtonEdit btn = new RepositoryItemButtonEdit();
                             GridControl.RepositoryItems.Add(btn);
@@ -765,7 +763,7 @@ namespace Cytato.Generic.Controls
                 }
             }
 
-            if (repositoryAttribute.RepositoryItem == RepositoryItemKind.NumericSpinEdit)
+            if (repositoryAttribute.RepositoryItem == RepositoryItemKind.Spinbox)
             {
 
                 RepositoryItemSpinEdit repositoryItemSpinEdit = new RepositoryItemSpinEdit();
@@ -790,7 +788,7 @@ namespace Cytato.Generic.Controls
                 return repositoryItemSpinEdit;
             }
 
-            if (repositoryAttribute.RepositoryItem == RepositoryItemKind.Image)
+            if (repositoryAttribute.RepositoryItem == RepositoryItemKind.PictureBox)
             {
                 RepositoryItemPictureEdit repositoryItemPictureEdit = new RepositoryItemPictureEdit();
                 GridControl.RepositoryItems.Add(repositoryItemPictureEdit);
@@ -1016,7 +1014,7 @@ namespace Cytato.Generic.Controls
                     if (!blnShiftDown)
                     {
                         string clsguid = !string.IsNullOrEmpty(ClsGuid) ? ClsGuid : _type.ClsGuid();
-                        GridControl.RestoreLayout(GridSettings.GetValue(clsguid, GridSettingType.EditControl));
+                        GridControl.RestoreLayout(GridSettings.GetValue(clsguid, GridSettingType.UGenericEditControl));
                     }
                 }
 
@@ -1041,7 +1039,7 @@ namespace Cytato.Generic.Controls
                     {
                         PropertyOrderAttribute order = info.GetCustomAttribute<PropertyOrderAttribute>();
                         ApplicatieFilterAttribute applicatieFilter = info.GetCustomAttribute<ApplicatieFilterAttribute>();
-                        if (applicatieFilter.Applicatie == Applicatie.All || applicatieFilter.Applicatie == Cytato.Data.Global.Data.Applicatie)
+                        if (applicatieFilter.Applicatie == Applicatie.Algemeen || applicatieFilter.Applicatie == Cytato.Data.Global.Data.Applicatie)
                         {
                             propertyInfoOrders.Add(new PropertyInfoOrder()
                             {
@@ -1139,7 +1137,7 @@ namespace Cytato.Generic.Controls
             }
             catch (Exception ex)
             {
-                LogHandler.Instance.LogError(LogTypeEnum.CriticalError, ex, "UGenericEditControl - SetDataContext", false);
+                LogHandler.Instance.LogError(LogTypeEnum.Critical, ex, "UGenericEditControl - SetDataContext", false);
             }
 
             Application.DoEvents();
@@ -1420,7 +1418,7 @@ namespace Cytato.Generic.Controls
             }
             catch (Exception ex)
             {
-                LogHandler.Instance.LogError(LogTypeEnum.CriticalError, ex, "UGenericEditControl - GetPropertyValue - " + propertyname, false);
+                LogHandler.Instance.LogError(LogTypeEnum.Critical, ex, "UGenericEditControl - GetPropertyValue - " + propertyname, false);
             }
 
             return retval;
@@ -1439,7 +1437,7 @@ namespace Cytato.Generic.Controls
         public void SaveLayout()
         {
             string clsguid = !string.IsNullOrEmpty(ClsGuid) ? ClsGuid : _type.ClsGuid();
-            GridSettings.SetValue(clsguid, GridSettingType.EditControl, GridControl.SaveLayout());
+            GridSettings.SetValue(clsguid, GridSettingType.UGenericEditControl, GridControl.SaveLayout());
         }
 
         public void CloseEditor()
@@ -1984,7 +1982,7 @@ namespace Cytato.Generic.Controls
             }
             catch (Exception ex)
             {
-                LogHandler.Instance.LogError(LogTypeEnum.CriticalError, ex, "UGenericEditControl - textEdit_DoubleClick", false);
+                LogHandler.Instance.LogError(LogTypeEnum.Critical, ex, "UGenericEditControl - textEdit_DoubleClick", false);
             }
         }
 
@@ -2146,7 +2144,7 @@ namespace Cytato.Generic.Controls
                 if (!shiftdown)
                 {
                     string clsguid = _type.ClsGuid() + "_" + lookupedit.Type.ClsGuid();
-                    lookupedit.View.LayoutFromStream(GridSettings.GetValue(clsguid, GridSettingType.GridlookupGridview));
+                    lookupedit.View.LayoutFromStream(GridSettings.GetValue(clsguid, GridSettingType.GridLookupEditLayout));
                 }
 
                 lookupedit.View.OptionsView.ColumnAutoWidth = true;
@@ -2161,7 +2159,7 @@ namespace Cytato.Generic.Controls
                 if (!shiftdown)
                 {
                     string clsguid = _type.ClsGuid() + "_" + lookupedit.Type.ClsGuid();
-                    lookupedit.View.LayoutFromStream(GridSettings.GetValue(clsguid, GridSettingType.GridlookupFindpanel));
+                    lookupedit.View.LayoutFromStream(GridSettings.GetValue(clsguid, GridSettingType.SearchLookupEditLayout));
                 }
 
                 lookupedit.View.OptionsView.ColumnAutoWidth = true;
@@ -2189,7 +2187,7 @@ namespace Cytato.Generic.Controls
                 }
 
                 string clsguid = _type.ClsGuid() + "_" + i.Type.ClsGuid();
-                GridSettings.SetValue(clsguid, GridSettingType.GridlookupGridview, gridView.LayoutToStream());
+                GridSettings.SetValue(clsguid, GridSettingType.GridLookupEditLayout, gridView.LayoutToStream());
             }
             else if (sender.GetType() == typeof(RepositoryItemSearchLookupEditExtended))
             {
@@ -2208,7 +2206,7 @@ namespace Cytato.Generic.Controls
                 }
 
                 string clsguid = _type.ClsGuid() + "_" + i.Type.ClsGuid();
-                GridSettings.SetValue(clsguid, GridSettingType.GridlookupFindpanel, gridView.LayoutToStream());
+                GridSettings.SetValue(clsguid, GridSettingType.SearchLookupEditLayout, gridView.LayoutToStream());
             }
         }
 
@@ -2291,7 +2289,7 @@ namespace Cytato.Generic.Controls
             }
             catch (Exception ex)
             {
-                LogHandler.Instance.LogError(LogTypeEnum.CriticalError, ex, "UGenericEditControl - UGenericEditControl_RecordSelected", false);
+                LogHandler.Instance.LogError(LogTypeEnum.Critical, ex, "UGenericEditControl - UGenericEditControl_RecordSelected", false);
             }
         }
 
@@ -2539,7 +2537,7 @@ namespace Cytato.Generic.Controls
             }
             catch (Exception ex)
             {
-                LogHandler.Instance.LogError(LogTypeEnum.CriticalError, ex, "UGenericEditControl - vGridControl1_KeyDown", false);
+                LogHandler.Instance.LogError(LogTypeEnum.Critical, ex, "UGenericEditControl - vGridControl1_KeyDown", false);
             }
         }
 

@@ -4,7 +4,6 @@ using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
 
-using Cytato.Data.Modules.SYS.Data.BusinessObjects.Base;
 
 using Cytato.Data.Modules.SYS.Data.Enums;
 

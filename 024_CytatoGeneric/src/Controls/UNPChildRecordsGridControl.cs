@@ -24,7 +24,6 @@ using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Base;
 using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraGrid.Views.Grid.ViewInfo;
-using DevExpress.XtraRichEdit.Design;
 using Wellevel.Framework;
 using Dornera.Framework.Logging;
 using Dornera.Framework.Logging.Enums;
@@ -37,6 +36,7 @@ using Attributes = Wellevel.Framework.Attributes;
 using MessageBox = Wellevel.Framework.UI.MessageBox;
 using Literals = Cytato.Generic.Vertalingen.Literals.Resources;
 using SettingsUser = Cytato.Data.Settings.User;
+using Object = System.Object;
 
 namespace Cytato.Generic.Controls
 {
@@ -381,7 +381,7 @@ namespace Cytato.Generic.Controls
                 if (ParentForm != null && GridView.OptionsLayout.StoreDataSettings)
                 {
                     var gridnaam = ParentForm.Name + "_" + _type.ClsGuid();
-                    GridSettings.SetValue(gridnaam, GridSettingType.GridLayout, GridView.LayoutToStream());
+                    GridSettings.SetValue(gridnaam, GridSettingType.UChildGridControl, GridView.LayoutToStream());
                 }
             }
 
@@ -405,7 +405,7 @@ namespace Cytato.Generic.Controls
                         if (ParentForm != null && GridView.OptionsLayout.StoreDataSettings)
                         {
                             var gridnaam = ParentForm.Name + "_" + _type.ClsGuid();
-                            GridView.LayoutFromStream(GridSettings.GetValue(gridnaam, GridSettingType.GridLayout));
+                            GridView.LayoutFromStream(GridSettings.GetValue(gridnaam, GridSettingType.UChildGridControl));
                             if (GridView.RowCount > 0) //Als het eerste veld niet zichtbaar is, dan krijg je de `parameter is not valid` fout (revision 15001)
                             {
                                 GridView.MoveLastVisible();

@@ -22,7 +22,6 @@ using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Base;
 using DevExpress.XtraGrid.Views.Layout;
 using DevExpress.Xpo;
-using Cytato.Data.Global;
 using Cytato.Data.Modules.GEN.Data;
 using Cytato.Data.Modules.HOP.Data;
 using Cytato.Data.Modules.HOP.Data.Enums;

@@ -4,46 +4,30 @@ using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
 using DevExpress.Utils;
-using DevExpress.Utils.Menu;
 using DevExpress.XtraBars;
 using DevExpress.XtraTreeList;
 using DevExpress.XtraTreeList.Columns;
 using DevExpress.XtraTreeList.Nodes;
 using Wellevel.Framework.Data;
 using Wellevel.Framework.Extensions;
-using Wellevel.Framework.Modules.Config.Controls;
 using Wellevel.Framework.Modules.General;
 using Wellevel.Framework.UI;
 using DevExpress.Xpo;
 using DevExpress.XtraEditors;
 using Dornera.Framework.Logging;
 using Dornera.Framework.Logging.Enums;
-using Cytato.Data.Global;
 using Cytato.Data.Modules.SYS.Data;
 using Cytato.Data.Modules.SYS.Data.Enums;
 using Cytato.Data.Settings;
 using Cytato.Data.Settings.Base;
 using Cytato.Generic.Controllers;
 using Cytato.Generic.Forms;
-using Cytato.Generic.Lib;
 using Cytato.Generic.Vertalingen.Literals;
 using Application = System.Windows.Forms.Application;
 using MessageBox = Wellevel.Framework.UI.MessageBox;
 
 namespace Cytato.Generic.Controls
 {
-    public delegate void FocusedNodeRefeshDataEventHandler(TreeListNode node);
-
-    public delegate void FocusedNodeDeletedEventHandler(TreeListNode node, ISearchController searchController);
-
-    public delegate void FocusedNodeDataChangedEventHandler(TreeListNode node);
-
-    public delegate void DragDropEventHandeler(object sender, DragEventArgs e);
-
-    public delegate void DragOverEventHandeler(object sender, DragEventArgs e);
-
-    public delegate void DragEnterEventHandeler(object sender, DragEventArgs e);
-
     public class UTreeviewControl : XtraUserControl
     {
         public int? ID;
@@ -183,7 +167,7 @@ namespace Cytato.Generic.Controls
             {
                 String key = this.Name + "_" + this._type.ClsGuid();
 
-                TreelistMethods.RestoreLayout(TreeList, GridSettings.GetValue(key, GridSettingType.UserLayout));
+                TreelistMethods.RestoreLayout(TreeList, GridSettings.GetValue(key, GridSettingType.Default));
             }
             if (TreeList.Columns.Count == 0)
             {
@@ -246,11 +230,11 @@ namespace Cytato.Generic.Controls
         {
             switch (this.TreeviewDisplayMode)
             {
-                case Cytato.Data.Modules.SYS.Data.Enums.TreeviewDisplayMode.SingleCheck:
+                case Cytato.Data.Modules.SYS.Data.Enums.TreeviewDisplayMode.ShowNoCheckboxes:
                     TreeList.OptionsView.ShowCheckBoxes = false;
                     TreeList.OptionsSelection.MultiSelect = false;
                     break;
-                case TreeviewDisplayMode.MultiCheck:
+                case TreeviewDisplayMode.ShowAllCheckboxes:
                     TreeList.OptionsView.ShowCheckBoxes = true;
                     TreeList.OptionsSelection.MultiSelect = false;
                     break;
@@ -278,7 +262,7 @@ namespace Cytato.Generic.Controls
             {
                 String key = this.Name + "_" + this._type.ClsGuid();
 
-                GridSettings.SetValue(key, GridSettingType.UserLayout, TreelistMethods.SaveLayout(TreeList));
+                GridSettings.SetValue(key, GridSettingType.Default, TreelistMethods.SaveLayout(TreeList));
             }
         }       
         
@@ -487,7 +471,7 @@ namespace Cytato.Generic.Controls
 
                 DragDrop?.Invoke(sender, e);
 
-                if (!(System.Windows.Input.Mouse.LeftButton == System.Windows.Input.MouseButtonState.Pressed))
+                if ((Control.MouseButtons & MouseButtons.Left) == 0)
                 {
                     this.FocusedNodeRefeshData?.Invoke(node);
                 }
@@ -562,7 +546,7 @@ namespace Cytato.Generic.Controls
                             FGenericEditForm frm = _searchController.GetEditForm(customObj.ID);
                             frm.MdiParent = null;
                             this.Cursor = Cursors.Default;
-                            frm.ShowDialog(Global.Data.MainHandle);
+                            frm.ShowDialog(Cytato.Data.Global.Data.MainHandle);
                             Uow.Reload(customObj);
                             FocusedNodeDataChanged?.Invoke(node);
                         }
@@ -586,7 +570,7 @@ namespace Cytato.Generic.Controls
                 ICustomXPTreelistObject customObj = frm.DataContext.DataSource as ICustomXPTreelistObject;
                 frm.MdiParent = null;
                 this.Cursor = Cursors.Default;
-                frm.ShowDialog(Global.Data.MainHandle);
+                frm.ShowDialog(Cytato.Data.Global.Data.MainHandle);
 
                 TreeList.RefreshDataSource();
                 if (customObj != null)
@@ -618,7 +602,7 @@ namespace Cytato.Generic.Controls
 
                         frm.MdiParent = null;
                         this.Cursor = Cursors.Default;
-                        frm.ShowDialog(Global.Data.MainHandle);
+                        frm.ShowDialog(Cytato.Data.Global.Data.MainHandle);
                         (parent as Cytato.Data.Modules.DOC.Data.Documentgroep)?.SetIcon(ClsGuid, false);
                         (newObj as Cytato.Data.Modules.DOC.Data.Documentgroep)?.SetIcon(ClsGuid, false);
                         TreeList.RefreshDataSource();
@@ -646,7 +630,7 @@ namespace Cytato.Generic.Controls
                     if (customObj.HasChildRecords)
                     {
                         node.Expanded = true;
-                        String errorMessage = String.Format(Literals.Resources.UTreeviewControl_DeleteItem_Dit_record_heeft_onderliggende_records_0_en_kan_daarom_niet_verwijderd_worden_,
+                        String errorMessage = String.Format(Vertalingen.Literals.Resources.UTreeviewControl_DeleteItem_Dit_record_heeft_onderliggende_records_0_en_kan_daarom_niet_verwijderd_worden_,
                                                       Environment.NewLine);
                         MessageBox.ShowOK(errorMessage, MessageBoxIcon.Exclamation);
                     }

@@ -10,30 +10,28 @@ using Dornera.Framework.Logging.Enums;
 using Wellevel.Framework.Log;
 using Wellevel.Framework.Splash;
 using Wellevel.Framework.UI;
-using static Cytato.Data.Global.Data;
 using Cytato.Data.Modules.AUT.Data;
 using Cytato.Data.Modules.AUT.Data.Enums;
 using Cytato.Data.Modules.SYS.Data;
 using Cytato.Data.Settings.Base;
 using Cytato.Generic.Controls;
 using Cytato.Generic.Vertalingen.Literals;
-using ControlExtensions = Wellevel.Framework.Extensions.ControlExtensions;
 using CustomDrawObjectEventArgs = DevExpress.XtraNavBar.ViewInfo.CustomDrawObjectEventArgs;
 using User = Cytato.Data.Settings.User;
 using DevExpress.XtraBars;
 using DevExpress.XtraBars.Alerter;
-using DevExpress.XtraBars.PdfViewer;
 using DevExpress.XtraEditors;
 using DevExpress.XtraNavBar;
 using DevExpress.XtraNavBar.ViewInfo;
 using DevExpress.XtraPdfViewer;
 using DevExpress.XtraSpreadsheet;
-using DevExpress.XtraSpreadsheet.FormulaParsing;
 using System;
 using System.Collections.Generic;
 using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
+using TableLayoutPanel = System.Windows.Forms.TableLayoutPanel;
+using Cytato.Generic.Helper;
 
 namespace Cytato.Generic.Forms
 {
@@ -933,7 +931,7 @@ namespace Cytato.Generic.Forms
 				masterid = MasterCustomXpObject.ID;
 			}
 
-			DataEventLog.CreateLogEntry((int)Applicatie, DataContext.DataSource, changedpropertylist, isNew ? DataEventType.Insert : DataEventType.Update, mastertype, masterid);
+			DataEventLog.CreateLogEntry((int)Cytato.Data.Global.Data.Applicatie, DataContext.DataSource, changedpropertylist, isNew ? DataEventType.Insert : DataEventType.Update, mastertype, masterid);
 			RefreshBasisInformatie();
 			RefreshAantalLabels();
 			AfterSaveButtonClicked?.Invoke(this, success, depargs);
@@ -1135,7 +1133,7 @@ namespace Cytato.Generic.Forms
 					var category = _type.Name;
 					var guid = clickedLink.Caption;
 					var friendlyName = string.Format(Resources.FGenericEditForm_btnAddToAccessManager_ItemClick___0___op___1__, clickedLink.Caption, _type.Name);
-					var secureable = Secureable.GetSecureable(ObjectType.FunctionalArea, category, guid, uow);
+					var secureable = Secureable.GetSecureable(ObjectType.Knop, category, guid, uow);
 					if (secureable != null) return;
 					secureable = new Secureable(uow)
 					{
@@ -1143,7 +1141,7 @@ namespace Cytato.Generic.Forms
 						Guid = guid,
 						FriendlyName = friendlyName,
 						FriendlyDescription = "Action Button",
-						ObjectType = ObjectType.Item
+						ObjectType = ObjectType.Knop
 					};
 					secureable.Save();
 					uow.CommitChanges();

@@ -1,12 +1,11 @@
 using Wellevel.Framework.Data;
 using Wellevel.Framework.Extensions;
 using DevExpress.Xpo;
-using Cytato.Data.Modules.CRM.Data;
-using Cytato.Data.Modules.PROPM.Data;
 using Cytato.Data.Modules.SYS.Data;
 using System;
 using System.ComponentModel;
 using System.Windows.Forms;
+using Object = System.Object;
 
 namespace Cytato.Generic.Forms
 {
@@ -75,7 +74,7 @@ namespace Cytato.Generic.Forms
             Cursor.Current = Cursors.WaitCursor;
             if (this.DataContext != null)
             {
-                this.PropertiesEditControl.SetDataContext(this.DataContext);
+                this.PropertiesEditControl.SetDataContext<T>(this.DataContext);
                 this.Text = this.PropertiesEditControl.Caption;
             }
             Cursor.Current = Cursors.Default;

@@ -1,13 +1,12 @@
-using Wellevel.Framework.Constants;
 using Wellevel.Framework.Extensions;
 using DevExpress.Xpo;
-using Cytato.Data.Global;
 using Cytato.Data.Modules.SYS.Data;
 using Cytato.Generic.Controls;
 using System.ComponentModel;
 using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
+using Cytato.Generic.Helper;
 
 namespace Cytato.Generic.Forms
 {

@@ -33,24 +33,16 @@ namespace Cytato.Generic.Forms
 	using DevExpress.XtraEditors;
 	using DevExpress.XtraEditors.Mask;
 	using Data.Settings.Base;
-	using Data.Global;
 	using Data.Settings;
 	using DevExpress.XtraGrid.Views.Grid.ViewInfo;
 	using DevExpress.XtraGrid.Views.Base;
     using DevExpress.XtraGrid.Views.Grid;
     using Wellevel.Framework.Data;
 	using Dornera.Framework.Logging.Enums;
+	using Application = System.Windows.Forms.Application;
 
 	public delegate DevExpress.Data.Linq.LinqInstantFeedbackSource GetSourceEventHanler();
 	public delegate void OnDataContextCommited(object sender, DataContextChangeReason reason, int? recid);
-	public delegate void RecordSelectEventHandler(object sender, object obj);
-	public delegate void RecordEditEventHandler(object sender, object obj);
-	public delegate DialogResult RecordDeleteEventHandler(object sender, object obj);
-	public delegate void RecordsDeleteEventHandler(object sender, List<object> objects);
-	public delegate void RecordAddEventHandler(object sender);
-	public delegate void RecordPrintEventHandler(object sender, object obj);
-	public delegate void CustomColumnDisplayTextEventHandler(object sender, CustomColumnDisplayTextEventArgs e);
-	public delegate bool DoubleClickHandler(object sender, GridColumn fc);
 
 	public class FGenericSearcher<T> : XtraForm, IFGenericSearch where T : ISearchDataSource, new()
 	{
@@ -209,7 +201,7 @@ namespace Cytato.Generic.Forms
 
 		    popupMenu1.MenuCaption = Text;
 
-		    _gebouwSelectorType = GebouwSelectorType.Booking;
+		    _gebouwSelectorType = GebouwSelectorType.BookingCriteria;
 		}
 
 		public FGenericSearcher(GebouwSelectorType gebouwselectortype) : this()
@@ -353,7 +345,7 @@ namespace Cytato.Generic.Forms
 						if (clsGuid != null)
 						{
 							gridView1.SaveLayoutToStream(ms);
-							GridSettings.SetValue(clsGuid, GridSettingType.BeforeAutoFilter, ms);
+							GridSettings.SetValue(clsGuid, GridSettingType.Searcher, ms);
 						}
 
 						barManager1.SaveLayoutToStream(ms);
@@ -362,7 +354,7 @@ namespace Cytato.Generic.Forms
 					else
 					{
 						_restartFormRequest = true;
-						GridSettings.DeleteValue(clsGuid, GridSettingType.BeforeAutoFilter);
+						GridSettings.DeleteValue(clsGuid, GridSettingType.Searcher);
 						Close();
 					}
 				}
@@ -384,7 +376,7 @@ namespace Cytato.Generic.Forms
 			var clsGuid = _searcher?.BaseTableType?.ClsGuid();
 			if (clsGuid != null)
 			{
-				using (var ms = GridSettings.GetValue(clsGuid, GridSettingType.BeforeAutoFilter))
+				using (var ms = GridSettings.GetValue(clsGuid, GridSettingType.Searcher))
 				{
 					gridView1.LayoutFromStream(ms);
 				}
@@ -690,7 +682,7 @@ namespace Cytato.Generic.Forms
 
 		public void RecallSearchPreset(string presetname)
 		{
-			using (Stream s = SearcherPresets.GetValue(new Guid(_searcher.BaseTableType.ClsGuid()), presetname))
+			using (var s = SearcherPresets.GetValue(new Guid(_searcher.BaseTableType.ClsGuid()), presetname))
 			{
 				gridView1.PresetFromStream(s);
 			}
@@ -922,13 +914,13 @@ namespace Cytato.Generic.Forms
                 btnShowAutoFilterRow.Checked = User.Settings.ShowAutoFilterRow;
                 ToonAutoFilterRow(btnShowAutoFilterRow.Checked, false);
 
-                if (_gebouwSelectorType != GebouwSelectorType.Booking)
+                if (_gebouwSelectorType != GebouwSelectorType.BookingCriteria)
                 {
                     gridView1.OptionsFind.AllowFindPanel = false;
                     gridView1.OptionsFind.AlwaysVisible = false;
                 }
 
-                if (FilterCriteria == null && _gebouwSelectorType == GebouwSelectorType.Booking)
+                if (FilterCriteria == null && _gebouwSelectorType == GebouwSelectorType.BookingCriteria)
                 {
                     gridView1.OptionsView.ShowFilterPanelMode = DevExpress.XtraGrid.Views.Base.ShowFilterPanelMode.ShowAlways;
                 }
@@ -1223,7 +1215,7 @@ namespace Cytato.Generic.Forms
 			{
 				using (UnitOfWork uow = new UnitOfWork())
 				{
-					var secObj = Secureable.GetSecureable(ObjectType.Base, SearcherInfo.Category, SearcherInfo.GUID, uow);
+					var secObj = Secureable.GetSecureable(ObjectType.Table, SearcherInfo.Category, SearcherInfo.GUID, uow);
 					if (secObj != null)
 					{
 						return;
@@ -1235,7 +1227,7 @@ namespace Cytato.Generic.Forms
 						Guid = SearcherInfo.GUID,
 						FriendlyName = SearcherInfo.FriendlyName,
 						FriendlyDescription = "Search/Edit Buttons",
-						ObjectType = ObjectType.Base
+						ObjectType = ObjectType.Table
 					};
 					secObj.Save();
 					uow.CommitChanges();

@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
-using DevExpress.Utils.Controls;
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Controls;
 using DevExpress.XtraEditors.Mask;
@@ -14,25 +13,16 @@ using DevExpress.Xpo;
 using DevExpress.Xpo.Metadata;
 using Wellevel.Framework.Data;
 using Wellevel.Framework.Extensions;
-using Wellevel.Framework.Global.Classes.Enums;
-using Wellevel.Framework.User.Setting;
-using Wellevel.Framework.Validation.Constraints;
-using Wellevel.Framework.Validation.Operators;
-using Wellevel.Pdf.ReaderExpectedDatatype;
-using Dornera.Framework.Snippet.Extras;
 using Cytato.Auth.Store;
-using Cytato.Data.Global.Data;
 using Cytato.Data.Modules.BRF.Data;
 using Cytato.Data.Modules.DOC.Data;
 using Cytato.Data.Modules.HOP.Data;
 using Cytato.Data.Modules.HOP.Data.Enums;
-using Cytato.Data.Modules.LBT.Data;
 using Cytato.Data.Modules.NAW.Data;
 using Cytato.Data.Modules.SYS.Data;
 using Cytato.Data.Modules.SYS.Data.Enums;
 using Cytato.Data.Settings;
 using Cytato.Data.Settings.Base;
-using Cytato.Data.Validation.Wrappers;
 using Cytato.Generic.Helper;
 using Cytato.Generic.Vertalingen.Literals;
 using DocumentHelper = Cytato.Generic.Helper.DocumentHelperClass;
@@ -344,10 +334,10 @@ namespace Cytato.Generic.Forms
                                 bool add = documentGroep.DocMogelijkNoChildGroepen(true);
                                 if (documentGroep.LockFolder(typeof(Klant).ClsGuid()))
                                     add = false;
-                                if (documentGroep.Applicatie != Applicatie.Geen)
+                                if (documentGroep.Applicatie != Applicatie.Algemeen)
                                 {
-                                    if (!((documentGroep.Applicatie & Global.Data.Applicatie) ==
-                                          Global.Data.Applicatie))
+                                    if (!((documentGroep.Applicatie & Cytato.Data.Global.Data.Applicatie) ==
+                                          Cytato.Data.Global.Data.Applicatie))
                                         add = false;
                                 }
                                 if (add)
@@ -365,7 +355,7 @@ namespace Cytato.Generic.Forms
                     {
                         try
                         {
-                            _printers = Global.Data.InstalledPrintersList;
+                            _printers = Wellevel.Framework.Global.Data.InstalledPrintersList;
                             foreach (var printer in _printers)
                             {
                                 rpPrinterAfrGeg.Items.Add(printer);
@@ -385,7 +375,7 @@ namespace Cytato.Generic.Forms
                     {
                         if (_standaardteksten == null)
                             _standaardteksten = _uow.Query<Standaardtekst>().
-                                Where(l => l.GebruikDetailTekst && l.Applicatie == Global.Data.Applicatie).ToList();
+                                Where(l => l.GebruikDetailTekst && l.Applicatie == Cytato.Data.Global.Data.Applicatie).ToList();
                         rpSTekstGegAfr.DataSource = _standaardteksten;
                         rpSTekstGegAfr.ButtonClick += btnEditSelectFolder_ButtonClick;
                     }
@@ -396,7 +386,7 @@ namespace Cytato.Generic.Forms
                     {
                         if (_standaardteksten == null)
                             _standaardteksten = _uow.Query<Standaardtekst>().
-                                Where(l => l.GebruikDetailTekst && l.Applicatie == Global.Data.Applicatie).ToList();
+                                Where(l => l.GebruikDetailTekst && l.Applicatie == Cytato.Data.Global.Data.Applicatie).ToList();
                         rpSTekstGegAfrEmail.DataSource = _standaardteksten;
                         rpSTekstGegAfrEmail.ButtonClick += btnEditSelectFolder_ButtonClick;
                     }
@@ -407,7 +397,7 @@ namespace Cytato.Generic.Forms
                     {
                         if (_standaardteksten == null)
                             _standaardteksten = _uow.Query<Standaardtekst>().
-                                Where(l => l.GebruikDetailTekst && l.Applicatie == Global.Data.Applicatie).ToList();
+                                Where(l => l.GebruikDetailTekst && l.Applicatie == Cytato.Data.Global.Data.Applicatie).ToList();
                         rpBetaalopdrachtTekst.ButtonClick += btnEditSelectFolder_ButtonClick;
                         rpBetaalopdrachtTekst.DataSource = _standaardteksten;
                     }
@@ -415,7 +405,7 @@ namespace Cytato.Generic.Forms
                     break;
                 case "AFREKENINGGEGROEPEERDKANTOORLOCATIE":
                     var kantoorlocatie = _uow.Query<KantoorLocatie>()
-                        .FirstOrDefault(k => k.Hoofdkantoor == false && k.Licentie.Applicatie == Global.Data.Applicatie);
+                        .FirstOrDefault(k => k.Hoofdkantoor == false && k.Licentie.Applicatie == Cytato.Data.Global.Data.Applicatie);
                     if (kantoorlocatie == null)
                     {
                         _afrekeningGegroepeerdKantoorLocatie = new RepositoryItemTextEdit

@@ -28,20 +28,9 @@ using Dornera.Framework.Logging.Enums;
 using Dornera.Framework.Mail;
 using Dornera.Framework.Mail.Models;
 
-using Cytato.Data.Base;
-using Cytato.Data.Enternal.Base;
-using Cytato.Data.Enternal.Mail;
-using Cytato.Data.Enums;
-using Cytato.Data.Global;
-using Cytato.Data.Helper.Base;
-using Cytato.Data.Painters;
-using Cytato.Data.Plugins.Base;
-using Cytato.Data.Plugins.KnownImportExports;
 using Cytato.Data.Settings;
 using Cytato.Data.Settings.Base;
-using Cytato.Data.Styling;
-using Cytato.Data.Varia.Base;
-using Cytato.Data.XtraForm;
+using MessageBox = Wellevel.Framework.UI.MessageBox;
 
 namespace Cytato.Generic.Forms
 {
@@ -100,7 +89,7 @@ namespace Cytato.Generic.Forms
         {
             try
             {
-                Data.ReloadMailSettings();
+                Cytato.Data.Global.Data.ReloadMailSettings();
 
                 var mailFrom = Cytato.Data.Settings.User.Settings.MailEmail;
 
@@ -121,7 +110,7 @@ namespace Cytato.Generic.Forms
                 {
                     // When the check fails, the settings are reloaded before returning, just as
                     // they are after a send.
-                    Data.ReloadMailSettings();
+                    Cytato.Data.Global.Data.ReloadMailSettings();
 
                     MessageBox.ShowOK("Opgegeven instellingen zijn niet correct.", MessageBoxIcon.Asterisk);
 
@@ -141,7 +130,7 @@ namespace Cytato.Generic.Forms
 
                 // The settings are reloaded before any result is shown, whether the send succeeded
                 // or failed.
-                Data.ReloadMailSettings();
+                Cytato.Data.Global.Data.ReloadMailSettings();
 
                 // Succeeded decides which message appears: a confirmation naming the address, or
                 // the sender's own ErrorMessage.
@@ -166,7 +155,7 @@ namespace Cytato.Generic.Forms
         {
             try
             {
-                Data.ReloadMailSettings();
+                Cytato.Data.Global.Data.ReloadMailSettings();
 
                 var mailFrom = Cytato.Data.Settings.Firma.Settings.MailEmail;
 
@@ -183,7 +172,7 @@ namespace Cytato.Generic.Forms
                 // Check settings
                 if (!FSMailSender.Instance.CheckSettings())
                 {
-                    Data.ReloadMailSettings();
+                    Cytato.Data.Global.Data.ReloadMailSettings();
 
                     MessageBox.ShowOK("Opgegeven instellingen zijn niet correct.", MessageBoxIcon.Asterisk);
 
@@ -199,7 +188,7 @@ namespace Cytato.Generic.Forms
 
                 var result = await FSMailSender.Instance.SendAsync(mail, false);
 
-                Data.ReloadMailSettings();
+                Cytato.Data.Global.Data.ReloadMailSettings();
 
                 if (result.Succeeded)
                     MessageBox.ShowOK("E-mail is verzonden naar " + mailFrom, MessageBoxIcon.Asterisk);
@@ -250,7 +239,7 @@ namespace Cytato.Generic.Forms
             // leaves the current value unchanged.
             if (e.Button.Kind == DevExpress.XtraEditors.Controls.ButtonPredefines.Ellipsis)
             {
-                if (this.folderBrowserDialog1.ShowDialog(Data.MainHandle) == DialogResult.OK)
+                if (this.folderBrowserDialog1.ShowDialog(Cytato.Data.Global.Data.MainHandle) == DialogResult.OK)
                     ((ButtonEdit)sender).EditValue = this.folderBrowserDialog1.SelectedPath;
             }
             else if (e.Button.Kind == DevExpress.XtraEditors.Controls.ButtonPredefines.Delete)

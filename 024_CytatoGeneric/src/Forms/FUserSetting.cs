@@ -324,7 +324,7 @@ namespace Cytato.Generic.Forms {
                                 try {
                                     throw new Exception("Manual Test of Crash Reporting (LogHandler)");
                                 } catch (Exception ex) {
-                                    Dornera.Framework.Logging.LogHandler.Instance.LogError(Dornera.Framework.Logging.Enums.LogTypeEnum.Crash, ex, "Manual Test of Crash Reporting", false);
+                                    Dornera.Framework.Logging.LogHandler.Instance.LogError(Dornera.Framework.Logging.Enums.LogTypeEnum.Critical, ex, "Manual Test of Crash Reporting", false);
                                 }
 
                                 MessageBox.ShowOK("Een log handler entry werd weggeschreven.", MessageBoxIcon.Information);
@@ -366,7 +366,7 @@ namespace Cytato.Generic.Forms {
 
         private bool ControleDocumentParameters() {
             if (!Firma.Settings.DocOmsAutomatischInvullen && Firma.Settings.DocDragDropFicheAutoSave) {
-                string message = Literals.Resources.FUserSetting_ControleDocumentParameters_1;
+                string message = Vertalingen.Literals.Resources.FUserSetting_ControleDocumentParameters_1;
                 MessageBox.ShowOK(message, MessageBoxIcon.Information);
                 return false;
             }
@@ -390,7 +390,6 @@ namespace Cytato.Generic.Forms {
             switch (propertyName) {
                 case nameof(User.MailSendServer):
                 case nameof(User.MailServerPort):
-                case nameof(User.MailServerUsername):
                 case nameof(User.MailUseSSL):
                 case nameof(User.MailUsername):
                 case nameof(User.MailPassword):
@@ -406,7 +405,6 @@ namespace Cytato.Generic.Forms {
             switch (propertyName) {
                 case nameof(User.MailSendServer):
                 case nameof(User.MailServerPort):
-                case nameof(User.MailServerUsername):
                 case nameof(User.MailUseSSL):
                 case nameof(User.MailUsername):
                 case nameof(User.MailPassword):

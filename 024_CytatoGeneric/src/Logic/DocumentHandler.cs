@@ -5,7 +5,6 @@ using System.IO;
 using System.Windows.Forms;
 using Wellevel.Framework.UI;
 using MimeKit;
-using Cytato.Data.Global;
 using Cytato.Data.Modules.DOC.Data;
 using Cytato.Data.Modules.DOC.Data.Enums;
 using Cytato.Generic.Logic.Printing;
@@ -281,7 +280,7 @@ namespace Cytato.Generic.Logic
                             File.Copy(sourceFileUrl, destinationFilePath, true);
                             var attachment = new MimePart
                             {
-                                ContentObject = new ContentObject(File.OpenRead(destinationFilePath), ContentEncoding.Default),
+                                Content = new MimeContent(File.OpenRead(destinationFilePath), ContentEncoding.Default),
                                 ContentDisposition = new ContentDisposition(ContentDisposition.Attachment),
                                 ContentTransferEncoding = ContentEncoding.Base64,
                                 FileName = Path.GetFileName(destinationFilePath)

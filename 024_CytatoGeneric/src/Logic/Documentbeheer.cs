@@ -21,6 +21,7 @@ using Cytato.Data.Settings.Base;
 using Cytato.Generic.Vertalingen.Literals;
 using Exception = System.Exception;
 using MessageBox = Wellevel.Framework.UI.MessageBox;
+using Cytato.Generic.Helper;
 
 
 namespace Cytato.Generic.Logic
@@ -915,7 +916,7 @@ namespace Cytato.Generic.Logic
             }
             catch (Exception ex)
             {
-                LogHandler.Instance.LogError(LogTypeEnum.Exceptions, ex, "Documentbeheer - " + ex.Message + " - " + ex.StackTrace, false);
+                LogHandler.Instance.LogError(LogTypeEnum.Error, ex, "Documentbeheer - " + ex.Message + " - " + ex.StackTrace, false);
             }
         }
         #endregion

@@ -7,7 +7,6 @@ using System.Windows.Forms;
 using Wellevel.Framework.Extensions;
 using Wellevel.Framework.UI;
 using DevExpress.Xpo;
-using Cytato.Data.Global;
 using Cytato.Data.Modules.DOC.Data;
 using Cytato.Data.Modules.DOC.Data.Enums;
 using Cytato.Data.Modules.GEN.Data;

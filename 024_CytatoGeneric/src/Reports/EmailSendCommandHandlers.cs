@@ -1,7 +1,6 @@
 using DevExpress.XtraPrinting;
 using Cytato.Data.Settings.Base;
 using Cytato.Data.Settings;
-using Cytato.Data.Global;
 
 namespace Cytato.Generic.Reports
 {

@@ -1,7 +1,5 @@
 using System;
 using System.Drawing;
-using Wellevel.Framework.Misc;
-using Cytato.Generic.Classes;
 using Cytato.Generic.Forms;
 using Cytato.Generic.Helper;
 using Cytato.Generic.Controls;

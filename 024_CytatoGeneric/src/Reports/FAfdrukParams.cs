@@ -7,10 +7,7 @@ using Wellevel.Framework.Lookup;
 using DevExpress.XtraVerticalGrid;
 using DevExpress.XtraVerticalGrid.Rows;
 
-using Cytato.Data.Classes;
-using Cytato.Generic.Classes;
 using Cytato.Generic.Controls;
-using Wellevel.Framework.Misc;
 using Cytato.Generic.Forms;
 using Cytato.Generic.Helper;
 using DevExpress.XtraBars;

@@ -1,7 +1,5 @@
 using Wellevel.Framework.Attributes;
-using Wellevel.Framework.Interfaces;
 
-using Cytato.Data.Global;
 using Cytato.Data.Modules.SYS.Data.Enums;
 using Cytato.Generic.Reports;
 
@@ -24,12 +22,12 @@ namespace Cytato.Generic.Reports
                     types.AddRange(Assembly.Load("Cytato.Reports.Syndic").GetTypes().Where(l => l.IsClass));
                     break;
 
-                case Applicatie.Immo:
+                case Applicatie.Verhuur:
                     types.AddRange(Assembly.Load("Cytato.Reports.Immo").GetTypes().Where(l => l.IsClass));
                     types.AddRange(Assembly.Load("Cytato.Reports.Verhuur").GetTypes().Where(l => l.IsClass));
                     break;
 
-                case Applicatie.VerhuurRentmeester:
+                case Applicatie.Rentmeester:
                     types.AddRange(Assembly.Load("Cytato.Reports.Immo").GetTypes().Where(l => l.IsClass));
                     types.AddRange(Assembly.Load("Cytato.Reports.Rentmeester").GetTypes().Where(l => l.IsClass));
                     break;

@@ -1,4 +1,3 @@
-using DevExpress.XtraPdfViewer.Forms;
 using DevExpress.XtraPrinting;
 using DevExpress.XtraPrinting.Drawing;
 using DevExpress.XtraReports.Parameters;
@@ -16,7 +15,6 @@ using Cytato.Data.Modules.RPT.Data.Enums;
 using Cytato.Data.Modules.SYS.Data.Enums;
 using Cytato.Data.Settings;
 using Cytato.Data.Settings.Base;
-using Cytato.Generic.Data;
 using Cytato.Generic.Logic;
 using DevExpress.XtraReports.UI;
 using System;
@@ -34,6 +32,7 @@ using System.Net.Mail;
 using System.Runtime.InteropServices;
 using Document = Cytato.Data.Modules.DOC.Data.Document;
 using MessageBox = Wellevel.Framework.UI.MessageBox;
+using DevExpress.Xpo;
 
 namespace Cytato.Generic.Reports
 {
@@ -61,7 +60,7 @@ namespace Cytato.Generic.Reports
             get
             {
                 return _uow.Query<Documentgroep>().Where(l => l.Parent.ClsGuid == typeof(Rapport).ClsGuid() &&
-                                                               l.Parent.Applicatie == Global.Data.Applicatie && l.Naam == _licentie.Code).Select(l => l.ID)
+                                                               l.Parent.Applicatie == Cytato.Data.Global.Data.Applicatie && l.Naam == _licentie.Code).Select(l => l.ID)
                     .FirstOrDefault();
             }
         }
@@ -69,19 +68,19 @@ namespace Cytato.Generic.Reports
         public ReportHandler()
         {
 
-            _licentie = Global.Data.Licentie;
+            _licentie = Cytato.Data.Global.Data.Licentie;
 
             try
             {
                 AddReportsFromAssembly(Assembly.Load("Cytato.Reports"));
                 AddAfdrukParamsFromAssembly(Assembly.Load("Cytato.Reports"));
-                switch (Global.Data.Applicatie)
+                switch (Cytato.Data.Global.Data.Applicatie)
                 {
                     case Applicatie.Syndic:
                         AddReportsFromAssembly(Assembly.Load("Cytato.Reports.Syndic"));
                         AddAfdrukParamsFromAssembly(Assembly.Load("Cytato.Reports.Syndic"));
                         break;
-                    case Applicatie.Immo:
+                    case Applicatie.Verhuur:
                         AddReportsFromAssembly(Assembly.Load("Cytato.Reports.Immo"));
                         AddReportsFromAssembly(Assembly.Load("Cytato.Reports.Verhuur"));
                         AddAfdrukParamsFromAssembly(Assembly.Load("Cytato.Reports.Immo"));
@@ -145,9 +144,9 @@ namespace Cytato.Generic.Reports
         {
             try
             {
-                _licentie = Global.Data.Licentie;
+                _licentie = Cytato.Data.Global.Data.Licentie;
                 var parent = _uow.Query<Documentgroep>().FirstOrDefault(l => l.ClsGuid == typeof(Rapport).ClsGuid() &&
-                                                         l.Applicatie == Global.Data.Applicatie);
+                                                         l.Applicatie == Cytato.Data.Global.Data.Applicatie);
                 if (parent != null)
                 {
                     if (!_uow.Query<Documentgroep>().Any(l => l.Parent.ID == parent.ID && l.Naam == _licentie.Code))
@@ -173,7 +172,7 @@ namespace Cytato.Generic.Reports
             }
             catch (Exception ex)
             {
-                LogHandler.Instance.LogError(LogTypeEnum.Exception, ex, "ReportHandler - ReloadAssembly");
+                LogHandler.Instance.LogError(LogTypeEnum.Error, ex, "ReportHandler - ReloadAssembly");
 
             }
         }
@@ -211,14 +210,14 @@ namespace Cytato.Generic.Reports
                             .FirstOrDefault(
                                 g =>
                                     g.Guid == cnvGuid &&
-                                    ((g.Applicatie & Global.Data.Applicatie) == Global.Data.Applicatie || g.Applicatie == Applicatie.Onbekend));
+                                    ((g.Applicatie & Cytato.Data.Global.Data.Applicatie) == Cytato.Data.Global.Data.Applicatie || g.Applicatie == Applicatie.Algemeen));
 
                     if (rapportguid == null)
                     {
                         rapportguid = new RapportGuid(uow) { Guid = cnvGuid };
                     }
                     rapportguid.Naam = af.GetAttribute<DescriptionAttribute>().Description;
-                    rapportguid.Applicatie = Global.Data.Applicatie;
+                    rapportguid.Applicatie = Cytato.Data.Global.Data.Applicatie;
                     rapportguid.Save();
                     uow.CommitChanges();
                 }
@@ -231,12 +230,12 @@ namespace Cytato.Generic.Reports
             try
             {
                 reports = Assembly.Load("Cytato.Reports").GetTypes().ToList();
-                switch (Global.Data.Applicatie)
+                switch (Cytato.Data.Global.Data.Applicatie)
                 {
                     case Applicatie.Syndic:
                         reports.AddRange(Assembly.Load("Cytato.Reports.Syndic").GetTypes().ToList());
                         break;
-                    case Applicatie.Immo:
+                    case Applicatie.Verhuur:
                         reports.AddRange(Assembly.Load("Cytato.Reports.Immo").GetTypes().ToList());
                         reports.AddRange(Assembly.Load("Cytato.Reports.Verhuur").GetTypes().ToList());
                         break;
@@ -258,7 +257,7 @@ namespace Cytato.Generic.Reports
                 ccReportDesign.Naam = ccReportDesign.Naam.Replace("\\", " ");
                 ccReportDesign.IsCustomizable = customAttribute.Enabled;
                 ccReportDesign.ClsGuid = new Guid(type.ClsGuid());
-                ccReportDesign.RapportType = RapportType.DataType;
+                ccReportDesign.RapportType = RapportType.BaseReport;
                 ccReportDesign.Save();
                 uow.CommitChanges();
             }
@@ -284,7 +283,7 @@ namespace Cytato.Generic.Reports
                     .Where(
                         r =>
                             r.Rapport.RapportGuid.Guid.ToString().ToUpper() == rapportguid.ToString().ToUpper() && r.Enabled &&
-                            r.Rapport.Gebruiker.ID == Global.Data.User.ID).Select(r => r).ToList();
+                            r.Rapport.Gebruiker.ID == Cytato.Data.Global.Data.User.ID).Select(r => r).ToList();
 
             if (rapportLinks.Count == 0)
             {
@@ -294,7 +293,7 @@ namespace Cytato.Generic.Reports
                             r =>
                                 r.Rapport.RapportGuid.Guid.ToString().ToUpper() == rapportguid.ToString().ToUpper() &&
                                 r.Enabled &&
-                                ((r.Rapport.RapportGuid.Applicatie & Global.Data.Applicatie) == Global.Data.Applicatie || r.Rapport.RapportGuid.Applicatie == Applicatie.Onbekend)).Select(r => r).ToList
+                                ((r.Rapport.RapportGuid.Applicatie & Cytato.Data.Global.Data.Applicatie) == Cytato.Data.Global.Data.Applicatie || r.Rapport.RapportGuid.Applicatie == Applicatie.Algemeen)).Select(r => r).ToList
                         ();
             }
 
@@ -323,13 +322,13 @@ namespace Cytato.Generic.Reports
                     string bestandsnaam;
                     switch (taal)
                     {
-                        case Taal.Franstalig:
+                        case Taal.Frans:
                             bestandsnaam = document.BestandsnaamF;
                             break;
                         case Taal.Nederlands:
                             bestandsnaam = document.BestandsnaamN;
                             break;
-                        case Taal.Duitstalig:
+                        case Taal.Duits:
                             bestandsnaam = document.BestandsnaamD;
                             break;
                         default:
@@ -346,7 +345,7 @@ namespace Cytato.Generic.Reports
                         report = CreateReport(rapportLink.RapportDesign.ClsGuid, arguments);
                     if (report != null)
                     {
-                        if (rapportLink.RapportDesign != null && rapportLink.RapportDesign.RapportType != RapportType.DataType && rapportLink.LayoutOverrule)
+                        if (rapportLink.RapportDesign != null && rapportLink.RapportDesign.RapportType != RapportType.BaseReport && rapportLink.LayoutOverrule)
                         {
                             var document = _uow.Query<Document>().FirstOrDefault(l => l.Documentgroep.ID == _docGroepId && l.RecordID == rapportLink.RapportDesign.ID);
                             if (document != null)
@@ -360,7 +359,7 @@ namespace Cytato.Generic.Reports
                 }
                 catch (Exception ex)
                 {
-                    LogHandler.Instance.LogError(LogTypeEnum.Exception, ex, $"ReportHandler - GetReport - {loc}");
+                    LogHandler.Instance.LogError(LogTypeEnum.Error, ex, $"ReportHandler - GetReport - {loc}");
                 }
             }
 
@@ -385,7 +384,7 @@ namespace Cytato.Generic.Reports
                     .Where(
                         r =>
                             r.Rapport.RapportID == rapportID && r.Enabled &&
-                            r.Rapport.Gebruiker.ID == Global.Data.User.ID).Select(r => r).ToList();
+                            r.Rapport.Gebruiker.ID == Cytato.Data.Global.Data.User.ID).Select(r => r).ToList();
 
             if (rapportLinks.Count == 0)
             {
@@ -423,13 +422,13 @@ namespace Cytato.Generic.Reports
                     string bestandsnaam;
                     switch (taal)
                     {
-                        case Taal.Franstalig:
+                        case Taal.Frans:
                             bestandsnaam = document.BestandsnaamF;
                             break;
                         case Taal.Nederlands:
                             bestandsnaam = document.BestandsnaamN;
                             break;
-                        case Taal.Duitstalig:
+                        case Taal.Duits:
                             bestandsnaam = document.BestandsnaamD;
                             break;
                         default:
@@ -448,7 +447,7 @@ namespace Cytato.Generic.Reports
                     }
                     if (report != null)
                     {
-                        if (rapportLink.RapportDesign != null && rapportLink.RapportDesign.RapportType != RapportType.DataType && rapportLink.LayoutOverrule)
+                        if (rapportLink.RapportDesign != null && rapportLink.RapportDesign.RapportType != RapportType.BaseReport && rapportLink.LayoutOverrule)
                         {
                             var document = _uow.Query<Document>().FirstOrDefault(l => l.Documentgroep.ID == _docGroepId && l.RecordID == rapportLink.RapportDesign.ID);
                             if (document != null)
@@ -461,7 +460,7 @@ namespace Cytato.Generic.Reports
                 }
                 catch (Exception ex)
                 {
-                    LogHandler.Instance.LogError(LogTypeEnum.Exception, ex, $"ReportHandler - GetReport - {loc}");
+                    LogHandler.Instance.LogError(LogTypeEnum.Error, ex, $"ReportHandler - GetReport - {loc}");
 
                 }
             }
@@ -481,8 +480,8 @@ namespace Cytato.Generic.Reports
         {
             IEnumerable<Parameter> parameters = new[]
                                                 {
-													new Parameter { Value = Global.Data.Licentie.Naam, Name = "prmAgenceNm" },
-													new Parameter { Value = Global.Data.ReportCopyright, Name = "prmCopyright" }
+													new Parameter { Value = Cytato.Data.Global.Data.Licentie.Naam, Name = "prmAgenceNm" },
+													new Parameter { Value = Cytato.Data.Global.Data.ReportCopyright, Name = "prmCopyright" }
 												};
             string savelocation = null;
             var repInfo = GetReport(rapportGuid, Taal.Nederlands, arguments);
@@ -500,9 +499,9 @@ namespace Cytato.Generic.Reports
                         ImageQuality = PdfJpegImageQuality.Highest,
                     };
                     options.DocumentOptions.Author = "Cytato";
-                    options.DocumentOptions.Application = $"Cytato {Global.Data.Applicatie.ToString().ToLower()}";
-                    options.NeverEmbeddedFonts = Settings<Firma>.Settings.ExcludeFontsInPdf;
-                    savelocation = Path.Combine(Global.Data.GetTempAppFolder(), saveName + ".pdf");
+                    options.DocumentOptions.Application = $"Cytato {Cytato.Data.Global.Data.Applicatie.ToString().ToLower()}";
+                    options.NeverEmbeddedFonts = SettingsBase<Firma>.Settings.ExcludeFontsInPdf;
+                    savelocation = Path.Combine(Cytato.Data.Global.Data.GetTempAppFolder(), saveName + ".pdf");
                     repInfo.Report.ExportToPdf(savelocation, options);
                 }
 
@@ -519,8 +518,8 @@ namespace Cytato.Generic.Reports
         {
             IEnumerable<Parameter> parameters = new[]
                                                 {
-													new Parameter { Value = Global.Data.Licentie.Naam, Name = "prmAgenceNm" },
-													new Parameter { Value = Global.Data.ReportCopyright, Name = "prmCopyright" }
+													new Parameter { Value = Cytato.Data.Global.Data.Licentie.Naam, Name = "prmAgenceNm" },
+													new Parameter { Value = Cytato.Data.Global.Data.ReportCopyright, Name = "prmCopyright" }
 												};
             string savelocation = null;
             var repInfo = GetReport(rapportId, Taal.Nederlands, arguments);
@@ -538,9 +537,9 @@ namespace Cytato.Generic.Reports
                         ImageQuality = PdfJpegImageQuality.Highest,
                     };
                     options.DocumentOptions.Author = "Cytato";
-                    options.DocumentOptions.Application = $"Cytato {Global.Data.Applicatie.ToString().ToLower()}";
-                    options.NeverEmbeddedFonts = Settings<Firma>.Settings.ExcludeFontsInPdf;
-                    savelocation = Path.Combine(Global.Data.GetTempAppFolder(), saveName + ".pdf");
+                    options.DocumentOptions.Application = $"Cytato {Cytato.Data.Global.Data.Applicatie.ToString().ToLower()}";
+                    options.NeverEmbeddedFonts = SettingsBase<Firma>.Settings.ExcludeFontsInPdf;
+                    savelocation = Path.Combine(Cytato.Data.Global.Data.GetTempAppFolder(), saveName + ".pdf");
                     repInfo.Report.ExportToPdf(savelocation, options);
                 }
 
@@ -556,8 +555,8 @@ namespace Cytato.Generic.Reports
         {
             IEnumerable<Parameter> parameters = new[]
                                                 {
-													new Parameter { Value = Global.Data.Licentie.Naam, Name = "prmAgenceNm" },
-													new Parameter { Value = Global.Data.ReportCopyright, Name = "prmCopyright" }
+													new Parameter { Value = Cytato.Data.Global.Data.Licentie.Naam, Name = "prmAgenceNm" },
+													new Parameter { Value = Cytato.Data.Global.Data.ReportCopyright, Name = "prmCopyright" }
 												};
             string savelocation = null;
             var repInfo = GetReport(rapportId, Taal.Nederlands, arguments);
@@ -586,8 +585,8 @@ namespace Cytato.Generic.Reports
         {
             IEnumerable<Parameter> parameters = new[]
                                                 {
-													new Parameter { Value = Global.Data.Licentie.Naam, Name = "prmAgenceNm" },
-													new Parameter { Value = Global.Data.ReportCopyright, Name = "prmCopyright" }
+													new Parameter { Value = Cytato.Data.Global.Data.Licentie.Naam, Name = "prmAgenceNm" },
+													new Parameter { Value = Cytato.Data.Global.Data.ReportCopyright, Name = "prmCopyright" }
                                                 };
             var repInfo = GetReport(rapportGuid, Taal.Nederlands, arguments);
             if (repInfo.Report != null)
@@ -664,7 +663,7 @@ namespace Cytato.Generic.Reports
                         var holder = new ReportHolder(title, reportInfo.Report, reportInfo.DoNotCreateDocument, true);
                         _programWindowHandle = System.Diagnostics.Process.GetCurrentProcess().MainWindowHandle;
                         holder.Closed += holder_Closed;
-                        holder.printControl1.PrintingSystem.SetCommandVisibility(PrintingSystemCommand.Email, Global.Data.HasMailClient ? CommandVisibility.All : CommandVisibility.None);
+                        holder.printControl1.PrintingSystem.SetCommandVisibility(PrintingSystemCommand.Email, Cytato.Data.Global.Data.HasMailClient ? CommandVisibility.All : CommandVisibility.None);
                         holder.ShowDialog();
                     }
                     else
@@ -672,7 +671,7 @@ namespace Cytato.Generic.Reports
                         ReportHolder holder = new ReportHolder(title, reportInfo.Report, reportInfo.DoNotCreateDocument, true);
                         _programWindowHandle = System.Diagnostics.Process.GetCurrentProcess().MainWindowHandle;
                         holder.Closed += holder_Closed;
-                        holder.printControl1.PrintingSystem.SetCommandVisibility(PrintingSystemCommand.Email, Global.Data.HasMailClient ? CommandVisibility.All : CommandVisibility.None);
+                        holder.printControl1.PrintingSystem.SetCommandVisibility(PrintingSystemCommand.Email, Cytato.Data.Global.Data.HasMailClient ? CommandVisibility.All : CommandVisibility.None);
                         holder.Show();
                         holder.Focus();
                     }
@@ -708,21 +707,21 @@ namespace Cytato.Generic.Reports
                 reportInfo.Report.Watermark.ShowBehind = true;
             }
 
-            var hasComplexMail = Settings<User>.Settings.MailEmail != "" && Settings<User>.Settings.MailSendServer != ""
-                && Settings<User>.Settings.MailUsername != "";
+            var hasComplexMail = SettingsBase<User>.Settings.MailEmail != "" && SettingsBase<User>.Settings.MailSendServer != ""
+                && SettingsBase<User>.Settings.MailUsername != "";
 
             string mailFrom;
             if (hasComplexMail)
             {
-                mailFrom = !string.IsNullOrEmpty(Settings<User>.Settings.Weergavenaam) ? $"{Settings<User>.Settings.MailEmail},{Settings<User>.Settings.Weergavenaam}" : Settings<User>.Settings.MailEmail;
+                mailFrom = !string.IsNullOrEmpty(SettingsBase<User>.Settings.Weergavenaam) ? $"{SettingsBase<User>.Settings.MailEmail},{SettingsBase<User>.Settings.Weergavenaam}" : SettingsBase<User>.Settings.MailEmail;
             }
-            else if (!string.IsNullOrEmpty(Settings<Firma>.Settings.Weergavenaam))
+            else if (!string.IsNullOrEmpty(SettingsBase<Firma>.Settings.Weergavenaam))
             {
-                mailFrom = $"{Settings<Firma>.Settings.MailEmail},{Settings<Firma>.Settings.Weergavenaam}";
+                mailFrom = $"{SettingsBase<Firma>.Settings.MailEmail},{SettingsBase<Firma>.Settings.Weergavenaam}";
             }
             else
             {
-                mailFrom = Settings<Firma>.Settings.MailEmail;
+                mailFrom = SettingsBase<Firma>.Settings.MailEmail;
             }
 
             if (string.IsNullOrEmpty(mailFrom) || string.IsNullOrEmpty(mailTo)) return;
@@ -785,7 +784,7 @@ namespace Cytato.Generic.Reports
 
                         var rapportDesign = new RapportDesign(uow)
                         {
-                            RapportType = RapportType.Custom,
+                            RapportType = RapportType.CustomReport,
                             Naam = naam,
                             ClsGuid = parentRapportDesign.ClsGuid,
                             Licentie = _licentie.Clone(uow),
@@ -835,6 +834,8 @@ namespace Cytato.Generic.Reports
 
         public void DeleteReport(RapportDesign rapportdesign, UnitOfWork uow)
         {
+            if (rapportdesign == null)
+                return;
             if (rapportdesign != null)
             {
                 IList<RapportLink> rapportLinks =

@@ -36,7 +36,7 @@ namespace DevExpress.XtraReports.UI
 
     public class XRLine : XRControl
     {
-        public int LineWidth { get; set; } = 1;
+        public float LineWidth { get; set; } = 1;
     }
 
     public class XRPageInfo : XRLabel

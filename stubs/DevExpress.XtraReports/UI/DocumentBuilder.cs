@@ -1,4 +1,4 @@
-// Part of the XtraReport stand-in (not served): lays a report out on pages. It walks the report's data
+﻿// Part of the XtraReport stand-in (not served): lays a report out on pages. It walks the report's data
 // (any list, IListSource or single object) row by row, nested detail reports through their
 // DataMember, sorts and groups by the bands' fields, evaluates bindings, embedded [fields],
 // summaries and page numbers, raises BeforePrint/AfterPrint, and keeps the result as bricks per page.
@@ -238,10 +238,11 @@ namespace DevExpress.XtraReports.UI
             if (_page == null && !_inFurniture) NewPage();
             if (!_inFurniture && (_breakPending || band.PageBreak == PageBreak.BeforeBand) && _pageHasContent) NewPage();
             if (!_inFurniture) _breakPending = false;
-            ApplyBindings(band);
             var e = new PrintEventArgs();
             band.RaiseBeforePrint(e);
             if (e.Cancel) return false;
+            // After the band's own BeforePrint, so that data it changes there reaches the bound controls.
+            ApplyBindings(band);
 
             var bricks = new List<Tuple<Brick, XRControl>>();
             float height = band.HeightF;

@@ -58,7 +58,7 @@ namespace AVA.Modules.AVA
             // 
             // bttnClose
             // 
-            this.bttnClose.DialogResult = System.Windows.Forms.DialogResult.OK;
+            this.bttnClose.DialogResult = System.Windows.Forms.DialogResult.Cancel;
             this.bttnClose.ImageIndex = 1;
             this.bttnClose.ImageList = this.imageCollection1;
             this.bttnClose.Location = new System.Drawing.Point(822, 6);

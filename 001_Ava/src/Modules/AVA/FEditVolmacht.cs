@@ -68,7 +68,7 @@ namespace AVA.Modules.AVA
                     return;
                 }
 
-                if (aanwezigheidsContainer.Type == AanwezigheidsType.Externe)
+                if (aanwezigheidsContainer.Type == AanwezigheidsType.Volmachthebber)
                 {
                     _volmacht.Volmachthebber = null;
                     _volmacht.VolmachthebberGuid = null;
@@ -125,7 +125,7 @@ namespace AVA.Modules.AVA
         {
             _repositoryVolmachthebber.NullText = "Maak uw keuze...";
             _repositoryVolmachthebber.DisplayMember = "Naam";
-            _repositoryVolmachthebber.ValueMember = "uniqueKlant";
+            _repositoryVolmachthebber.ValueMember = "Guid";
 
             SetVolmachthebberSource();
 
@@ -239,13 +239,13 @@ namespace AVA.Modules.AVA
             //Zetten caption
             Text = _volmacht.Caption;
 
-            uVolmacht.SetDataContext(DataContext);
+            uVolmacht.SetDataContext<Volmacht>(DataContext);
 
-            uVolmachtDetail.SetData(
+            uVolmachtDetail.SetData<VolmachtDetail, Volmacht>(
                 _volmacht.VolmachtDetailCollection,
                 DataContext,
                 "Privatieven",
-                EditMode.ViewOnly);
+                EditMode.Internal);
 
             uVolmachtDetail.SetAllColumnsReadOnly();
 
@@ -324,11 +324,11 @@ namespace AVA.Modules.AVA
 
 
             // maak een aanwezigheid container aan de niet-eigenaar (extern) persoon
-            if (!string.IsNullOrEmpty(_volmacht.AnderDanEigenaar) && !_volmacht.Vergadering.AanwezigheidCollection.Any(a => a.Naam == _volmacht.AnderDanEigenaar && a.Type == AanwezigheidsType.Externe))
+            if (!string.IsNullOrEmpty(_volmacht.AnderDanEigenaar) && !_volmacht.Vergadering.AanwezigheidCollection.Any(a => a.Naam == _volmacht.AnderDanEigenaar && a.Type == AanwezigheidsType.Volmachthebber))
             {
                 var aanwezigheid = new Aanwezigheid(DataContext.UnitOfWork)
                 {
-                    Type = AanwezigheidsType.Externe,
+                    Type = AanwezigheidsType.Volmachthebber,
                     Naam = _volmacht.AnderDanEigenaar,
                     Aanwezigheid_SID = -1,
                     AlgemeneVergadering = _volmacht.Vergadering,
@@ -399,7 +399,7 @@ namespace AVA.Modules.AVA
                                     Eigenaar = volmacht.Eigenaar,
                                     OntvangenOp = volmacht.OntvangenOp,
                                     Opmerking = volmacht.Opmerking,
-                                    Type = VolmachtType.Toegelaten,
+                                    Type = VolmachtType.Algemeen,
                                     Vergadering = volmacht.Vergadering,
                                     Volmachthebber = _volmacht.Volmachthebber
                                     ,UitAva  = true

@@ -16,11 +16,13 @@ namespace AVA.Modules.AVA
 
 		private AlgemeneVergaderingAgendapunt _agendapunt;
 		private AlgemeneVergadering _algemeneVergadering;
+		private readonly bool _perAgendapunt;
 
 		public FScanStem(AlgemeneVergaderingAgendapunt agendapunt)
 		{
 			this.InitializeComponent();
 			_agendapunt = agendapunt;
+			_perAgendapunt = true;
 		}
 
 		public FScanStem(AlgemeneVergadering algemeneVergadering)
@@ -103,7 +105,7 @@ namespace AVA.Modules.AVA
 					: "[Aandeel] > 0 AND [Aanwezig] == TRUE");
 			}
 
-			if (_algemeneVergadering == null)
+			if (_perAgendapunt)
 			{
 				_algemeneVergadering = _agendapunt.AlgemeneVergadering;
 
@@ -119,7 +121,7 @@ namespace AVA.Modules.AVA
 				}
 			}
 
-			if (_agendapunt.StemCollection.All(s => s.Aanwezigheid.Nummer != aanwezigheidNummer && s.Aanwezig))
+			if (_agendapunt.StemCollection.All(s => s.Aanwezigheid.Nummer != aanwezigheidNummer || !s.Aanwezig))
 			{
 				//stemmer wordt nu gescanned van ander agendapunkt
 				if (MessageBox.ShowYesNo("De ingescande barcode werd niet teruggevonden tussen de aanwezige stemmers.\nWilt u deze stemmer aanpassen naar  laattijdig aanwezig?",
@@ -233,7 +235,7 @@ namespace AVA.Modules.AVA
 			var beschrijving = _agendapunt.BetreftN.Length > 60 ? _agendapunt.BetreftN.Substring(0, 60) + "..." : _agendapunt.BetreftN; 
 			this.lblLaatstGescand.Text = "Laatst gescand: " + _agendapunt.Code + " " + beschrijving + "\n" + klantNaam + " - " + aanduiding;
 
-			if (_algemeneVergadering != null)
+			if (!_perAgendapunt)
 			{
 				_agendapunt = null;
 			}

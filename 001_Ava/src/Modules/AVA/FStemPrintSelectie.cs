@@ -69,8 +69,8 @@ namespace Ava.Modules.AVA
             if (_algemeneVergadering != null)
             {
                 IList<AanwezigheidNP> aanwezigheidNPs =
-                    _stemPrintSelectie.BarcodeMode == StemBarcodeModeType.UniekeStemkaarten
-                        ? _algemeneVergadering.AanwezigheidCollection.Where(a => a.Type == AanwezigheidsType.Aanwezig)
+                    _stemPrintSelectie.BarcodeMode == StemBarcodeModeType.PerPrivatief
+                        ? _algemeneVergadering.AanwezigheidCollection.Where(a => a.Type == AanwezigheidsType.Eigenaar)
                                               .OrderBy(a => a.Naam)
                                               .ThenBy(a => a.Privatief)
                                               .Select(l => new AanwezigheidNP
@@ -84,7 +84,7 @@ namespace Ava.Modules.AVA
                                                            })
                                               .ToList()
                         : _algemeneVergadering.AanwezigheidCollection
-                                              .Where(a => a.Type == AanwezigheidsType.Aanwezig)
+                                              .Where(a => a.Type == AanwezigheidsType.Eigenaar)
                                               .OrderBy(a => a.Naam)
                                               .ThenBy(a => a.Privatief)
                                               .GroupBy(l => l.Klant)
@@ -132,7 +132,7 @@ namespace Ava.Modules.AVA
                                                               (s.Aandeel > 0 ||
                                                                (aanwezigheid.Aandeel > 0 &&
                                                                 _stemPrintSelectie.BarcodeMode ==
-                                                                StemBarcodeModeType.ZelfdeStemkaarten))))
+                                                                StemBarcodeModeType.PerEigenaar))))
                             {
                                 //STEM-32
                                 AlgemeneVergaderingAgendapuntKeuze keuze =
@@ -143,10 +143,10 @@ namespace Ava.Modules.AVA
                                 string sleutel = "00";
                                 if (keuze != null)
                                 {
-                                    sleutel = keuze.Nummer.ToString(CultureInfo.InvariantCulture);
+                                    sleutel = keuze.Nummer.ToString("00", CultureInfo.InvariantCulture);
                                 }
                                 var xtra = 0;
-                                if (_stemPrintSelectie.BarcodeMode == StemBarcodeModeType.ZelfdeStemkaarten) { xtra = 3; }
+                                if (_stemPrintSelectie.BarcodeMode == StemBarcodeModeType.PerEigenaar) { xtra = 3; }
                                 string agendapuntnummer = string.Format("{0:0000}", afdrukStemNP.Agendapunt.Nummer);
                                 string aanwezigheidnummer = string.Format("{0:0000}", aanwezigheid.Nummer);
                                 string voor = string.Format("{0}{1}{2}{3}", agendapuntnummer, sleutel,
@@ -248,7 +248,7 @@ namespace Ava.Modules.AVA
 
             InitializeComponent();
 
-            DataContext = new DataContext<StemPrintSelectie>();
+            DataContext = new DataContext<StemPrintSelectie>((int?)null);
             Text = (selectedAgendaPunt == null ? "Afdrukken stemlijst" : "Afdrukken stembiljet") +
                    " - selectie agendapunten";
             SaveButtonVisible = false;

@@ -137,7 +137,7 @@ namespace Cytato.BusinessLogic.Modules.AVA.Logic
                     Vergadering = vergadering,
                     UitAanwezigheden = true
                 };
-                if (volmachthebberaanwezigheid.Type == AanwezigheidsType.Nieteigenaar)
+                if (volmachthebberaanwezigheid.Type == AanwezigheidsType.Volmachthebber)
                 {
                     volmachtNieuw.AnderDanEigenaar = volmachthebberaanwezigheid.Naam;
                 }
@@ -160,12 +160,12 @@ namespace Cytato.BusinessLogic.Modules.AVA.Logic
             aanwezigheid.LaattijdigAanwezig = dt;
             if (!string.IsNullOrEmpty(volmachthebber))
             {
-                volmachthebberAanwezigheidAndersDanEigenaar = vergadering.AanwezigheidCollection.FirstOrDefault(a => a.Type == AanwezigheidsType.Nieteigenaar && a.Naam == volmachthebber);
+                volmachthebberAanwezigheidAndersDanEigenaar = vergadering.AanwezigheidCollection.FirstOrDefault(a => a.Type == AanwezigheidsType.Volmachthebber && a.Naam == volmachthebber);
                 if (volmachthebberAanwezigheidAndersDanEigenaar == null)
                 {
                     volmachthebberAanwezigheidAndersDanEigenaar = new Aanwezigheid(vergadering.Session)
                     {
-                        Type = AanwezigheidsType.Nieteigenaar,
+                        Type = AanwezigheidsType.Volmachthebber,
                         Naam = volmachthebber,
                         Aanwezig = true,
                         AlgemeneVergadering = vergadering,

@@ -1,6 +1,5 @@
 using DevExpress.Xpo;
 using Wellevel.Framework.Data;
-using Cytato.Data.Global;
 using Cytato.Data.Modules.BOE.Data;
 using Cytato.Data.Modules.BOE.Data.Enums;
 using System.Linq;
@@ -23,7 +22,7 @@ namespace Cytato.BusinessLogic.Modules.BOE.Logic
 
                 if (detail != null)
                 {
-                    var afpuntingcode = "";
+                    var afpuntingcode = detail.Afpunting?.ID.ToString() ?? "";
                     
                     result.Item2  = isModify ? objectCaption + " is reeds afgepunt en kan daarom niet aangepast worden.\n" :  objectCaption + " is reeds afgepunt en kan daarom niet geschrapt worden.\n";
                     result.Item2 += "Gelieve eerst de afpunting aan te passen.\nAfpunting: " + afpuntingcode;

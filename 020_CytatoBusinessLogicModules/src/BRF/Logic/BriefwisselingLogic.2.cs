@@ -14,7 +14,6 @@ using Dornera.Framework.Logging.Enums;
 using Dornera.Framework.Mail.Extensions;
 using Dornera.Framework.Mail.Models;
 using Cytato.Auth.Store;
-using Cytato.Data.Global.Data;
 using Cytato.Data.Modules.BRF.Data;
 using Cytato.Data.Modules.BRF.Data.Enums;
 using Cytato.Data.Modules.BRF.Data.NP;
@@ -82,13 +81,13 @@ namespace Cytato.BusinessLogic.Modules.BRF.Logic
             {
                 switch (taal)
                 {
-                    case Taal.Nederlandstalig:
+                    case Taal.Nederlands:
                         result = standaardTekst.DetailTekstN; break;
-                    case Taal.Franstalig:
+                    case Taal.Frans:
                         result = standaardTekst.DetailTekstF; break;
-                    case Taal.Engelstalig:
+                    case Taal.Engels:
                         result = standaardTekst.DetailTekstE; break;
-                    case Taal.Duitstalig:
+                    case Taal.Duits:
                         result = standaardTekst.DetailTekstD; break;
                     default:
                         throw new ArgumentOutOfRangeException(nameof(taal), taal, null);
@@ -102,13 +101,13 @@ namespace Cytato.BusinessLogic.Modules.BRF.Logic
             string betreft;
             switch (taal)
             {
-                case Taal.Nederlandstalig:
+                case Taal.Nederlands:
                     betreft = _briefwisselingSettings.BetreftN; break;
-                case Taal.Franstalig:
+                case Taal.Frans:
                     betreft = _briefwisselingSettings.BetreftF; break;
-                case Taal.Engelstalig:
+                case Taal.Engels:
                     betreft = _briefwisselingSettings.BetreftE; break;
-                case Taal.Duitstalig:
+                case Taal.Duits:
                     betreft = _briefwisselingSettings.BetreftD; break;
                 default:
                     throw new ArgumentOutOfRangeException(nameof(taal), taal, null);
@@ -248,7 +247,7 @@ namespace Cytato.BusinessLogic.Modules.BRF.Logic
 
                 tempBijlageUrls.AddRange(_tempDocuments.Where(l => l.IsBijlage && (l.BijlageMergeId == 0 || (tempDocument.KlantId != 0 && l.BijlageMergeId == tempDocument.KlantId) || (tempDocument.LeverancierId != 0 && l.BijlageMergeId == tempDocument.LeverancierId)) && l.Taal == tempDocument.Taal).Select(l => (Path.GetFileName(l.DocumentUrl), l.DocumentUrl)).ToList());
 
-                var result = await SendMail(tempDocument.Email, tempBijlageUrls, subject, body, User.EmailHandtekening, tempDocument.EmailCopyList, parentForm);
+                var result = await SendMail(tempDocument.Email, tempBijlageUrls, subject, body, Cytato.Data.Global.Data.User.EmailHandtekening, tempDocument.EmailCopyList, parentForm);
                 if (SettingsBase<Firma>.Settings.MailIdle > 0)
                 {
                     await Task.Delay(SettingsBase<Firma>.Settings.MailIdle * 1000);
@@ -315,7 +314,7 @@ namespace Cytato.BusinessLogic.Modules.BRF.Logic
                     mail.To.Add(email);
                 }
 
-                return await mail.Send(User.EmailAdres, User.Naam, User.EmailApiKey, Wellevel.Framework.Enums.MailForm.MultipartMixed, mailCopies, urlAttachments, ondertekening);
+                return await mail.Send(User.Settings.MailEmail, User.Settings.Weergavenaam, null, Wellevel.Framework.Enums.MailForm.MultipartMixed, mailCopies, urlAttachments, ondertekening);
             }
 
             IList<MailSenderResult> mailSenderResults = new List<MailSenderResult>();
@@ -328,7 +327,7 @@ namespace Cytato.BusinessLogic.Modules.BRF.Logic
 
                 var mail = new System.Net.Mail.MailMessage() { Subject = subject, Body = rtfBody };
                 mail.To.Add(email);
-                mailSenderResults.Add(await mail.Send(User.EmailAdres, User.Naam, User.EmailApiKey, Wellevel.Framework.Enums.MailForm.MultipartMixed, mailCopies, urlAttachments, ondertekening));
+                mailSenderResults.Add(await mail.Send(User.Settings.MailEmail, User.Settings.Weergavenaam, null, Wellevel.Framework.Enums.MailForm.MultipartMixed, mailCopies, urlAttachments, ondertekening));
             }
 
             if (mailSenderResults.Count == 1)

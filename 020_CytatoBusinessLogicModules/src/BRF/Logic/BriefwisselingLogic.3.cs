@@ -12,64 +12,31 @@ using System.Threading.Tasks;
 using System.Web.Script.Serialization;
 using System.Windows.Forms;
 using DevExpress.Xpo;
-using Wellevel.Framework.Base;
-using Wellevel.Framework.Base.Mapi;
 using Wellevel.Framework.Data;
 using Wellevel.Framework.Extensions;
-using Wellevel.Framework.Interfaces;
-using Wellevel.Framework.Mapi;
 using Wellevel.Framework.Splash;
 using Wellevel.Framework.UI;
-using Wellevel.Framework.UI.DialogForms;
-using Wellevel.Framework.Xml;
-using Wellevel.LabelPrinting.Models;
 using Wellevel.Pdf;
-using Wellevel.Pdf.Meta;
-using Wellevel.Rtf;
-using Dornera.Api.Mail.Connector.Core.ScrollableData;
-using Dornera.Api.Mail.Connector.Enums;
+using Dornera.API.Mail.Connector.Enums;
 using Dornera.Framework.Logging;
 using Dornera.Framework.Logging.Enums;
 using Dornera.Framework.Mail;
 using Dornera.Framework.Mail.Models;
-using Cytato.BusinessLogic.Base;
-using Cytato.BusinessLogic.Global;
-using Cytato.BusinessLogic.Modules.BRF.Logic.JsonConverters;
-using Cytato.BusinessLogic.Vertalingen.Documents;
 using Cytato.BusinessLogic.Vertalingen.Literals;
-using Cytato.BusinessLogic.Vertalingen.Rtf;
 using Cytato.Data;
-using Cytato.Data.Enums;
-using Cytato.Data.Logic.Bewerking;
-using Cytato.Data.Modules.ADR.Data;
-using Cytato.Data.Modules.ADR.Data.Enums;
 using Cytato.Data.Modules.BRF.Data;
 using Cytato.Data.Modules.BRF.Data.Enums;
 using Cytato.Data.Modules.BRF.Data.MergeFields;
 using Cytato.Data.Modules.BRF.Data.MergeFields.Interfaces;
 using Cytato.Data.Modules.BRF.Data.NP;
-using Cytato.Data.Modules.BRF.Service;
-using Cytato.Data.Modules.BWZ.Data;
 using Cytato.Data.Modules.DOC.Data;
-using Cytato.Data.Modules.EML.Data.Members;
-using Cytato.Data.Modules.FKT.Data;
-using Cytato.Data.Modules.MOD.Data;
 using Cytato.Data.Modules.NAW.Data;
 using Cytato.Data.Modules.NAW.Data.Enums;
-using Cytato.Data.Modules.NOT.Data;
-using Cytato.Data.Modules.NOT.Data.Notities;
-using Cytato.Data.Modules.OPD.Data;
-using Cytato.Data.Modules.OPD.Data.Ava;
-using Cytato.Data.Modules.OPD.Data.Ava.Enums;
-using Cytato.Data.Modules.OPD.Data.Ava.ResultEntities;
-using Cytato.Data.Modules.OPD.Data.Lists;
 using Cytato.Data.Modules.SYS.Data;
 using Cytato.Data.Settings.Base;
 using Cytato.Data.Settings;
-using Cytato.BusinessLogic.Vertalingen.Mail;
 using Cytato.Generic.Logic;
 using Cytato.Generic.Logic.Printing;
-using Constants = Cytato.BusinessLogic.Base.Constants;
 using MessageBox = Wellevel.Framework.UI.MessageBox;
 using PrinterSettings = System.Drawing.Printing.PrinterSettings;
 
@@ -223,7 +190,7 @@ namespace Cytato.BusinessLogic.Modules.BRF.Logic
                 var tempDir = Path.Combine(_tempFolder, "ATTACHMENTS");
                 Directory.CreateDirectory(tempDir);
 
-                foreach (var briefwisselingTempDocument in new ArrayList(_tempDocuments.Where(l => l.IsBijlage == false && l.WijzeCommunicatie == WijzeCommunicatie.EMAIL).ToList()).Cast<BriefwisselingTempDocument>())
+                foreach (var briefwisselingTempDocument in new ArrayList(_tempDocuments.Where(l => l.IsBijlage == false && l.WijzeCommunicatie == WijzeCommunicatie.Email).ToList()).Cast<BriefwisselingTempDocument>())
                 {
                     var briefType = briefTypes.FirstOrDefault(l => l.Guid == briefwisselingTempDocument.SjabloonGuid);
 
@@ -238,19 +205,19 @@ namespace Cytato.BusinessLogic.Modules.BRF.Logic
 
                         switch (briefwisselingTempDocument.Taal)
                         {
-                            case Taal.NL:
+                            case Taal.Nederlands:
                                 fileName = documentLink.Document.BestandsnaamN;
                                 break;
 
-                            case Taal.FR:
+                            case Taal.Frans:
                                 fileName = documentLink.Document.BestandsnaamF;
                                 break;
 
-                            case Taal.ENG:
+                            case Taal.Engels:
                                 fileName = documentLink.Document.BestandsnaamE;
                                 break;
 
-                            case Taal.DE:
+                            case Taal.Duits:
                                 fileName = documentLink.Document.BestandsnaamD;
                                 break;
 
@@ -332,22 +299,22 @@ namespace Cytato.BusinessLogic.Modules.BRF.Logic
 
             if (!string.IsNullOrEmpty(rtfTuple.Item1) && File.Exists(rtfTuple.Item1))
             {
-                _documentbeheer.Archiveerbestand(rtfTuple.Item1, doc, Taal.NL);
+                _documentbeheer.Archiveerbestand(rtfTuple.Item1, doc, Taal.Nederlands);
             }
 
             if (!string.IsNullOrEmpty(rtfTuple.Item2) && File.Exists(rtfTuple.Item2))
             {
-                _documentbeheer.Archiveerbestand(rtfTuple.Item2, doc, Taal.FR);
+                _documentbeheer.Archiveerbestand(rtfTuple.Item2, doc, Taal.Frans);
             }
 
             if (!string.IsNullOrEmpty(rtfTuple.Item3) && File.Exists(rtfTuple.Item3))
             {
-                _documentbeheer.Archiveerbestand(rtfTuple.Item3, doc, Taal.DE);
+                _documentbeheer.Archiveerbestand(rtfTuple.Item3, doc, Taal.Duits);
             }
 
             if (!string.IsNullOrEmpty(rtfTuple.Item4) && File.Exists(rtfTuple.Item4))
             {
-                _documentbeheer.Archiveerbestand(rtfTuple.Item4, doc, Taal.ENG);
+                _documentbeheer.Archiveerbestand(rtfTuple.Item4, doc, Taal.Engels);
             }
 
             return doc;
@@ -414,7 +381,7 @@ namespace Cytato.BusinessLogic.Modules.BRF.Logic
                             OmschrijvingN = "JSON VOOR CONCEPT",
                             OmschrijvingF = "JSON VOOR CONCEPT"
                         };
-                _documentbeheer.Archiveerbestand(jsonFile, jsonDocument, Taal.NL);
+                _documentbeheer.Archiveerbestand(jsonFile, jsonDocument, Taal.Nederlands);
 
                 return jsonDocument;
             }

@@ -8,7 +8,6 @@ using Wellevel.Framework.Extensions;
 using Wellevel.Framework.Splash;
 using Wellevel.Framework.UI;
 using Cytato.Data.Attributes;
-using Cytato.Data.Global;
 using Cytato.Data.Interface;
 using Cytato.Data.Modules.BRF.Data.Enums;
 using Cytato.Data.Modules.BRF.Data.MergeFields.Interfaces;
@@ -202,20 +201,20 @@ namespace Cytato.BusinessLogic.Modules.BRF.Logic
             {
                 switch (standardBriefwisselingTreeType)
                 {
-                    case BriefwisselingTreeType.Print:
+                    case BriefwisselingTreeType.Afdruk:
                         {
                             if (!mergeField.COM_EMAIL)
                                 mergeField.COM_AFDRUK = true;
                             break;
                         }
 
-                    case BriefwisselingTreeType.Mail:
+                    case BriefwisselingTreeType.Email:
                         {
                             mergeField.COM_EMAIL = true;
                             break;
                         }
 
-                    case BriefwisselingTreeType.Registered:
+                    case BriefwisselingTreeType.Aangetekend:
                         {
                             mergeField.COM_AANGETEKEND = true;
                             mergeField.AANGETEKEND = _briefwisselingSettings.VolgensTaal

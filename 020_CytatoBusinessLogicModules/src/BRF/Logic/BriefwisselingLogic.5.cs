@@ -1,5 +1,5 @@
 using Cytato.BusinessLogic.Vertalingen.Literals;
-using Wellevel.RichEditor.Objects;
+using TreeListDataModel = Cytato.Data.Ava.Modules.AVA.Data.TreeListDataModel;
 using System;
 using System.Collections;
 using System.Collections.Generic;
@@ -42,7 +42,7 @@ namespace Cytato.BusinessLogic.Modules.BRF.Logic
                 _askForPrinter = true;
                 printSelection = new TreeListDataModel(sourceSelection, (IList)new ArrayList()
                 {
-          (object) BriefwisselingTreeType.PRINT,
+          (object) BriefwisselingTreeType.Afdruk,
           (object) (count > 0 ? string.Format(Resources.BriefwisselingLogic_GenerateGridDataSource_Afdruk___0__, (object) count) : Resources.BriefwisselingLogic_GenerateGridDataSource_Afdruk),
           (object) null,
           (object) null,
@@ -58,7 +58,7 @@ namespace Cytato.BusinessLogic.Modules.BRF.Logic
                     _askForPrinter = true;
                     invalidEmailSelection = new TreeListDataModel(sourceSelection, (IList)new ArrayList()
             {
-              (object) BriefwisselingTreeType.INVALIDEMAIL,
+              (object) BriefwisselingTreeType.OngeldigEmail,
               (object) (count > 0 ? string.Format(Resources.BriefwisselingLogic_GenerateGridDataSource_Afdruk___Ongeldig_e_mailadres___0__, (object) count) : Resources.BriefwisselingLogic_GenerateGridDataSource_Afdruk___Ongeldig_emailadres),
               (object) null,
               (object) null,
@@ -72,7 +72,7 @@ namespace Cytato.BusinessLogic.Modules.BRF.Logic
                 {
                     emailSelection = new TreeListDataModel(sourceSelection, (IList)new ArrayList()
             {
-              (object) BriefwisselingTreeType.EMAIL,
+              (object) BriefwisselingTreeType.Email,
               (object) (count > 0 ? string.Format(Resources.BriefwisselingLogic_GenerateGridDataSource_Email___0__, (object) count) : Resources.BriefwisselingLogic_GenerateGridDataSource_Email),
               (object) null,
               (object) null,
@@ -88,7 +88,7 @@ namespace Cytato.BusinessLogic.Modules.BRF.Logic
                         _askForPrinter = true;
                         faxSelection = new TreeListDataModel(sourceSelection, (IList)new ArrayList()
             {
-              (object) BriefwisselingTreeType.FAX,
+              (object) BriefwisselingTreeType.Fax,
               (object) (count > 0 ? string.Format(Resources.BriefwisselingLogic_GenerateGridDataSource_Fax___0__, (object) count) : Resources.BriefwisselingLogic_GenerateGridDataSource_Fax),
               (object) null,
               (object) null,
@@ -103,7 +103,7 @@ namespace Cytato.BusinessLogic.Modules.BRF.Logic
                         _askForPrinter = true;
                         aangetektSelection = new TreeListDataModel(sourceSelection, (IList)new ArrayList()
             {
-              (object) BriefwisselingTreeType.AANGETEKEND,
+              (object) BriefwisselingTreeType.Aangetekend,
               (object) (count > 0 ? string.Format(Resources.BriefwisselingLogic_GenerateGridDataSource_Aangetekend___0__, (object) count) : Resources.BriefwisselingLogic_GenerateGridDataSource_Aangetekend),
               (object) null,
               (object) null,
@@ -119,48 +119,48 @@ namespace Cytato.BusinessLogic.Modules.BRF.Logic
             {
                 foreach ((int parentid, string parentname, bool com_afdruk, bool com_email, bool com_emailexclusively, bool com_aangetekend, bool com_fax) in _mergeDataCollection.Where<IMergeFieldsGlobal>(l => l.PARENTID > 0).OrderBy<IMergeFieldsGlobal, string>(l => l.PARENTNAME).Select(l => ((l.PARENTID, l.PARENTNAME, l.COM_AFDRUK, l.COM_EMAIL, l.COM_EMAILEXCLUSIVELY, l.COM_AANGETEKEND, l.COM_FAX))))
                 {
-                    if ((type == 0 || com_afdruk) && !list.Any(l => l.Item1 == parentid && l.Item2 == BriefwisselingTreeType.PRINT && l.Item2 != BriefwisselingTreeType.AANGETEKEND))
+                    if ((type == 0 || com_afdruk) && !list.Any(l => l.Item1 == parentid && l.Item2 == BriefwisselingTreeType.Afdruk && l.Item2 != BriefwisselingTreeType.Aangetekend))
                     {
                         if (com_emailexclusively)
                         {
                             continue;
                         }
-                        list.Add((parentid, BriefwisselingTreeType.PRINT, new TreeListDataModel(printSelection, (IList)new ArrayList()
+                        list.Add((parentid, BriefwisselingTreeType.Afdruk, new TreeListDataModel(printSelection, (IList)new ArrayList()
               {
-                (object) BriefwisselingTreeType.PRINT,
+                (object) BriefwisselingTreeType.Afdruk,
                 (object) parentname,
                 (object) null,
                 (object) Taal.Nederlands,
                 (object) ""
               })));
                     }
-                    if (com_email && !list.Any(l => l.Item1 == parentid && l.Item2 == BriefwisselingTreeType.EMAIL))
+                    if (com_email && !list.Any(l => l.Item1 == parentid && l.Item2 == BriefwisselingTreeType.Email))
                     {
-                        list.Add((parentid, BriefwisselingTreeType.EMAIL, new TreeListDataModel(emailSelection, (IList)new ArrayList()
+                        list.Add((parentid, BriefwisselingTreeType.Email, new TreeListDataModel(emailSelection, (IList)new ArrayList()
             {
-              (object) BriefwisselingTreeType.EMAIL,
+              (object) BriefwisselingTreeType.Email,
               (object) parentname,
               (object) null,
               (object) Taal.Nederlands,
               (object) ""
             })));
                     }
-                    if (com_fax && !list.Any(l => l.Item1 == parentid && l.Item2 == BriefwisselingTreeType.FAX))
+                    if (com_fax && !list.Any(l => l.Item1 == parentid && l.Item2 == BriefwisselingTreeType.Fax))
                     {
-                        list.Add((parentid, BriefwisselingTreeType.FAX, new TreeListDataModel(faxSelection, (IList)new ArrayList()
+                        list.Add((parentid, BriefwisselingTreeType.Fax, new TreeListDataModel(faxSelection, (IList)new ArrayList()
             {
-              (object) BriefwisselingTreeType.FAX,
+              (object) BriefwisselingTreeType.Fax,
               (object) parentname,
               (object) null,
               (object) Taal.Nederlands,
               (object) ""
             })));
                     }
-                    if (com_aangetekend && !list.Any(l => l.Item1 == parentid && l.Item2 == BriefwisselingTreeType.AANGETEKEND))
+                    if (com_aangetekend && !list.Any(l => l.Item1 == parentid && l.Item2 == BriefwisselingTreeType.Aangetekend))
                     {
-                        list.Add((parentid, BriefwisselingTreeType.AANGETEKEND, new TreeListDataModel(aangetektSelection, (IList)new ArrayList()
+                        list.Add((parentid, BriefwisselingTreeType.Aangetekend, new TreeListDataModel(aangetektSelection, (IList)new ArrayList()
             {
-              (object) BriefwisselingTreeType.AANGETEKEND,
+              (object) BriefwisselingTreeType.Aangetekend,
               (object) parentname,
               (object) null,
               (object) Taal.Nederlands,
@@ -179,9 +179,9 @@ namespace Cytato.BusinessLogic.Modules.BRF.Logic
                     {
                         continue;
                     }
-                    new TreeListDataModel(mergeFieldsGlobal.PARENTID == 0 ? printSelection : list.Where<(int, BriefwisselingTreeType, TreeListDataModel)>(l => l.Item1 == mergeFieldsGlobal.PARENTID && l.Item2 == BriefwisselingTreeType.PRINT).Select<(int, BriefwisselingTreeType, TreeListDataModel), TreeListDataModel>(l => l.Item3).FirstOrDefault<TreeListDataModel>(), (IList)new ArrayList()
+                    new TreeListDataModel(mergeFieldsGlobal.PARENTID == 0 ? printSelection : list.Where<(int, BriefwisselingTreeType, TreeListDataModel)>(l => l.Item1 == mergeFieldsGlobal.PARENTID && l.Item2 == BriefwisselingTreeType.Afdruk).Select<(int, BriefwisselingTreeType, TreeListDataModel), TreeListDataModel>(l => l.Item3).FirstOrDefault<TreeListDataModel>(), (IList)new ArrayList()
           {
-            (object) BriefwisselingTreeType.PRINT,
+            (object) BriefwisselingTreeType.Afdruk,
             (object) (_briefwisselingSettings.VolgensTaal ? string.Format("{0} ({1})", (object) mergeFieldsGlobal.NAAM1, (object) ch) : mergeFieldsGlobal.NAAM1),
             (object) mergeFieldsGlobal,
             (object) mergeFieldsGlobal.TAAL,
@@ -192,7 +192,7 @@ namespace Cytato.BusinessLogic.Modules.BRF.Logic
                 {
                     new TreeListDataModel(invalidEmailSelection, (IList)new ArrayList()
           {
-            (object) BriefwisselingTreeType.INVALIDEMAIL,
+            (object) BriefwisselingTreeType.OngeldigEmail,
             (object) (_briefwisselingSettings.VolgensTaal ? string.Format("{0} ({1})", (object) mergeFieldsGlobal.NAAM1, (object) ch) : mergeFieldsGlobal.NAAM1),
             (object) mergeFieldsGlobal,
             (object) mergeFieldsGlobal.TAAL,
@@ -201,9 +201,9 @@ namespace Cytato.BusinessLogic.Modules.BRF.Logic
                 }
                 if (mergeFieldsGlobal.COM_EMAIL && !mergeFieldsGlobal.InValidEmail && emailSelection != null)
                 {
-                    TreeListDataModel treeListDataModel = new TreeListDataModel(mergeFieldsGlobal.PARENTID == 0 ? emailSelection : list.Where<(int, BriefwisselingTreeType, TreeListDataModel)>(l => l.Item1 == mergeFieldsGlobal.PARENTID && l.Item2 == BriefwisselingTreeType.EMAIL).Select<(int, BriefwisselingTreeType, TreeListDataModel), TreeListDataModel>(l => l.Item3).FirstOrDefault<TreeListDataModel>(), (IList)new ArrayList()
+                    TreeListDataModel treeListDataModel = new TreeListDataModel(mergeFieldsGlobal.PARENTID == 0 ? emailSelection : list.Where<(int, BriefwisselingTreeType, TreeListDataModel)>(l => l.Item1 == mergeFieldsGlobal.PARENTID && l.Item2 == BriefwisselingTreeType.Email).Select<(int, BriefwisselingTreeType, TreeListDataModel), TreeListDataModel>(l => l.Item3).FirstOrDefault<TreeListDataModel>(), (IList)new ArrayList()
           {
-            (object) BriefwisselingTreeType.EMAIL,
+            (object) BriefwisselingTreeType.Email,
             (object) (_briefwisselingSettings.VolgensTaal ? string.Format("{0} ({1})", (object) mergeFieldsGlobal.NAAM1, (object) ch) : mergeFieldsGlobal.NAAM1),
             (object) mergeFieldsGlobal,
             (object) mergeFieldsGlobal.TAAL,
@@ -216,7 +216,7 @@ namespace Cytato.BusinessLogic.Modules.BRF.Logic
                         {
                             new TreeListDataModel(treeListDataModel, (IList)new ArrayList()
               {
-                (object) BriefwisselingTreeType.MAILCOPY,
+                (object) BriefwisselingTreeType.CopyMail,
                 (object) mailCopy.Naam,
                 (object) mailCopy,
                 (object) mergeFieldsGlobal.TAAL,
@@ -229,7 +229,7 @@ namespace Cytato.BusinessLogic.Modules.BRF.Logic
                 {
                     new TreeListDataModel(aangetektSelection, (IList)new ArrayList()
           {
-            (object) BriefwisselingTreeType.AANGETEKEND,
+            (object) BriefwisselingTreeType.Aangetekend,
             (object) (_briefwisselingSettings.VolgensTaal ? string.Format("{0} ({1})", (object) mergeFieldsGlobal.NAAM1, (object) ch) : mergeFieldsGlobal.NAAM1),
             (object) mergeFieldsGlobal,
             (object) mergeFieldsGlobal.TAAL,
@@ -240,7 +240,7 @@ namespace Cytato.BusinessLogic.Modules.BRF.Logic
                 {
                     new TreeListDataModel(faxSelection, (IList)new ArrayList()
           {
-            (object) BriefwisselingTreeType.FAX,
+            (object) BriefwisselingTreeType.Fax,
             (object) (_briefwisselingSettings.VolgensTaal ? string.Format("{0} ({1})", (object) mergeFieldsGlobal.NAAM1, (object) ch) : mergeFieldsGlobal.NAAM1),
             (object) mergeFieldsGlobal,
             (object) mergeFieldsGlobal.TAAL,

@@ -33,7 +33,7 @@ namespace Cytato.BusinessLogic.Modules.BRF.Logic
             foreach (var mergeDataObject in _mergeDataCollection)
             {
                 var mergeDataGebouwObject = mergeDataObject as IMergeFieldsGebouw;
-                if (mergeDataGebouwObject == null) return;
+                if (mergeDataGebouwObject == null) continue;
 
                 var gebouw = _briefwisselingSettings.Gebouw;
 
@@ -398,19 +398,19 @@ namespace Cytato.BusinessLogic.Modules.BRF.Logic
                 var combineLogic = new BriefwisselingCombineLogic();
 
                 IList<BriefwisselingSendData> afdrukData = GenerateUrlList(WijzeCommunicatie.Afdruk);
-                IList<BriefwisselingSendData> ongeldigEmailData = GenerateUrlList(WijzeCommunicatie.OngilldigEMail);
+                IList<BriefwisselingSendData> ongeldigEmailData = GenerateUrlList(WijzeCommunicatie.OngeldigEmail);
                 IList<BriefwisselingSendData> faxData = GenerateUrlList(WijzeCommunicatie.Fax);
                 IList<BriefwisselingSendData> aangetekendData = GenerateUrlList(WijzeCommunicatie.Aangetekend);
 
                 if (afdrukApart)
                 {
                     HandlePrintSendData(afdrukData, bijlageAfdruk, WijzeCommunicatie.Afdruk);
-                    HandlePrintSendData(ongeldigEmailData, bijlageAfdruk, WijzeCommunicatie.OngilldigEMail);
+                    HandlePrintSendData(ongeldigEmailData, bijlageAfdruk, WijzeCommunicatie.OngeldigEmail);
                 }
                 else
                 {
                     HandlePrintSendData(combineLogic.CombineAllFiles(afdrukData, bijlageAfdruk, _tempFolder, _clickAndPost), false, WijzeCommunicatie.Afdruk);
-                    HandlePrintSendData(combineLogic.CombineAllFiles(ongeldigEmailData, bijlageAfdruk, _tempFolder, _clickAndPost), false, WijzeCommunicatie.OngilldigEMail);
+                    HandlePrintSendData(combineLogic.CombineAllFiles(ongeldigEmailData, bijlageAfdruk, _tempFolder, _clickAndPost), false, WijzeCommunicatie.OngeldigEmail);
                 }
 
                 if (faxApart)

@@ -2,11 +2,9 @@ using DevExpress.Xpo;
 using Wellevel.Framework.Attributes;
 using Wellevel.Framework.Extensions;
 using Wellevel.Framework.UI;
-using Wellevel.Framework.Utilities.Log;
 using Dornera.Framework.Core.Extensions;
 using Dornera.Framework.Mail;
 using ImpromptuInterface;
-using Cytato.Data.Global;
 using Cytato.Data.Modules.BRF.Data;
 using Cytato.Data.Modules.BRF.Data.Enums;
 using Cytato.Data.Modules.BRF.Data.MergeFields;
@@ -19,9 +17,6 @@ using Cytato.Data.Modules.HOP.Data.Enums;
 using Cytato.Data.Modules.HOP.Data.NP;
 using Cytato.Data.Modules.NAW.Data;
 using Cytato.Data.Modules.NAW.Data.Enums;
-using Cytato.Data.Modules.SystemData;
-using Cytato.Data.Modules.TOP.Data;
-using Cytato.Data.Modules.TOP.Data.Enums;
 using Cytato.Data.Settings;
 using System;
 using System.Collections;
@@ -31,14 +26,11 @@ using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
 using Cytato.Data.Settings.Base;
-using Cytato.Generic.Extensions;
 using Cytato.Generic.Logic;
 using Cytato.Generic.Logic.Printing;
-using Cytato.Generic.Utilities;
 using Document = Cytato.Data.Modules.DOC.Data.Document;
 using MessageBox = Wellevel.Framework.UI.MessageBox;
 using Cytato.BusinessLogic.Vertalingen.Literals;
-using Cytato.Data.Modules.BRF.Data.NP.ClickAndPostService;
 
 namespace Cytato.BusinessLogic.Modules.BRF.Logic
 {
@@ -107,7 +99,7 @@ namespace Cytato.BusinessLogic.Modules.BRF.Logic
             _requirementsBeforeStartValid = true;
             switch (briefSoort)
             {
-                case BriefSoort.Klant:
+                case BriefSoort.Mailing:
                     if (SettingsBase<Firma>.Settings.DocStndBrfKlant < 1 || SettingsBase<Firma>.Settings.DocStndBrfLeverancier < 1)
                     {
                         MessageBox.ShowOK(Resources.BriefwisselingLogic_RequirementsCheckBeforeStart_Documentgroep_voor_klant_en_leverancier_zijn_verplicht__Gelieve_deze_in_de_firmasettings_in_te_vullen_, MessageBoxIcon.Asterisk);
@@ -117,7 +109,7 @@ namespace Cytato.BusinessLogic.Modules.BRF.Logic
                     break;
 
                 case BriefSoort.Opdracht:
-                case BriefSoort.SamengesteldePrestatie:
+                case BriefSoort.RappelOpdracht:
                     if (SettingsBase<Firma>.Settings.DocStndOpdracht < 1)
                     {
                         MessageBox.ShowOK(Resources.BriefwisselingLogic_RequirementsCheckBeforeStart_Documentgroep_voor_opdracht_is_verplicht__Gelieve_deze_in_de_firmasettings_in_te_vullen_, MessageBoxIcon.Asterisk);
@@ -127,7 +119,7 @@ namespace Cytato.BusinessLogic.Modules.BRF.Logic
                     break;
 
                 case BriefSoort.Bestek:
-                case BriefSoort.SamengesteldeDetailprestatie:
+                case BriefSoort.RappelBestek:
                     if (SettingsBase<Firma>.Settings.DocStndBestek < 1)
                     {
                         MessageBox.ShowOK(Resources.BriefwisselingLogic_RequirementsCheckBeforeStart_Documentgroep_voor_bestek_is_verplicht__Gelieve_deze_in_de_firmasettings_in_te_vullen_, MessageBoxIcon.Asterisk);
@@ -367,15 +359,15 @@ namespace Cytato.BusinessLogic.Modules.BRF.Logic
                 return;
 
             var info = "";
-            if (_tempDocuments.Any(a => !a.IsBijlage && (a.WijzeCommunicatie == WijzeCommunicatie.Geprint)))
+            if (_tempDocuments.Any(a => !a.IsBijlage && (a.WijzeCommunicatie == WijzeCommunicatie.Afdruk)))
                 info = "PRINT";
 
-            foreach (var document in _tempDocuments.Where(a => a.WijzeCommunicatie == WijzeCommunicatie.EMail))
+            foreach (var document in _tempDocuments.Where(a => a.WijzeCommunicatie == WijzeCommunicatie.Email))
                 info = string.Format((string.IsNullOrEmpty(info) ? "EMAIL UITVOERDER ({0})" : "{1}, EMAIL UITVOERDER ({0})"), document.Email, info);
 
             if (!string.IsNullOrEmpty(info))
             {
-                OpdrachtOpvolging.MaakOpvolging(opdracht, SettingsBase<Firma>.Settings.LoggingOpvolgingVerstuurdDiscreet, OpdrachtOpvolgingType.Doc, info, true);
+                OpdrachtOpvolging.MaakOpvolging(opdracht, SettingsBase<Firma>.Settings.LoggingOpvolgingVerstuurdDiscreet, OpdrachtOpvolgingType.Verstuurd, info, true);
             }
         }
 

@@ -7,14 +7,7 @@ using System.IO;
 using System.Linq;
 using System.Threading.Tasks;
 using System.Windows.Forms;
-using Wellevel.Framework.Business.Synchronization;
-using Wellevel.Framework.Data.Ava;
-using Wellevel.Framework.Data.Cursors;
-using Wellevel.Framework.Data.Exceptions;
 using Wellevel.Framework.Extensions;
-using Wellevel.Framework.FileExtension;
-using Wellevel.Framework.Reporting.Barcode.Enums;
-using Wellevel.Framework.Reporting.Barcode.Helpers;
 using Wellevel.Framework.Splash;
 using Wellevel.Framework.UI;
 using Wellevel.RichEditor.Objects;
@@ -26,41 +19,18 @@ using Dornera.Framework.Logging.Enums;
 using Dornera.Framework.Mail;
 using Dornera.Framework.Mail.Interfaces;
 using Dornera.Framework.Mail.Models;
-using LinqToExcel.Extensions;
 using Cytato.Auth.Store;
 using Cytato.Data.Ava;
-using Cytato.Data.Enums;
-using Cytato.Data.Global;
-using Cytato.Data.Global.Converter;
-using Cytato.Data.Global.Data;
-using Cytato.Data.Global.Data.Enums;
-using Cytato.Data.Global.Data.Interfaces;
-using Cytato.Data.Global.Enums;
-using Cytato.Data.Global.Extensions;
-using Cytato.Data.Global.Logic;
 using Cytato.Data.Modules.BRF.Data;
-using Cytato.Data.Modules.BRF.Data.Ava;
 using Cytato.Data.Modules.BRF.Data.Enums;
 using Cytato.Data.Modules.BRF.Data.Interfaces;
 using Cytato.Data.Modules.BRF.Data.MergeFields;
 using Cytato.Data.Modules.BRF.Data.MergeFields.Interfaces;
 using Cytato.Data.Modules.BRF.Data.NP;
-using Cytato.Data.Modules.BRF.Logic;
 using Cytato.Data.Modules.NAW.Data;
-using Cytato.Data.Modules.NAW.Data.Ava;
 using Cytato.Data.Modules.NAW.Data.Enums;
-using Cytato.Data.Modules.NAW.Data.Interfaces;
-using Cytato.Data.Modules.PRS.Klanten.Data;
-using Cytato.Data.Modules.PRS.Klanten.Data.Ava;
-using Cytato.Data.Modules.PRS.Klanten.Data.Enums;
-using Cytato.Data.Modules.SCP.Data;
-using Cytato.Data.Modules.SCP.Data.Enums;
 using Cytato.Generic.Logic;
 using Cytato.Generic.Logic.Printing;
-using Cytato.Generic.Logic.Printing.Interfaces;
-using Cytato.Generic.Objects.global;
-using Cytato.Generic.Objects.ModCom;
-using RtfDocument = Wellevel.Framework.Reporting.RtfDocument;
 
 namespace Cytato.BusinessLogic.Modules.BRF.Logic
 {
@@ -120,86 +90,83 @@ namespace Cytato.BusinessLogic.Modules.BRF.Logic
                 detail.Leverancier?.Reload();
                 detail.Opdracht?.Reload();
 
-                CommunicatieVormType communicatieVormType = CommunicatieVormType.GeenCommunicatieType;
+                CommunicatieVormType communicatieVormType = CommunicatieVormType.BriefwisselingMailing;
 
                 var communicatieType = detail.Briefwisseling.BriefType.Soort;
 
                 switch (communicatieType)
                 {
-                    case BriefSoort.Overzicht:
-                        communicatieVormType = CommunicatieVormType.GeenCommunicatieType;
+                    case BriefSoort.Mailing:
+                        communicatieVormType = CommunicatieVormType.BriefwisselingMailing;
                         break;
-                    case BriefSoort.RenteherzieningsBrief:
-                        communicatieVormType = CommunicatieVormType.Renteherzieningsbrief;
+                    case BriefSoort.Quotiteiten:
+                        communicatieVormType = CommunicatieVormType.BriefwisselingQuotiteiten;
                         break;
-                    case BriefSoort.Aanmaning:
-                        communicatieVormType = CommunicatieVormType.Schadeverzekeringsbrief;
+                    case BriefSoort.Provisie:
+                        communicatieVormType = CommunicatieVormType.BriefwisselingProvisie;
                         break;
-                    case BriefSoort.IngebrekestellingsBrief:
-                        communicatieVormType = CommunicatieVormType.Ingebrekestellingsbrief;
+                    case BriefSoort.Rappel:
+                        communicatieVormType = CommunicatieVormType.BriefwisselingRappelEigenaar;
                         break;
-                    case BriefSoort.Huuropzegging:
-                        communicatieVormType = CommunicatieVormType.HuurOpzeg_met_door_gebouw_ondertekende_bijlage_per_betrokkene;
+                    case BriefSoort.UitnodigingAv:
+                        communicatieVormType = CommunicatieVormType.BriefwisselingUitnodigingAV;
                         break;
-                    case BriefSoort.SchattingsOpdrachtBrief:
-                        communicatieVormType = CommunicatieVormType.SchattingIngediendBrief;
+                    case BriefSoort.Opdracht:
+                        communicatieVormType = CommunicatieVormType.BriefwisselingOpdracht;
                         break;
-                    case BriefSoort.StaatVanBevindingenOpdrachtBrief:
-                        communicatieVormType = CommunicatieVormType.StaatVanBevindingenOpdracht;
+                    case BriefSoort.Bestek:
+                        communicatieVormType = CommunicatieVormType.BriefwisselingBestek;
                         break;
-                    case BriefSoort.EPCOpdrachtBrief:
-                        communicatieVormType = CommunicatieVormType.EPC_BoekhoudBrief;
+                    case BriefSoort.RappelOpdracht:
+                        communicatieVormType = CommunicatieVormType.BriefwisselingRappelOpdracht;
                         break;
-                    case BriefSoort.AanvraagBevestigingsBrief:
-                        communicatieVormType = CommunicatieVormType.GeleverdeDoorLeverancier_EenRItPerSchattingstransactie;
+                    case BriefSoort.RappelBestek:
+                        communicatieVormType = CommunicatieVormType.BriefwisselingRappelBestek;
                         break;
-                    case BriefSoort.Takenlijst:
-                        communicatieVormType = CommunicatieVormType.Takenlijst;
+                    case BriefSoort.Contract:
+                        communicatieVormType = CommunicatieVormType.BriefwisselingContract;
                         break;
-                    case BriefSoort.GGC_Brief:
-                        communicatieVormType = CommunicatieVormType.DriendaagseOpzegTermijnBetekenis;
+                    case BriefSoort.ContractIndex:
+                        communicatieVormType = CommunicatieVormType.BriefwisselingContractIndex;
                         break;
-                    case BriefSoort.Params:
-                        communicatieVormType = CommunicatieVormType.Parameterset_Briefing;
+                    case BriefSoort.TeBetalenVoorschot:
+                        communicatieVormType = CommunicatieVormType.BriefwisselingTeBetalenVoorschot;
                         break;
-                    case BriefSoort.Upload:
-                        communicatieVormType = CommunicatieVormType.UploadRapport;
+                    case BriefSoort.RappelHuurderHuureenheid:
+                        communicatieVormType = CommunicatieVormType.BriefwisselingRappelHuurder;
                         break;
-                    case BriefSoort.SchadeMelding:
-                        communicatieVormType = CommunicatieVormType.SchadeMelding;
+                    case BriefSoort.AfrekeningHuurder:
+                        communicatieVormType = CommunicatieVormType.AfrekeningHuurder;
                         break;
-                    case BriefSoort.Typschade:
-                        communicatieVormType = CommunicatieVormType.TypschadeMelding;
+                    case BriefSoort.AfrekeningEigenaar:
+                        communicatieVormType = CommunicatieVormType.AfrekeningEigenaar;
                         break;
-                    case BriefSoort.Postpakket:
-                        communicatieVormType = CommunicatieVormType.PostpakketAangevraagd;
+                    case BriefSoort.Huureenheid:
+                        communicatieVormType = CommunicatieVormType.BriefwisselingHuureenheid;
                         break;
-                    case BriefSoort.Lakbrief:
-                        communicatieVormType = CommunicatieVormType.Lakbrief;
+                    case BriefSoort.Offerte:
+                        communicatieVormType = CommunicatieVormType.BriefwisselingOfferte;
                         break;
-                    case BriefSoort.SchattingsOpdrachtBetekChecklist:
-                        communicatieVormType = CommunicatieVormType.Offerte_Betekening;
+                    case BriefSoort.Boeking:
+                        communicatieVormType = CommunicatieVormType.BriefwisselingBoeking;
                         break;
-                    case BriefSoort.Post:
-                        communicatieVormType = CommunicatieVormType.Post;
+                    case BriefSoort.Bevestiging:
+                        communicatieVormType = CommunicatieVormType.BriefwisselingBevestiging;
                         break;
-                    case BriefSoort.AsbestRenovatie:
-                        communicatieVormType = CommunicatieVormType.AsbestRenovatie;
+                    case BriefSoort.Verwittiging:
+                        communicatieVormType = CommunicatieVormType.BriefwisselingTeVerwittigen;
                         break;
-                    case BriefSoort.Sms_brief:
-                    case BriefSoort.StandaardParametersBrief:
-                    case BriefSoort.SoortMandaat:
-                        communicatieVormType = CommunicatieVormType.Boekhouding;
+                    case BriefSoort.MandaatComfort:
+                        communicatieVormType = CommunicatieVormType.BriefwisselingMandaatComfort;
                         break;
-                    case BriefSoort.Nieuwsbrief:
-                        communicatieVormType = CommunicatieVormType.NieuwsbrieftypeGestructureerd;
+                    case BriefSoort.MandaatMandaat:
+                        communicatieVormType = CommunicatieVormType.BriefwisselingMandaatMandaat;
                         break;
-                    case BriefSoort.SchattingsOpdrachtNietEuropeesPaspoortBrief:
-                        communicatieVormType = CommunicatieVormType.SchattingIngediendBrief_NietEuropeesPaspoort;
+                    case BriefSoort.MandaatHuureenheid:
+                        communicatieVormType = CommunicatieVormType.BriefwisselingMandaatHuureenheid;
                         break;
-                    case BriefSoort.DossierNota:
-                        break;
-                    case BriefSoort.RondOpdrachtenBrief:
+                    case BriefSoort.Verkoop:
+                        communicatieVormType = CommunicatieVormType.BriefwisselingVerkoop;
                         break;
                     default:
                         LogHandler.Instance.LogError(LogTypeEnum.DataError, new ArgumentOutOfRangeException("Brieftype " + detail.Briefwisseling.BriefType.Soort + " not implemented"),
@@ -211,7 +178,7 @@ namespace Cytato.BusinessLogic.Modules.BRF.Logic
                     mailTo = string.IsNullOrEmpty(detail.Opdracht.AlternatiefEmail) ? string.IsNullOrEmpty(detail.Opdracht.ContactpersoonEmail) ? detail.Opdracht.Leverancier.GetBriefwisselingCommunicatie(communicatieVormType)?.EmailUrl : detail.Opdracht.ContactpersoonEmail : detail.Opdracht.AlternatiefEmail;
                 else if (detail.Klant != null)
                     // ReSharper disable once PossibleInvalidOperationException
-                    mailTo = detail.Klant.GetBriefwisselingCommunicatie(communicatieVormType, detail.Briefwisseling.Gebouw?.ID ?? 0)?.EmailUrl;
+                    mailTo = detail.Klant.GetBriefwisselingCommunicatie(communicatieVormType, detail.Briefwisseling.Gebouw?.ID ?? 0, 0)?.EmailUrl;
                 else if (detail.Leverancier != null)
                     mailTo = detail.Leverancier.GetBriefwisselingCommunicatie(communicatieVormType)?.EmailUrl;
                 if (mailTo.IsEmail())
@@ -227,22 +194,22 @@ namespace Cytato.BusinessLogic.Modules.BRF.Logic
                     }
 
                     var path = string.Empty;
-                    if (documentTaal == Taal.NL && detail.Document.BestandN)
+                    if (documentTaal == Taal.Nederlands && detail.Document.BestandN)
                     {
                         path = documentbeheer.ToonPath(detail.Document.BestandsnaamN, detail.Document.Documentgroep.ID);
                         if (string.IsNullOrEmpty(emailAttachmentName)) emailAttachmentName = detail.Document.BestandsnaamN ?? "";
                     }
-                    else if (documentTaal == Taal.FR && detail.Document.BestandF)
+                    else if (documentTaal == Taal.Frans && detail.Document.BestandF)
                     {
                         path = documentbeheer.ToonPath(detail.Document.BestandsnaamF, detail.Document.Documentgroep.ID);
                         if (string.IsNullOrEmpty(emailAttachmentName)) emailAttachmentName = detail.Document.BestandsnaamF ?? "";
                     }
-                    else if (documentTaal == Taal.DU && detail.Document.BestandD)
+                    else if (documentTaal == Taal.Duits && detail.Document.BestandD)
                     {
                         path = documentbeheer.ToonPath(detail.Document.BestandsnaamD, detail.Document.Documentgroep.ID);
                         if (string.IsNullOrEmpty(emailAttachmentName)) emailAttachmentName = detail.Document.BestandsnaamD ?? "";
                     }
-                    else if (documentTaal == Taal.EN && detail.Document.BestandE)
+                    else if (documentTaal == Taal.Engels && detail.Document.BestandE)
                     {
                         path = documentbeheer.ToonPath(detail.Document.BestandsnaamE, detail.Document.Documentgroep.ID);
                         if (string.IsNullOrEmpty(emailAttachmentName)) emailAttachmentName = detail.Document.BestandsnaamE ?? "";
@@ -267,16 +234,16 @@ namespace Cytato.BusinessLogic.Modules.BRF.Logic
                     if (string.IsNullOrEmpty(body) && detail.Briefwisseling.BriefType.Standaardtekst != null)
                         switch (documentTaal)
                         {
-                            case Taal.NL:
+                            case Taal.Nederlands:
                                 body = detail.Briefwisseling.BriefType.Standaardtekst.DetailTekstN;
                                 break;
-                            case Taal.FR:
+                            case Taal.Frans:
                                 body = detail.Briefwisseling.BriefType.Standaardtekst.DetailTekstF;
                                 break;
-                            case Taal.EN:
+                            case Taal.Engels:
                                 body = detail.Briefwisseling.BriefType.Standaardtekst.DetailTekstE;
                                 break;
-                            case Taal.DU:
+                            case Taal.Duits:
                                 body = detail.Briefwisseling.BriefType.Standaardtekst.DetailTekstD;
                                 break;
                             default:

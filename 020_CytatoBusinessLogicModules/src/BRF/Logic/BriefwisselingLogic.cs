@@ -65,14 +65,21 @@ namespace Cytato.BusinessLogic.Modules.BRF.Logic
             private void GenerateDocumentLinks() {
                 foreach (var briefwisselingDetail in _briefwisselingGlobal.BriefwisselingCollection.SelectMany(l => l.BriefwisselingDetailCollection)) {
                     if (briefwisselingDetail == null) {
-                        return;
+                        continue;
                     }
 
                     var tempDocument = _tempDocuments.FirstOrDefault(l => l.EmailGuid == briefwisselingDetail.EmailGuid);
 
                     if (tempDocument == null) {
-                        return;
+                        continue;
                     }
+
+                    void CreateLink(Type type, int id) => new DocumentLink(_uow) {
+                        Documentgroep = briefwisselingDetail.Document?.Documentgroep,
+                        ReferentieID = id,
+                        ReferentieType = type.ClsGuid(),
+                        Document = briefwisselingDetail.Document,
+                    };
 
                     if (briefwisselingDetail.Briefwisseling.Dossier != null) {
                         CreateLink(typeof(Dossier), briefwisselingDetail.Briefwisseling.Dossier.ID);

@@ -13,7 +13,6 @@ using Wellevel.Framework.UI;
 using Wellevel.RichEditor;
 using System.Windows.Forms;
 using System.Drawing;
-using Cytato.Data.Modules.CLA.Data;
 using Cytato.Generic.Logic.Printing;
 using Cytato.Data.Modules.NAW.Data.Enums;
 using Cytato.Data.Settings.Base;

@@ -3,7 +3,6 @@ using DevExpress.XtraRichEdit;
 using Wellevel.RichEditor;
 using DevExpress.Xpo;
 using Cytato.Data.Modules.BRF.Data;
-using Cytato.Data.Assistants;
 using Cytato.Data.Modules.BRF.Data.MergeFields.Interfaces;
 using Cytato.Data.Modules.BRF.Data.Enums;
 using System.Data;
@@ -32,7 +31,7 @@ namespace Cytato.BusinessLogic.Modules.BRF.Logic
                 case BriefwisselingTreeType.Afdruk:
                     dataObject.COM_AFDRUK = false;
                     break;
-                case BriefwisselingTreeType.Adelbouwheer:
+                case BriefwisselingTreeType.OngeldigEmail:
                     dataObject.COM_AFDRUK = false;
                     dataObject.COM_EMAIL = false;
                     break;

@@ -93,54 +93,54 @@ namespace Cytato.BusinessLogic.Modules.EXP.Logic
                     throw new Exception(String.Format("The object media cannot be null. Media with code {0} cannot be found for application {1}.", pMediaCode, pApplication));
 
                 //Relaties
-                CreateUpdateMediaLink(unitOfWork, media, media.Guid, Guid.NewGuid().ToString(), pApplication, MediaType.AanToe, "0", "In de buurt van water", "Le long de l'eau", "In de buurt van water", "Nearby water");
-                CreateUpdateMediaLink(unitOfWork, media, media.Guid, Guid.NewGuid().ToString(), pApplication, MediaType.AanToe, "1", "In de bossen", "Dans la forêts", "In de bossen", "In the woods");
-                CreateUpdateMediaLink(unitOfWork, media, media.Guid, Guid.NewGuid().ToString(), pApplication, MediaType.AanToe, "2", "Dicht bij een meer", "Près d'un lac", "Dicht bij een meer", "Close to a lake");
-                CreateUpdateMediaLink(unitOfWork, media, media.Guid, Guid.NewGuid().ToString(), pApplication, MediaType.AanToe, "3", "Dicht bij water", "Près d'un plan d'eau", "Dicht bij water", "Close to water");
-                CreateUpdateMediaLink(unitOfWork, media, media.Guid, Guid.NewGuid().ToString(), pApplication, MediaType.AanToe, "4", "Zeedijk", "Digue", "Zeedijk", "Sea front");
-                CreateUpdateMediaLink(unitOfWork, media, media.Guid, Guid.NewGuid().ToString(), pApplication, MediaType.AanToe, "5", "Aan zee", "Aan zee", "Aan zee", "Aan zee");
+                CreateUpdateMediaLink(unitOfWork, media, media.Guid, Guid.NewGuid().ToString(), pApplication, MediaType.Ligging, "0", "In de buurt van water", "Le long de l'eau", "In de buurt van water", "Nearby water");
+                CreateUpdateMediaLink(unitOfWork, media, media.Guid, Guid.NewGuid().ToString(), pApplication, MediaType.Ligging, "1", "In de bossen", "Dans la forêts", "In de bossen", "In the woods");
+                CreateUpdateMediaLink(unitOfWork, media, media.Guid, Guid.NewGuid().ToString(), pApplication, MediaType.Ligging, "2", "Dicht bij een meer", "Près d'un lac", "Dicht bij een meer", "Close to a lake");
+                CreateUpdateMediaLink(unitOfWork, media, media.Guid, Guid.NewGuid().ToString(), pApplication, MediaType.Ligging, "3", "Dicht bij water", "Près d'un plan d'eau", "Dicht bij water", "Close to water");
+                CreateUpdateMediaLink(unitOfWork, media, media.Guid, Guid.NewGuid().ToString(), pApplication, MediaType.Ligging, "4", "Zeedijk", "Digue", "Zeedijk", "Sea front");
+                CreateUpdateMediaLink(unitOfWork, media, media.Guid, Guid.NewGuid().ToString(), pApplication, MediaType.Ligging, "5", "Aan zee", "Aan zee", "Aan zee", "Aan zee");
 
                 //Type
-                CreateUpdateMediaLink(unitOfWork, media, media.Guid, Guid.NewGuid().ToString(), pApplication, MediaType.Type, "A+", "Appartement meer dan 4 slaapkamers");
-                CreateUpdateMediaLink(unitOfWork, media, media.Guid, Guid.NewGuid().ToString(), pApplication, MediaType.Type, "A1", "Appartement 1 slaapkamer");
-                CreateUpdateMediaLink(unitOfWork, media, media.Guid, Guid.NewGuid().ToString(), pApplication, MediaType.Type, "A2", "Appartement 2 slaapkamers");
-                CreateUpdateMediaLink(unitOfWork, media, media.Guid, Guid.NewGuid().ToString(), pApplication, MediaType.Type, "A3", "Appartement 3 slaapkamers");
-                CreateUpdateMediaLink(unitOfWork, media, media.Guid, Guid.NewGuid().ToString(), pApplication, MediaType.Type, "A4", "Appartement 4 slaapkamers");
-                CreateUpdateMediaLink(unitOfWork, media, media.Guid, Guid.NewGuid().ToString(), pApplication, MediaType.Type, "V+", "Villa meer dan 4 slaapkamers");
-                CreateUpdateMediaLink(unitOfWork, media, media.Guid, Guid.NewGuid().ToString(), pApplication, MediaType.Type, "V1", "Villa 1 slaapkamer");
-                CreateUpdateMediaLink(unitOfWork, media, media.Guid, Guid.NewGuid().ToString(), pApplication, MediaType.Type, "V2", "Villa 2 slaapkamers");
-                CreateUpdateMediaLink(unitOfWork, media, media.Guid, Guid.NewGuid().ToString(), pApplication, MediaType.Type, "V3", "Villa 3 slaapkamers");
-                CreateUpdateMediaLink(unitOfWork, media, media.Guid, Guid.NewGuid().ToString(), pApplication, MediaType.Type, "V4", "Villa 4 slaapkamers");
-                CreateUpdateMediaLink(unitOfWork, media, media.Guid, Guid.NewGuid().ToString(), pApplication, MediaType.Type, "DI", "Divers/andere");
-                CreateUpdateMediaLink(unitOfWork, media, media.Guid, Guid.NewGuid().ToString(), pApplication, MediaType.Type, "ST", "Studio");
+                CreateUpdateMediaLink(unitOfWork, media, media.Guid, Guid.NewGuid().ToString(), pApplication, MediaType.Subsoort, "A+", "Appartement meer dan 4 slaapkamers");
+                CreateUpdateMediaLink(unitOfWork, media, media.Guid, Guid.NewGuid().ToString(), pApplication, MediaType.Subsoort, "A1", "Appartement 1 slaapkamer");
+                CreateUpdateMediaLink(unitOfWork, media, media.Guid, Guid.NewGuid().ToString(), pApplication, MediaType.Subsoort, "A2", "Appartement 2 slaapkamers");
+                CreateUpdateMediaLink(unitOfWork, media, media.Guid, Guid.NewGuid().ToString(), pApplication, MediaType.Subsoort, "A3", "Appartement 3 slaapkamers");
+                CreateUpdateMediaLink(unitOfWork, media, media.Guid, Guid.NewGuid().ToString(), pApplication, MediaType.Subsoort, "A4", "Appartement 4 slaapkamers");
+                CreateUpdateMediaLink(unitOfWork, media, media.Guid, Guid.NewGuid().ToString(), pApplication, MediaType.Subsoort, "V+", "Villa meer dan 4 slaapkamers");
+                CreateUpdateMediaLink(unitOfWork, media, media.Guid, Guid.NewGuid().ToString(), pApplication, MediaType.Subsoort, "V1", "Villa 1 slaapkamer");
+                CreateUpdateMediaLink(unitOfWork, media, media.Guid, Guid.NewGuid().ToString(), pApplication, MediaType.Subsoort, "V2", "Villa 2 slaapkamers");
+                CreateUpdateMediaLink(unitOfWork, media, media.Guid, Guid.NewGuid().ToString(), pApplication, MediaType.Subsoort, "V3", "Villa 3 slaapkamers");
+                CreateUpdateMediaLink(unitOfWork, media, media.Guid, Guid.NewGuid().ToString(), pApplication, MediaType.Subsoort, "V4", "Villa 4 slaapkamers");
+                CreateUpdateMediaLink(unitOfWork, media, media.Guid, Guid.NewGuid().ToString(), pApplication, MediaType.Subsoort, "DI", "Divers/andere");
+                CreateUpdateMediaLink(unitOfWork, media, media.Guid, Guid.NewGuid().ToString(), pApplication, MediaType.Subsoort, "ST", "Studio");
 
                 //Toestel
-                CreateUpdateMediaLink(unitOfWork, media, media.Guid, Guid.NewGuid().ToString(), pApplication, MediaType.Toestel, "1", "Hi-Fi");
-                CreateUpdateMediaLink(unitOfWork, media, media.Guid, Guid.NewGuid().ToString(), pApplication, MediaType.Toestel, "2", "Radio");
-                CreateUpdateMediaLink(unitOfWork, media, media.Guid, Guid.NewGuid().ToString(), pApplication, MediaType.Toestel, "3", "Video/DVD speler");
-                CreateUpdateMediaLink(unitOfWork, media, media.Guid, Guid.NewGuid().ToString(), pApplication, MediaType.Toestel, "4", "Accomodatie voor baby's");
-                CreateUpdateMediaLink(unitOfWork, media, media.Guid, Guid.NewGuid().ToString(), pApplication, MediaType.Toestel, "5", "Kinderstoel");
-                CreateUpdateMediaLink(unitOfWork, media, media.Guid, Guid.NewGuid().ToString(), pApplication, MediaType.Toestel, "6", "Plooibed");
-                CreateUpdateMediaLink(unitOfWork, media, media.Guid, Guid.NewGuid().ToString(), pApplication, MediaType.Toestel, "7", "Bedlinnen");
-                CreateUpdateMediaLink(unitOfWork, media, media.Guid, Guid.NewGuid().ToString(), pApplication, MediaType.Toestel, "8", "Haardroger");
-                CreateUpdateMediaLink(unitOfWork, media, media.Guid, Guid.NewGuid().ToString(), pApplication, MediaType.Toestel, "9", "Barbecue");
-                CreateUpdateMediaLink(unitOfWork, media, media.Guid, Guid.NewGuid().ToString(), pApplication, MediaType.Toestel, "10", "Jacuzzi");
-                CreateUpdateMediaLink(unitOfWork, media, media.Guid, Guid.NewGuid().ToString(), pApplication, MediaType.Toestel, "11", "Sauna");
-                CreateUpdateMediaLink(unitOfWork, media, media.Guid, Guid.NewGuid().ToString(), pApplication, MediaType.Toestel, "12", "Strijkijzer");
+                CreateUpdateMediaLink(unitOfWork, media, media.Guid, Guid.NewGuid().ToString(), pApplication, MediaType.Comforten, "1", "Hi-Fi");
+                CreateUpdateMediaLink(unitOfWork, media, media.Guid, Guid.NewGuid().ToString(), pApplication, MediaType.Comforten, "2", "Radio");
+                CreateUpdateMediaLink(unitOfWork, media, media.Guid, Guid.NewGuid().ToString(), pApplication, MediaType.Comforten, "3", "Video/DVD speler");
+                CreateUpdateMediaLink(unitOfWork, media, media.Guid, Guid.NewGuid().ToString(), pApplication, MediaType.Comforten, "4", "Accomodatie voor baby's");
+                CreateUpdateMediaLink(unitOfWork, media, media.Guid, Guid.NewGuid().ToString(), pApplication, MediaType.Comforten, "5", "Kinderstoel");
+                CreateUpdateMediaLink(unitOfWork, media, media.Guid, Guid.NewGuid().ToString(), pApplication, MediaType.Comforten, "6", "Plooibed");
+                CreateUpdateMediaLink(unitOfWork, media, media.Guid, Guid.NewGuid().ToString(), pApplication, MediaType.Comforten, "7", "Bedlinnen");
+                CreateUpdateMediaLink(unitOfWork, media, media.Guid, Guid.NewGuid().ToString(), pApplication, MediaType.Comforten, "8", "Haardroger");
+                CreateUpdateMediaLink(unitOfWork, media, media.Guid, Guid.NewGuid().ToString(), pApplication, MediaType.Comforten, "9", "Barbecue");
+                CreateUpdateMediaLink(unitOfWork, media, media.Guid, Guid.NewGuid().ToString(), pApplication, MediaType.Comforten, "10", "Jacuzzi");
+                CreateUpdateMediaLink(unitOfWork, media, media.Guid, Guid.NewGuid().ToString(), pApplication, MediaType.Comforten, "11", "Sauna");
+                CreateUpdateMediaLink(unitOfWork, media, media.Guid, Guid.NewGuid().ToString(), pApplication, MediaType.Comforten, "12", "Strijkijzer");
 
                 //Lokaal
-                CreateUpdateMediaLink(unitOfWork, media, media.Guid, Guid.NewGuid().ToString(), pApplication, MediaType.Lokaal, "1", "Inkomhal");
-                CreateUpdateMediaLink(unitOfWork, media, media.Guid, Guid.NewGuid().ToString(), pApplication, MediaType.Lokaal, "2", "Woonkamer");
-                CreateUpdateMediaLink(unitOfWork, media, media.Guid, Guid.NewGuid().ToString(), pApplication, MediaType.Lokaal, "3", "Keuken");
-                CreateUpdateMediaLink(unitOfWork, media, media.Guid, Guid.NewGuid().ToString(), pApplication, MediaType.Lokaal, "4", "Berging");
-                CreateUpdateMediaLink(unitOfWork, media, media.Guid, Guid.NewGuid().ToString(), pApplication, MediaType.Lokaal, "5", "Slaapkamer 1");
-                CreateUpdateMediaLink(unitOfWork, media, media.Guid, Guid.NewGuid().ToString(), pApplication, MediaType.Lokaal, "6", "Slaapkamer 2");
-                CreateUpdateMediaLink(unitOfWork, media, media.Guid, Guid.NewGuid().ToString(), pApplication, MediaType.Lokaal, "7", "Slaapkamer 3");
-                CreateUpdateMediaLink(unitOfWork, media, media.Guid, Guid.NewGuid().ToString(), pApplication, MediaType.Lokaal, "8", "Slaapkamer 4");
-                CreateUpdateMediaLink(unitOfWork, media, media.Guid, Guid.NewGuid().ToString(), pApplication, MediaType.Lokaal, "9", "Slaapkamer 5");
-                CreateUpdateMediaLink(unitOfWork, media, media.Guid, Guid.NewGuid().ToString(), pApplication, MediaType.Lokaal, "10", "Badkamer");
-                CreateUpdateMediaLink(unitOfWork, media, media.Guid, Guid.NewGuid().ToString(), pApplication, MediaType.Lokaal, "11", "Toilet");
-                CreateUpdateMediaLink(unitOfWork, media, media.Guid, Guid.NewGuid().ToString(), pApplication, MediaType.Lokaal, "12", "Terras");
+                CreateUpdateMediaLink(unitOfWork, media, media.Guid, Guid.NewGuid().ToString(), pApplication, MediaType.Plaats, "1", "Inkomhal");
+                CreateUpdateMediaLink(unitOfWork, media, media.Guid, Guid.NewGuid().ToString(), pApplication, MediaType.Plaats, "2", "Woonkamer");
+                CreateUpdateMediaLink(unitOfWork, media, media.Guid, Guid.NewGuid().ToString(), pApplication, MediaType.Plaats, "3", "Keuken");
+                CreateUpdateMediaLink(unitOfWork, media, media.Guid, Guid.NewGuid().ToString(), pApplication, MediaType.Plaats, "4", "Berging");
+                CreateUpdateMediaLink(unitOfWork, media, media.Guid, Guid.NewGuid().ToString(), pApplication, MediaType.Plaats, "5", "Slaapkamer 1");
+                CreateUpdateMediaLink(unitOfWork, media, media.Guid, Guid.NewGuid().ToString(), pApplication, MediaType.Plaats, "6", "Slaapkamer 2");
+                CreateUpdateMediaLink(unitOfWork, media, media.Guid, Guid.NewGuid().ToString(), pApplication, MediaType.Plaats, "7", "Slaapkamer 3");
+                CreateUpdateMediaLink(unitOfWork, media, media.Guid, Guid.NewGuid().ToString(), pApplication, MediaType.Plaats, "8", "Slaapkamer 4");
+                CreateUpdateMediaLink(unitOfWork, media, media.Guid, Guid.NewGuid().ToString(), pApplication, MediaType.Plaats, "9", "Slaapkamer 5");
+                CreateUpdateMediaLink(unitOfWork, media, media.Guid, Guid.NewGuid().ToString(), pApplication, MediaType.Plaats, "10", "Badkamer");
+                CreateUpdateMediaLink(unitOfWork, media, media.Guid, Guid.NewGuid().ToString(), pApplication, MediaType.Plaats, "11", "Toilet");
+                CreateUpdateMediaLink(unitOfWork, media, media.Guid, Guid.NewGuid().ToString(), pApplication, MediaType.Plaats, "12", "Terras");
                 unitOfWork.CommitChanges();
             }
         }
@@ -155,23 +155,23 @@ namespace Cytato.BusinessLogic.Modules.EXP.Logic
                     throw new Exception(String.Format("The object media cannot be null. Media with code {0} cannot be found for application {1}.", pMediaCode, pApplication));
 
                 //BuildingType
-                CreateUpdateMediaLink(unitOfWork, media, media.Guid, Guid.NewGuid().ToString(), pApplication, MediaType.BuildingType, "House", "Rijhuis");
-                CreateUpdateMediaLink(unitOfWork, media, media.Guid, Guid.NewGuid().ToString(), pApplication, MediaType.BuildingType, "SemiOpenHouse", "Halfopen bebouwing");
-                CreateUpdateMediaLink(unitOfWork, media, media.Guid, Guid.NewGuid().ToString(), pApplication, MediaType.BuildingType, "OpenHouse", "Vrijstaande woning");
-                CreateUpdateMediaLink(unitOfWork, media, media.Guid, Guid.NewGuid().ToString(), pApplication, MediaType.BuildingType, "Appartment", "Appartement");
-                CreateUpdateMediaLink(unitOfWork, media, media.Guid, Guid.NewGuid().ToString(), pApplication, MediaType.BuildingType, "Studio", "Studio");
-                CreateUpdateMediaLink(unitOfWork, media, media.Guid, Guid.NewGuid().ToString(), pApplication, MediaType.BuildingType, "Room", "Kamer");
-                CreateUpdateMediaLink(unitOfWork, media, media.Guid, Guid.NewGuid().ToString(), pApplication, MediaType.BuildingType, "Villa", "Villa");
-                CreateUpdateMediaLink(unitOfWork, media, media.Guid, Guid.NewGuid().ToString(), pApplication, MediaType.BuildingType, "SecondResidence", "Tweede verblijf");
-                CreateUpdateMediaLink(unitOfWork, media, media.Guid, Guid.NewGuid().ToString(), pApplication, MediaType.BuildingType, "StudentsRental", "Studentenverhuur");
-                CreateUpdateMediaLink(unitOfWork, media, media.Guid, Guid.NewGuid().ToString(), pApplication, MediaType.BuildingType, "Other", "Andere");
+                CreateUpdateMediaLink(unitOfWork, media, media.Guid, Guid.NewGuid().ToString(), pApplication, MediaType.Soort, "House", "Rijhuis");
+                CreateUpdateMediaLink(unitOfWork, media, media.Guid, Guid.NewGuid().ToString(), pApplication, MediaType.Soort, "SemiOpenHouse", "Halfopen bebouwing");
+                CreateUpdateMediaLink(unitOfWork, media, media.Guid, Guid.NewGuid().ToString(), pApplication, MediaType.Soort, "OpenHouse", "Vrijstaande woning");
+                CreateUpdateMediaLink(unitOfWork, media, media.Guid, Guid.NewGuid().ToString(), pApplication, MediaType.Soort, "Appartment", "Appartement");
+                CreateUpdateMediaLink(unitOfWork, media, media.Guid, Guid.NewGuid().ToString(), pApplication, MediaType.Soort, "Studio", "Studio");
+                CreateUpdateMediaLink(unitOfWork, media, media.Guid, Guid.NewGuid().ToString(), pApplication, MediaType.Soort, "Room", "Kamer");
+                CreateUpdateMediaLink(unitOfWork, media, media.Guid, Guid.NewGuid().ToString(), pApplication, MediaType.Soort, "Villa", "Villa");
+                CreateUpdateMediaLink(unitOfWork, media, media.Guid, Guid.NewGuid().ToString(), pApplication, MediaType.Soort, "SecondResidence", "Tweede verblijf");
+                CreateUpdateMediaLink(unitOfWork, media, media.Guid, Guid.NewGuid().ToString(), pApplication, MediaType.Soort, "StudentsRental", "Studentenverhuur");
+                CreateUpdateMediaLink(unitOfWork, media, media.Guid, Guid.NewGuid().ToString(), pApplication, MediaType.Soort, "Other", "Andere");
                 
                 //DepositType
-                CreateUpdateMediaLink(unitOfWork, media, media.Guid, Guid.NewGuid().ToString(), pApplication, MediaType.DepositType, "BlockedBankaccount", "Huurwaarborg gestort op een geblokkeerde rekenng op naam van de huurder");
-                CreateUpdateMediaLink(unitOfWork, media, media.Guid, Guid.NewGuid().ToString(), pApplication, MediaType.DepositType, "FinancialInstitution", "Huurwaarborg afgeleverd door een kredietinstelling");
-                CreateUpdateMediaLink(unitOfWork, media, media.Guid, Guid.NewGuid().ToString(), pApplication, MediaType.DepositType, "OCMW", "Huurwaarborg afgeleverd door het OCMW");
-                CreateUpdateMediaLink(unitOfWork, media, media.Guid, Guid.NewGuid().ToString(), pApplication, MediaType.DepositType, "InsuranceVoucher", "Deponeren van een verzekeringsbon");
-                CreateUpdateMediaLink(unitOfWork, media, media.Guid, Guid.NewGuid().ToString(), pApplication, MediaType.DepositType, "NoDeposit", "Geen waarborg");
+                CreateUpdateMediaLink(unitOfWork, media, media.Guid, Guid.NewGuid().ToString(), pApplication, MediaType.Waarborg, "BlockedBankaccount", "Huurwaarborg gestort op een geblokkeerde rekenng op naam van de huurder");
+                CreateUpdateMediaLink(unitOfWork, media, media.Guid, Guid.NewGuid().ToString(), pApplication, MediaType.Waarborg, "FinancialInstitution", "Huurwaarborg afgeleverd door een kredietinstelling");
+                CreateUpdateMediaLink(unitOfWork, media, media.Guid, Guid.NewGuid().ToString(), pApplication, MediaType.Waarborg, "OCMW", "Huurwaarborg afgeleverd door het OCMW");
+                CreateUpdateMediaLink(unitOfWork, media, media.Guid, Guid.NewGuid().ToString(), pApplication, MediaType.Waarborg, "InsuranceVoucher", "Deponeren van een verzekeringsbon");
+                CreateUpdateMediaLink(unitOfWork, media, media.Guid, Guid.NewGuid().ToString(), pApplication, MediaType.Waarborg, "NoDeposit", "Geen waarborg");
 
                 //ContractType
                 CreateUpdateMediaLink(unitOfWork, media, media.Guid, Guid.NewGuid().ToString(), pApplication, MediaType.ContractType, "Housing", "Huisvesting");
@@ -197,13 +197,13 @@ namespace Cytato.BusinessLogic.Modules.EXP.Logic
 
             switch (pMediaType)
             {
-                case MediaType.AanToe:
+                case MediaType.Ligging:
                     break;
-                case MediaType.Lokaal:
+                case MediaType.Plaats:
                     break;
-                case MediaType.Toestel:
+                case MediaType.Comforten:
                     break;
-                case MediaType.Type:
+                case MediaType.Subsoort:
                     break;
                 default:
                     throw new ArgumentOutOfRangeException("pMediaType", pMediaType, null);

@@ -1,7 +1,6 @@
 using Wellevel.Framework.Data;
 using DevExpress.Xpo;
 using Cytato.Data;
-using Cytato.Data.Global.Data;
 using Cytato.Data.Modules.FIN.Data;
 using Cytato.Data.Modules.FIN.Data.NP;
 using Cytato.Data.Modules.SYS.Data;
@@ -11,7 +10,6 @@ using System.ComponentModel.Design;
 using System.Linq;
 using System.Windows.Forms;
 using Wellevel.Framework.Extensions;
-using Wellevel.Framework.Helpers;
 using Cytato.Data.Modules.NAW.Data;
 
 namespace Cytato.BusinessLogic.Modules.FIN.Logic

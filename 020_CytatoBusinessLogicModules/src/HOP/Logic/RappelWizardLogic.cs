@@ -35,7 +35,7 @@ namespace Cytato.BusinessLogic.Modules.HOP.Logic
 				Leverancier = opdracht.Leverancier,
 				Naam = opdracht.Leverancier.Naam,
 				Opdracht = opdracht,
-				OpdrachtType = RappelOpdrachtType.Uitvoerder,
+				OpdrachtType = RappelOpdrachtType.Opdrachten,
 				Soort = "Uitvoerder",
 				Opmerking = mergeFieldsOpdracht.COM_EMAIL ? opdracht.LeverancierEmail : "Enkel afdruk mogelijk",
 			});
@@ -72,7 +72,7 @@ namespace Cytato.BusinessLogic.Modules.HOP.Logic
 					Leverancier = bestekDetail.Leverancier,
 					Naam = bestekDetail.Leverancier.Naam,
 					Opdracht = opdracht,
-					OpdrachtType = RappelOpdrachtType.Bestek,
+					OpdrachtType = RappelOpdrachtType.Bestekken,
 					Soort = "Uitvoerder",
 					Opmerking = mergeFieldsBestek.COM_EMAIL ? bestekDetail.Leverancier.GetEmailUrl() : "Enkel afdruk mogelijk",
 				});
@@ -106,7 +106,7 @@ namespace Cytato.BusinessLogic.Modules.HOP.Logic
 					Leverancier = leverancier,
 					Naam = mailCopy.NaamWithoutSrt,
 					Opdracht = opdracht,
-					OpdrachtType = opdracht.Bestekaanvraag && opdracht.Leverancier == null ? RappelOpdrachtType.Bestek : RappelOpdrachtType.Uitvoerder,
+					OpdrachtType = opdracht.Bestekaanvraag && opdracht.Leverancier == null ? RappelOpdrachtType.Bestekken : RappelOpdrachtType.Opdrachten,
 					Soort = mailCopy.Soort,
 					Opmerking = mailCopy.Email,
 					MailCopy = mailCopy
@@ -126,11 +126,11 @@ namespace Cytato.BusinessLogic.Modules.HOP.Logic
 
 			switch (Data.Global.Data.Applicatie)
 			{
-				case Data.Modules.SYS.Data.Enums.Applicatie.Immo:
+				case Data.Modules.SYS.Data.Enums.Applicatie.Syndic:
 					OpdrachtEnBestekList = Uow.Query<Opdracht>().Where(
-						l => l.Gebouw != null && l.UitgevoerdDatum == null && l.Applicatie == Data.Modules.SYS.Data.Enums.Applicatie.Immo
-					         && (rappelOpdracht.RappelOpdrachtType == RappelOpdrachtType.AlleOpdrachten ||
-					             (rappelOpdracht.RappelOpdrachtType == RappelOpdrachtType.Bestek ? l.Bestekaanvraag && l.Leverancier == null : !l.Bestekaanvraag))
+						l => l.Gebouw != null && l.UitgevoerdDatum == null && l.Applicatie == Data.Modules.SYS.Data.Enums.Applicatie.Syndic
+					         && (rappelOpdracht.RappelOpdrachtType == RappelOpdrachtType.OpdrachtenEnBestekken ||
+					             (rappelOpdracht.RappelOpdrachtType == RappelOpdrachtType.Bestekken ? l.Bestekaanvraag && l.Leverancier == null : !l.Bestekaanvraag))
 							 && (l.Gebouw.ID == gebouwId || gebouwId == -1)
 					         && (l.Gebouw.GebouwGroepSyndic.ID == gebouwGroepId || gebouwGroepId == -1)
 					         && ((l.Leverancier != null && l.Leverancier.ID == leverancierId) || leverancierId == -1)
@@ -144,7 +144,7 @@ namespace Cytato.BusinessLogic.Modules.HOP.Logic
 				case Data.Modules.SYS.Data.Enums.Applicatie.Verhuur:
 					OpdrachtEnBestekList = Uow.Query<Opdracht>().Where(
 						l => l.Gebouw != null && l.UitgevoerdDatum == null && l.Applicatie == Data.Modules.SYS.Data.Enums.Applicatie.Verhuur
-			             && (rappelOpdracht.RappelOpdrachtType == RappelOpdrachtType.AlleOpdrachten || (rappelOpdracht.RappelOpdrachtType == RappelOpdrachtType.Bestek ? l.Bestekaanvraag && l.Leverancier == null : !l.Bestekaanvraag))
+			             && (rappelOpdracht.RappelOpdrachtType == RappelOpdrachtType.OpdrachtenEnBestekken || (rappelOpdracht.RappelOpdrachtType == RappelOpdrachtType.Bestekken ? l.Bestekaanvraag && l.Leverancier == null : !l.Bestekaanvraag))
 							 && (l.Gebouw.ID == gebouwId || gebouwId == -1)
 					         && (l.Gebouw.GebouwGroepVerhuur.ID == gebouwGroepId || gebouwGroepId == -1)
 					         && ((l.Leverancier != null && l.Leverancier.ID == leverancierId) || leverancierId == -1)
@@ -154,10 +154,10 @@ namespace Cytato.BusinessLogic.Modules.HOP.Logic
 									rappelOpdracht.KantoorLocatie == null)
 						.Where(l => l.RappelPossible()).ToList();
 					break;
-				case Data.Modules.SYS.Data.Enums.Applicatie.Hop:
+				case Data.Modules.SYS.Data.Enums.Applicatie.Rentmeester:
 					OpdrachtEnBestekList = Uow.Query<Opdracht>().Where(
-						l => l.Gebouw != null && l.UitgevoerdDatum == null && l.Applicatie == Data.Modules.SYS.Data.Enums.Applicatie.Hop
-			             && (rappelOpdracht.RappelOpdrachtType == Data.Modules.HOP.Data.Enums.RappelOpdrachtType.AlleOpdrachten || (rappelOpdracht.RappelOpdrachtType == Data.Modules.HOP.Data.Enums.RappelOpdrachtType.Bestek ? l.Bestekaanvraag && l.Leverancier == null : !l.Bestekaanvraag))
+						l => l.Gebouw != null && l.UitgevoerdDatum == null && l.Applicatie == Data.Modules.SYS.Data.Enums.Applicatie.Rentmeester
+			             && (rappelOpdracht.RappelOpdrachtType == Data.Modules.HOP.Data.Enums.RappelOpdrachtType.OpdrachtenEnBestekken || (rappelOpdracht.RappelOpdrachtType == Data.Modules.HOP.Data.Enums.RappelOpdrachtType.Bestekken ? l.Bestekaanvraag && l.Leverancier == null : !l.Bestekaanvraag))
 							 && (l.Gebouw.ID == gebouwId || gebouwId == -1)
 					         && (l.Gebouw.GebouwGroepRentmeester.ID == gebouwGroepId || gebouwGroepId == -1)
 					         && ((l.Leverancier != null && l.Leverancier.ID == leverancierId) || leverancierId == -1)

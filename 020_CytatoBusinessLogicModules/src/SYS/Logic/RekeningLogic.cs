@@ -1,4 +1,3 @@
-using Cytato.Data.Global;
 using Cytato.Data.Modules.SYS.Data;
 
 namespace Cytato.BusinessLogic.Modules.SYS.Logic

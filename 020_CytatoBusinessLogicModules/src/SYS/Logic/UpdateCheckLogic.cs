@@ -4,7 +4,6 @@ using Wellevel.Framework.Configuration;
 using Dornera.Framework.Logging;
 using Dornera.Framework.Logging.Enums;
 using Dornera.Framework.Update;
-using Cytato.Data.Global;
 
 namespace Cytato.BusinessLogic.Modules.SYS.Logic
 {
@@ -26,13 +25,13 @@ namespace Cytato.BusinessLogic.Modules.SYS.Logic
     {
       try
       {
-        if (Data.Applicatie != Cytato.Data.Modules.SYS.Data.Enums.Applicatie.Radar)
+        if (Cytato.Data.Global.Data.Applicatie != Cytato.Data.Modules.SYS.Data.Enums.Applicatie.AVA)
           return;
 
         if (_updateNotify == null)
         {
           var extraConfigHelper = new ExtraConfigHelper();
-          _updateNotify = new UpdateNotify(GetRunningVersion(), updaterExe, extraConfigHelper.LoadConfig(Data.AppConfigFile.ConfigFileFolder), true);
+          _updateNotify = new UpdateNotify(GetRunningVersion(), updaterExe, extraConfigHelper.LoadConfig(Cytato.Data.Global.Data.AppConfigFile.ConfigFileFolder), true);
           if (_updateNotify.ShowUpdateFoundMessage)
           {
             _updateNotify.UpdateFound += UpdateNotify_UpdateFound;

@@ -1,10 +1,8 @@
 using Wellevel.Framework.Data;
-using Cytato.Data.Global;
 using Dornera.Framework.Update;
 using Cytato.Data.Settings.Base;
 using Cytato.Data.Settings;
 using Wellevel.Framework.Configuration;
-using Dornera.Framework.Update.Interfaces;
 using Dornera.Framework.Update.Models;
 using Dornera.Framework.Update.Enums;
 
@@ -16,7 +14,7 @@ namespace Cytato.BusinessLogic.Modules.SYS.Logic
     {
 
       var mytypeUpdate = SettingsBase<Application>.Settings.UpdatePool != UpdatePoolType.CurrentPool ? SettingsBase<Application>.Settings.UpdatePool.ToString() : string.Empty;
-      var configFileLocationUpdate = Data.AppConfigFile.ConfigFileFolder;
+      var configFileLocationUpdate = Cytato.Data.Global.Data.AppConfigFile.ConfigFileFolder;
       var extraConfigHelper = new ExtraConfigHelper();
       extraConfigHelper.UpdateConfig(new ExtraConfig() { Pool = mytypeUpdate }, configFileLocationUpdate);
  

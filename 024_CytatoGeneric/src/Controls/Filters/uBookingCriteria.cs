@@ -10,7 +10,6 @@ using DevExpress.XtraLayout;
 
 namespace Cytato.Generic.Controls.Filters
 {
-    public delegate void BookingCriteriaApplyFilterEventHandler();
 
     public class uBookingCriteria : UserControl
     {

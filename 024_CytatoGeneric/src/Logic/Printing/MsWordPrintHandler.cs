@@ -1,6 +1,5 @@
 using System.Drawing.Printing;
 using DevExpress.XtraPrinting;
-using DevExpress.XtraPrintingLinks;
 using DevExpress.XtraRichEdit;
 
 namespace Cytato.Generic.Logic.Printing

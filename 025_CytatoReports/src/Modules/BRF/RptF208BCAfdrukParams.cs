@@ -1,6 +1,5 @@
 using System.Collections.Generic;
 using System.ComponentModel;
-using Cytato.Reports.Generic;
 using Cytato.Data.Modules.BRF.Data.NP;
 using DevExpress.Xpo;
 using Wellevel.Framework.Attributes;
@@ -25,7 +24,7 @@ namespace Cytato.Reports.Modules.BRF
         {
             this.Gebouw = gebouw;
             this.AangetekendList = aangetekendList;
-            RapportID = Data.Modules.RPT.Data.Enums.RapportID.RapporteringF208BC;
+            RapportID = Data.Modules.RPT.Data.Enums.RapportID.F208BC;
             GetGlobal = false;
         }
     }

@@ -1,6 +1,5 @@
 using System.Collections.Generic;
 using System.ComponentModel;
-using Cytato.Reports.Generic;
 using Cytato.Data.Modules.FIN.Data;
 using Cytato.Data.Modules.FIN.Data.Enums;
 using DevExpress.Xpo;

@@ -17,7 +17,6 @@ using DevExpress.Xpo;
 using DevExpress.XtraPrinting;
 using DevExpress.XtraPrinting.BarCode;
 using DevExpress.XtraReports.UI;
-using Cytato.Data.Global.Data;
 using Cytato.Data.Modules.HOP.Data;
 using Cytato.Data.Modules.HOP.Data.Enums;
 using Cytato.Data.Modules.SYS.Data;
@@ -76,8 +75,8 @@ namespace Cytato.Reports.Modules.HOP
             {
                 // Prefers a head-office location with a licence for the given application, and
                 // otherwise takes the first location with such a licence.
-                var dbKantoorLocatie = uW.Query<KantoorLocatie>().FirstOrDefault(l => l.Hoofdkantoor && l.Licentie != null && l.Licentie.Applicatie == Applicatie.Edulution) ??
-                                       uW.Query<KantoorLocatie>().FirstOrDefault(l => l.Licentie != null && l.Licentie.Applicatie == Applicatie.Edulution);
+                var dbKantoorLocatie = uW.Query<KantoorLocatie>().FirstOrDefault(l => l.Hoofdkantoor && l.Licentie != null && l.Licentie.Applicatie == Cytato.Data.Global.Data.Applicatie) ??
+                                       uW.Query<KantoorLocatie>().FirstOrDefault(l => l.Licentie != null && l.Licentie.Applicatie == Cytato.Data.Global.Data.Applicatie);
 
                 // With no match, the four office labels keep their placeholder text from
                 // InitializeComponent.
@@ -108,11 +107,11 @@ namespace Cytato.Reports.Modules.HOP
 
             switch (_barcodeType)
             {
-                case SleutelBarcodeType.LabelInclusiefBarcode:
+                case SleutelBarcodeType.Sleutelbarcode:
                     // Pads the barcode to eight digits, so 1234 prints as "00001234".
                     lblBarcode.Text = $"{dbSleutel.Barcode:00000000}";
                     break;
-                case SleutelBarcodeType.LabelExclusiefBarcode:
+                case SleutelBarcodeType.Sleutelnummer:
                     // For any other setting value, the label keeps its last text.
                     lblBarcode.Text = dbSleutel.Nummer;
                     break;

@@ -16,8 +16,6 @@ using System.Windows.Forms;
 using Wellevel.Framework.Attributes;
 using DevExpress.XtraReports.UI;
 using DevExpress.Xpo;
-using Cytato.Generic.UI.Controls;
-using Cytato.Data.Global;
 using Cytato.Data.Modules.BOE.Data.Enums;
 using Cytato.Data.Modules.HOP;
 using Cytato.Data.Modules.HOP.Data;
@@ -66,7 +64,7 @@ namespace Cytato.Reports.Modules.HOP
         /// <summary>
         /// Combines all filters with AND. A null building or supplier applies no filter on it, and
         /// the date range includes both ends. The assignment filter keeps requests with a supplier
-        /// for Toegewezen, requests without one for Niet_toegewezen, and everything for Alle.
+        /// for Toegewezen, requests without one for NietToegewezen, and everything for Alle.
         /// </summary>
         IList<BestekDetail> GetDataSource()
         {
@@ -76,11 +74,11 @@ namespace Cytato.Reports.Modules.HOP
                  (_parameter.Leverancier == null || o.Leverancier.ID == _parameter.Leverancier.ID) &&
                  o.Bestek.AanvraagDatum >= _parameter.Van &&
                  o.Bestek.AanvraagDatum <= _parameter.Tot &&
-                 ((_parameter.SelectieToegewezen == OpdrachtSelectieToegewezen.Toegewezen &&
+                 ((_parameter.SelectieToegewezen == BestekSelectieToegewezenType.Toegewezen &&
                     o.Bestek.Leverancier != null) ||
-                  (_parameter.SelectieToegewezen == OpdrachtSelectieToegewezen.Niet_toegewezen &&
+                  (_parameter.SelectieToegewezen == BestekSelectieToegewezenType.NietToegewezen &&
                     o.Bestek.Leverancier == null) ||
-                  (_parameter.SelectieToegewezen == OpdrachtSelectieToegewezen.Alle))
+                  (_parameter.SelectieToegewezen == BestekSelectieToegewezenType.Alle))
                   );
             // Each application stores the building group in its own property, so the switch picks
             // which one to compare. For any other application no case matches and the group filter
@@ -89,15 +87,15 @@ namespace Cytato.Reports.Modules.HOP
             {
                 switch (Cytato.Data.Global.Data.Applicatie)
                 {
-                    case Applicatie.OrganiSyndic:
+                    case Applicatie.Syndic:
                         result = result.Where(o => o.Bestek.Opdracht.Gebouw.GebouwGroepSyndic != null &&
                                                          o.Bestek.Opdracht.Gebouw.GebouwGroepSyndic.ID == _parameter.GebouwGroep.ID);
                         break;
-                    case Applicatie.OrganiInvest:
+                    case Applicatie.Rentmeester:
                         result = result.Where(o => o.Bestek.Opdracht.Gebouw.GebouwGroepRentmeester != null &&
                                                          o.Bestek.Opdracht.Gebouw.GebouwGroepRentmeester.ID == _parameter.GebouwGroep.ID);
                         break;
-                    case Applicatie.OrganiRental:
+                    case Applicatie.Verhuur:
                         result = result.Where(o => o.Bestek.Opdracht.Gebouw.GebouwGroepVerhuur != null &&
                                                          o.Bestek.Opdracht.Gebouw.GebouwGroepVerhuur.ID == _parameter.GebouwGroep.ID);
                         break;
@@ -121,7 +119,7 @@ namespace Cytato.Reports.Modules.HOP
         /// </summary>
         private void RptBestek_BeforePrint(object sender, PrintEventArgs e)
         {
-            if (_parameter.AfdrukGroepering == OpdrachtAfdrukGroeperingType.PerLeverancier)
+            if (_parameter.AfdrukGroepering == OpdrachtAfdrukGroeperingType.Leverancier)
             {
                 lblTitel.Text = "Bestekaanvragen per leverancier";
                 GroupHeader1.GroupFields.Add(new GroupField("Leverancier.Naam", XRColumnSortOrder.Ascending));
@@ -175,7 +173,7 @@ namespace Cytato.Reports.Modules.HOP
             #endregion
 
             #region Groepering
-            if (_parameter.AfdrukGroepering == OpdrachtAfdrukGroeperingType.PerLeverancier)
+            if (_parameter.AfdrukGroepering == OpdrachtAfdrukGroeperingType.Leverancier)
             {
                 if (bestekDetail.Bestek.ToewijzingsDatum != DateTime.MinValue)
                 {

@@ -13,6 +13,7 @@ using Wellevel.Framework.Attributes;
 using DevExpress.XtraReports.UserDesigner;
 using DevExpress.XtraVerticalGrid.Events;
 using DevExpress.Xpo;
+using Cytato.Data.Attributes;
 using Cytato.Data.Modules.BOE.Data.Enums;
 using Cytato.Data.Modules.NAW.Data;
 using Cytato.Data.Modules.RPT.Data.Enums;
@@ -30,7 +31,7 @@ namespace Cytato.Reports.Modules.HOP
 
     public RptBestekAfdrukParams()
     {
-      RapportID = RapportID.HopBestek;
+      RapportID = RapportID.BESTEK;
 
       // Only Tot gets a default, the current date and time of day; Van stays DateTime.MinValue
       // until BeforePrint widens it.
@@ -109,7 +110,7 @@ namespace Cytato.Reports.Modules.HOP
     }
 
     /// <summary>
-    /// This field is visible only when grouping is GroeperenLeverancier and SelectieToegewezen is
+    /// This field is visible only when grouping is Leverancier and SelectieToegewezen is
     /// anything but NietToegewezen; UpdateUiState enforces that.
     /// </summary>
     [EditCategory("Algemeen")]
@@ -152,7 +153,7 @@ namespace Cytato.Reports.Modules.HOP
       if (uGenericEditControl == null)
         return;
 
-      if ((AfdrukGroepering == OpdrachtAfdrukGroeperingType.GroeperenLeverancier) &&
+      if ((AfdrukGroepering == OpdrachtAfdrukGroeperingType.Leverancier) &&
           (SelectieToegewezen != BestekSelectieToegewezenType.NietToegewezen))
       {
         // On first load EnkelEigenToegewezen is set to true, so the branch below forces the name
@@ -177,7 +178,7 @@ namespace Cytato.Reports.Modules.HOP
       else
       {
         // The values are cleared as well as hidden, so a hidden option can't carry a stale true
-        // into the report. For example, switching the grouping away from GroeperenLeverancier
+        // into the report. For example, switching the grouping away from Leverancier
         // resets both to false.
         EnkelEigenToegewezen = false;
         NaamToegewezenLeveranciersTonen = false;

@@ -31,7 +31,7 @@ namespace Cytato.Reports.Modules.HOP
     public RptHerstelopdrachtenAfdrukParams()
     {
       // Links these parameters to the HopHerstelopdracht report.
-      RapportID = RapportID.HopHerstelopdracht;
+      RapportID = RapportID.OPDRACHTEN;
 
       // The value is read once here, so a later change to Cytato.Data.Global.Data.Applicatie is
       // not reflected in an object that already exists.

@@ -22,7 +22,7 @@ namespace Cytato.Reports.Modules.HOP
 
     public RptOpvolgingenAfdrukParams(IEnumerable<OpdrachtOpvolging> opdrachtOpvolgingLijst)
     {
-      RapportID = RapportID.HopOpvolging;
+      RapportID = RapportID.OPVOLGINGEN;
       // The sequence is stored as given, not enumerated or copied here, and null is not rejected.
       OpdrachtOpvolgingLijst = opdrachtOpvolgingLijst;
     }

@@ -4,9 +4,7 @@ using DevExpress.Xpo.Metadata;
 using System.ComponentModel;
 using Cytato.Generic.Reports;
 using Cytato.Data.Modules.RPT.Data.Enums;
-using Cytato.Data.Modules.AFD.Data;
 using Cytato.Data.Modules.GEN.Data;
-using Cytato.Data.Modules.PER.Data;
 using Cytato.Data.Modules.HOP.Data;
 
 namespace Cytato.Reports.Modules.HOP
@@ -30,7 +28,7 @@ namespace Cytato.Reports.Modules.HOP
 		public bool PrintOpdracht { get; set; }
 		public RptSleutelbonAfdrukParams(Uitlening uitlening, bool leverancier, bool opdracht)
 		{
-			this.RapportID = RapportID.SleutelbonHop;
+			this.RapportID = RapportID.SLEUTELBON;
 			this.Uitlening = uitlening;
 			this.PrintLeverancier = leverancier;
 			this.PrintOpdracht = opdracht;

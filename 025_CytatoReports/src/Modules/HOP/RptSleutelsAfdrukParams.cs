@@ -158,8 +158,8 @@ namespace Cytato.Reports.Modules.HOP
         {
             SleutelLijst = new List<Sleutel>();
             foreach (Sleutel _sleutel in Session.Query<Sleutel>().Where(s => s.Applicatie == this.Applicatie
-                                                                          && (this.AfdrukkenSleutelsType == AfdrukkenSleutelsType.AlleSleutels ||
-                                                                             (this.AfdrukkenSleutelsType == AfdrukkenSleutelsType.Bos && s.IsBos) ||
+                                                                          && (this.AfdrukkenSleutelsType == AfdrukkenSleutelsType.Alle ||
+                                                                             (this.AfdrukkenSleutelsType == AfdrukkenSleutelsType.SleutelBossen && s.IsBos) ||
                                                                              (this.AfdrukkenSleutelsType == AfdrukkenSleutelsType.Sleutels && !s.IsBos))
                                                                           && (this.Gebouw == null || ((s.Gebouw != null) && s.Gebouw.ID == Gebouw.ID))))
             {
@@ -182,23 +182,23 @@ namespace Cytato.Reports.Modules.HOP
                     SleutelLijst.Add(_sleutel);
             }
 
-            this.RapportID = (this.AfdrukkenSleutelsSoort == AfdrukkenSleutelsSoortType.Labels ? RapportID.JAS_HOP_LABELS : RapportID.JAS_HOP_SLEUTELS);
+            this.RapportID = (this.AfdrukkenSleutelsSoort == AfdrukkenSleutelsSoortType.Barcodes ? RapportID.BARCODES : RapportID.LIJSTSLEUTELS);
             return true;
         }
 
         public RptSleutelsAfdrukParams()
         {
-            RapportID = RapportID.JAS_HOP_LABELS;
+            RapportID = RapportID.BARCODES;
             Applicatie = Cytato.Data.Global.Data.Applicatie;
-            AfdrukkenSleutelsSoort = AfdrukkenSleutelsSoortType.Labels;
+            AfdrukkenSleutelsSoort = AfdrukkenSleutelsSoortType.Barcodes;
         }
 
         public RptSleutelsAfdrukParams(int gebouwId)
         {
-            RapportID = RapportID.JAS_HOP_LABELS;
+            RapportID = RapportID.BARCODES;
             Applicatie = Cytato.Data.Global.Data.Applicatie;
             Gebouw = Session.GetObjectByKey<Gebouw>(gebouwId);
-            AfdrukkenSleutelsSoort = AfdrukkenSleutelsSoortType.Labels;
+            AfdrukkenSleutelsSoort = AfdrukkenSleutelsSoortType.Barcodes;
         }
 
     }

@@ -95,14 +95,14 @@ namespace Cytato.Reports.Modules.HOP
             this.lblGebouwSelectie.Text = "Gebouw: " + (afdrukParams.Gebouw != null ? afdrukParams.Gebouw.Code : "alle");
             this.lblLeverancierSelectie.Text = "Leverancier: " + (afdrukParams.Leverancier != null ? afdrukParams.Leverancier.Naam : "alle");
 
-			// Any selection other than InOmloop or TeLaatTerug falls through to the generic title.
-			if (afdrukParams.AfdrukkenSleutelUitleningSelectie == AfdrukkenSleutelUitleningSelectieType.InOmloop)
+			// Any selection other than Omloop or Telaat falls through to the generic title.
+			if (afdrukParams.AfdrukkenSleutelUitleningSelectie == AfdrukkenSleutelUitleningSelectieType.Omloop)
 			{
 				this.lblTitel.Text = "Overzicht sleutels in omloop";
 			}
 			else
 			{
-				if (afdrukParams.AfdrukkenSleutelUitleningSelectie == AfdrukkenSleutelUitleningSelectieType.TeLaatTerug)
+				if (afdrukParams.AfdrukkenSleutelUitleningSelectie == AfdrukkenSleutelUitleningSelectieType.Telaat)
 				{
 					this.lblTitel.Text = "Overzicht sleutels te laat terug";
 				}

@@ -27,7 +27,7 @@ namespace Cytato.Reports.Modules.HOP
         public RptVergelijkenBestekAfdrukParams(IList<Bestek> bestekList)
         {
             BestekList = bestekList;
-            RapportID = RapportID.RptVergelijkenBestekOpvragingen;
+            RapportID = RapportID.VERGELIJKENBESTEK;
             GetGlobal = false;
         }
         #endregion

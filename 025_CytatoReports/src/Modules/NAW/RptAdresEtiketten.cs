@@ -86,10 +86,10 @@ namespace Cytato.Reports.Modules.NAW
 
             switch (_klantLeverancierSorting)
             {
-                case KlantLeverancierSortingType.Nummer:
+                case KlantLeverancierSortingType.VolgensNummer:
                     Detail.SortFields.Add(new GroupField("Nummer", XRColumnSortOrder.Ascending));
                     break;
-                case KlantLeverancierSortingType.Naam:
+                case KlantLeverancierSortingType.VolgensNaam:
                     Detail.SortFields.Add(new GroupField("Naam", XRColumnSortOrder.Ascending));
                     break;
                 default:

@@ -79,9 +79,9 @@ namespace Cytato.Reports.Modules.NAW
 
             Klanten = klanten;
 
-            KlantSorting = KlantLeverancierSortingType.Achternaam;
+            KlantSorting = KlantLeverancierSortingType.VolgensNaam;
             Etiketten = false;
-            TypeAdres = TypeAdresType.Postadres;
+            TypeAdres = TypeAdresType.Communicatie;
         }
         #endregion Constructors
 
@@ -93,7 +93,7 @@ namespace Cytato.Reports.Modules.NAW
             switch (e.Row.Name)
             {
                 case nameof(Etiketten):
-                    TypeAdres = Etiketten ? TypeAdresType.Factuuradres : TypeAdresType.Postadres;
+                    TypeAdres = Etiketten ? TypeAdresType.Standaard : TypeAdresType.Communicatie;
                     break;
             }
         }
@@ -172,7 +172,7 @@ namespace Cytato.Reports.Modules.NAW
 
             Leveranciers = leveranciers;
 
-            LeverancierSorting = KlantLeverancierSortingType.Achternaam;
+            LeverancierSorting = KlantLeverancierSortingType.VolgensNaam;
             Etiketten = false;
         }
         #endregion Constructors

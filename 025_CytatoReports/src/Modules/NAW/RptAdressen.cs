@@ -55,7 +55,7 @@ namespace Cytato.Reports.Modules.NAW
             InitializeComponent();
             // Fixed for suppliers, because Detail_BeforePrint offers the correspondence address to
             // customers only.
-            _typeAdresType = TypeAdresType.adres; //voor leveranciers 
+            _typeAdresType = TypeAdresType.Standaard; //voor leveranciers 
             _klantLeverancierSortingType = rptLeveranciersAfdrukParams.LeverancierSorting;
             //If nothing is given use the entire default collection
             if (rptLeveranciersAfdrukParams.Leveranciers != null)
@@ -106,10 +106,10 @@ namespace Cytato.Reports.Modules.NAW
             Detail.SortFields.Clear();
             switch (_klantLeverancierSortingType)
             {
-                case KlantLeverancierSortingType.Nummer:
+                case KlantLeverancierSortingType.VolgensNummer:
                     Detail.SortFields.Add(new GroupField("Nummer", XRColumnSortOrder.Ascending));
                     break;
-                case KlantLeverancierSortingType.Naam:
+                case KlantLeverancierSortingType.VolgensNaam:
                     Detail.SortFields.Add(new GroupField("Naam", XRColumnSortOrder.Ascending));
                     break;
                 default:
@@ -133,7 +133,7 @@ namespace Cytato.Reports.Modules.NAW
                 // back to Adres.
                 if (!String.IsNullOrEmpty(klant.CommunicatieAdres) &&
                     klant.CommunicatieGemeente?.Land != null &&
-                    _typeAdresType == TypeAdresType.communicatieAdres)
+                    _typeAdresType == TypeAdresType.Communicatie)
                 {
                     lblAdres.Text = klant.CommunicatieAdres;
                     // The postal line is postcode, dash, then place name; for example, Postcode

@@ -24,7 +24,7 @@ namespace Cytato.Reports.Modules.NAW
         
 		public RptGebTechFichAfdrukParams(Gebouw gebouw)
 		{
-			RapportID = RapportID.RptGebTechFichAfdruk;
+			RapportID = RapportID.GEBTECHFICH;
 			GetGlobal = false;
 			Gebouw = gebouw.Clone(Session);
 			TechnischeFiche = null;
@@ -32,7 +32,7 @@ namespace Cytato.Reports.Modules.NAW
 
 		public RptGebTechFichAfdrukParams(Gebouw gebouw, TechnischeFiche technischeFiche)
 		{
-			RapportID = RapportID.RptGebTechFichAfdruk;
+			RapportID = RapportID.GEBTECHFICH;
 			GetGlobal = false;
 			Gebouw = gebouw.Clone(Session);
 			TechnischeFiche = technischeFiche.Clone(Session);

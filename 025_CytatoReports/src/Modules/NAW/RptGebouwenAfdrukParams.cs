@@ -6,7 +6,6 @@ using Wellevel.Framework.Attributes;
 using Wellevel.Framework.Extensions;
 using Wellevel.Framework.Lookup;
 using DevExpress.Xpo;
-using Cytato.Data.Global;
 using Cytato.Data.Modules.BOE.Data.Enums;
 using Cytato.Data.Modules.NAW.Data;
 using Cytato.Data.Modules.SYS.Data.Enums;
@@ -136,12 +135,12 @@ namespace Cytato.Reports.Modules.NAW
 
         public RptGebouwenAfdrukParams()
         {
-            RapportID = Data.Modules.RPT.Data.Enums.RapportID.RptGebouwen;
+            RapportID = Data.Modules.RPT.Data.Enums.RapportID.GEBLIJST;
             GetGlobal = false;
-            VolgordeGebouwType = VolgordeGebouwType.Adres;
-            GebouwenLijstType = GebouwenLijstType.Gebouwen;
+            VolgordeGebouwType = VolgordeGebouwType.Naam;
+            GebouwenLijstType = GebouwenLijstType.Beperkt;
             EnkelActieveGebouwen = true;
-            EnkelSyndicGebouwen = Data.Global.Data.Applicatie == Applicatie.Cytato;
+            EnkelSyndicGebouwen = Data.Global.Data.Applicatie == Applicatie.Syndic;
         }
 
         #endregion
@@ -153,8 +152,8 @@ namespace Cytato.Reports.Modules.NAW
             var editControl = sender as UGenericEditControl;
             if (editControl != null)
             {
-                editControl.SetFieldVisible("EnkelActieveGebouwen", Data.Global.Data.Applicatie == Applicatie.Cytato);
-                editControl.SetFieldVisible("EnkelSyndicGebouwen", Data.Global.Data.Applicatie == Applicatie.Cytato);
+                editControl.SetFieldVisible("EnkelActieveGebouwen", Data.Global.Data.Applicatie == Applicatie.Syndic);
+                editControl.SetFieldVisible("EnkelSyndicGebouwen", Data.Global.Data.Applicatie == Applicatie.Syndic);
             }
         }
 

@@ -5,7 +5,6 @@ using System.ComponentModel;
 using System.Drawing.Printing;
 using System.Linq;
 using DevExpress.XtraReports.UI;
-using Cytato.Data.Global;
 using Cytato.Data.Modules.BOE.Data.Enums;
 using Cytato.Data.Modules.NAW.Data;
 using Cytato.Data.Modules.SYS.Data;
@@ -92,7 +91,7 @@ namespace Cytato.Reports.Modules.NAW
             
             DataSource = queryable;
 
-            if (rptGebouwenAfdrukParams.VolgordeGebouwType == VolgordeGebouwType.Alfanumeriek)
+            if (rptGebouwenAfdrukParams.VolgordeGebouwType == VolgordeGebouwType.Code)
             {
                 Detail.SortFields.Clear();
                 Detail.SortFields.Add(new DevExpress.XtraReports.UI.GroupField("Code"));

@@ -2,7 +2,6 @@
 
 using System.ComponentModel;
 using DevExpress.Xpo;
-using Cytato.Data.Global;
 using Cytato.Data.Modules.BOE.Data.Enums;
 using Cytato.Data.Modules.NAW.Data;
 using Cytato.Generic.Controls;

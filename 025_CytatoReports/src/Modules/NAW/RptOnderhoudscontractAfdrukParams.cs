@@ -20,7 +20,7 @@ namespace Cytato.Reports.Modules.NAW
         
 		public RptOnderhoudscontractAfdrukParams(Gebouw gebouw)
 		{
-			RapportID = RapportID.RptOnderhoudscontractAfdruk;
+			RapportID = RapportID.ONDERHOUDSCONTRACT;
 			GetGlobal = false;
 			Gebouw = gebouw.Clone(Session);
 		}

@@ -16,7 +16,7 @@ namespace Cytato.Reports.Modules.NAW
 
         public RptTechFichAfdrukParams()
         {
-            RapportID = RapportID.RptTechFichAfdruk;
+            RapportID = RapportID.TECHFICH;
         }
 	}
 }

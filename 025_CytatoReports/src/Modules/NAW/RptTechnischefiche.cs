@@ -4,7 +4,6 @@ using System.Drawing.Printing;
 using DevExpress.XtraPrinting;
 using DevExpress.XtraReports.UI;
 using DevExpress.Xpo;
-using static Cytato.Data.Global.Data;
 using System.Linq;
 using Wellevel.Framework.Attributes;
 using Cytato.Data.Modules.NAW.Data;
@@ -21,7 +20,7 @@ namespace Cytato.Reports.Modules.NAW
             _uow = new UnitOfWork();
             
             InitializeComponent();
-            DataSource = _uow.Query<StandaardTechnischeFiche>().Where(a => (a.Applicatie & Applicatie) == Applicatie);
+            DataSource = _uow.Query<StandaardTechnischeFiche>().Where(a => (a.Applicatie & Cytato.Data.Global.Data.Applicatie) == Cytato.Data.Global.Data.Applicatie);
             xrLblTitle.Text = rptTechFichAfdrukParams != null ? rptTechFichAfdrukParams.RapportTitle : "Lijst standaard technische fiches";
         }
 

@@ -20,7 +20,7 @@ namespace Cytato.Reports.Modules.NAW
         
 		public RptTechnischeficheRegistratiesAfdrukParams(StandaardTechnischeFiche standaardTechnischeFiche)
 		{
-			RapportID = RapportID.RptTechnischeficheRegistratiesAfdruk;
+			RapportID = RapportID.TECHFICHREGISTRATIE;
 			GetGlobal = false;
 			StandaardTechnischeFiche = standaardTechnischeFiche.Clone(Session);
 		}

@@ -20,7 +20,7 @@ namespace Cytato.Reports.Modules.NAW
         
 		public RptVerzekeringenAfdrukParams(Gebouw gebouw)
 		{
-			RapportID = RapportID.RptVerzekeringenAfdruk;
+			RapportID = RapportID.VERZEKER;
 			GetGlobal = false;
 			Gebouw = gebouw.Clone(Session);
 		}		

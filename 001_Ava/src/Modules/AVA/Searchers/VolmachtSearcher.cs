@@ -3,7 +3,7 @@ using Wellevel.Framework.Data;
 using DevExpress.Xpo;
 using Cytato.Data.Ava.Modules.AVA.Data;
 using Cytato.Data.Ava.Modules.AVA.Searchers;
-using Cytato.Data.Global;
+using static Cytato.Data.Global;
 using Cytato.Generic.Controllers;
 
 namespace AVA.Modules.AVA.Searchers

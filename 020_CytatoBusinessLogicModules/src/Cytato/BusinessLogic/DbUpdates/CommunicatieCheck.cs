@@ -50,7 +50,7 @@ namespace Cytato.BusinessLogic.DbUpdates
 					item.Delete();
 				}
 
-				foreach (var item in tempRecords.Where(l => l.Applicatie == cv.Applicatie && !l.Deleted && l.Geadresseerde.Type == (cv.Klant != null ? GeadresseerdeType.Eigenaar : GeadresseerdeType.Leverancier)))
+				foreach (var item in tempRecords.Where(l => l.Applicatie == cv.Applicatie && !l.Deleted && l.Geadresseerde.Type == (cv.Klant != null ? GeadresseerdeType.Klant : GeadresseerdeType.Leverancier)))
 				{
 					CheckOrCreateVormRapport(cv, item);
 				}
@@ -63,7 +63,7 @@ namespace Cytato.BusinessLogic.DbUpdates
 			geadresseerdeLev.Code = "LEV";
 			geadresseerdeLev.Omschrijving = "Leverancier";
 			_uow.CommitChanges();
-			var geadresseerdeEig = _uow.Query<Geadresseerde>().FirstOrDefault(a => a.Type == GeadresseerdeType.Eigenaar) ?? new Geadresseerde(_uow) { Type = GeadresseerdeType.Eigenaar };
+			var geadresseerdeEig = _uow.Query<Geadresseerde>().FirstOrDefault(a => a.Type == GeadresseerdeType.Klant) ?? new Geadresseerde(_uow) { Type = GeadresseerdeType.Klant };
 			geadresseerdeEig.Code = "EIG";
 			geadresseerdeEig.Omschrijving = "Eigenaar";
 			_uow.CommitChanges();
@@ -72,52 +72,13 @@ namespace Cytato.BusinessLogic.DbUpdates
 			{
 				item.Deleted = true;
 			}
-			var geadresseerdeEigenaar = _uow.Query<Geadresseerde>().First(l => l.Type == GeadresseerdeType.Eigenaar);
-			CheckOrCreate(Applicatie.Financieel, geadresseerdeEigenaar, CommunicatieVormType.Factuur);
-			CheckOrCreate(Applicatie.Financieel, geadresseerdeEigenaar, CommunicatieVormType.Betalingsregeling);
-			CheckOrCreate(Applicatie.Financieel, geadresseerdeEigenaar, CommunicatieVormType.Memo);
-			CheckOrCreate(Applicatie.Financieel, geadresseerdeEigenaar, CommunicatieVormType.Mahning);
-			CheckOrCreate(Applicatie.Financieel, geadresseerdeEigenaar, CommunicatieVormType.Kwitantie);
-			CheckOrCreate(Applicatie.Financieel, geadresseerdeEigenaar, CommunicatieVormType.Verrekenstaat);
-			CheckOrCreate(Applicatie.Financieel, geadresseerdeEigenaar, CommunicatieVormType.Afrekening);
-            CheckOrCreate(Applicatie.Facturering, geadresseerdeEigenaar, CommunicatieVormType.Factuur);
-            CheckOrCreate(Applicatie.Facturering, geadresseerdeEigenaar, CommunicatieVormType.OpnameMemo);
-            CheckOrCreate(Applicatie.Facturering, geadresseerdeEigenaar, CommunicatieVormType.Herinnering);
-            CheckOrCreate(Applicatie.Facturering, geadresseerdeEigenaar, CommunicatieVormType.Creditnota);
-            CheckOrCreate(Applicatie.Facturering, geadresseerdeEigenaar, CommunicatieVormType.Voorschotfactuur);
-            CheckOrCreate(Applicatie.Facturering, geadresseerdeEigenaar, CommunicatieVormType.Rekeninguittreksel);
-            CheckOrCreate(Applicatie.Facturering, geadresseerdeEigenaar, CommunicatieVormType.OpenstaandePosten);
-            CheckOrCreate(Applicatie.Facturering, geadresseerdeEigenaar, CommunicatieVormType.Jaarafrekening);
-            CheckOrCreate(Applicatie.Syndic, geadresseerdeEigenaar, CommunicatieVormType.Factuur);
-            CheckOrCreate(Applicatie.Syndic, geadresseerdeEigenaar, CommunicatieVormType.ProvisieOproeping);
-            CheckOrCreate(Applicatie.Syndic, geadresseerdeEigenaar, CommunicatieVormType.Oproeping);
-            CheckOrCreate(Applicatie.Syndic, geadresseerdeEigenaar, CommunicatieVormType.Rekeninguittreksel);
-            CheckOrCreate(Applicatie.Syndic, geadresseerdeEigenaar, CommunicatieVormType.OpenstaandePosten);
-            CheckOrCreate(Applicatie.Syndic, geadresseerdeEigenaar, CommunicatieVormType.Notulen);
-            CheckOrCreate(Applicatie.Syndic, geadresseerdeEigenaar, CommunicatieVormType.Reservekapitaal);
-            CheckOrCreate(Applicatie.Syndic, geadresseerdeEigenaar, CommunicatieVormType.Werkkapitaal);
-            CheckOrCreate(Applicatie.Syndic, geadresseerdeEigenaar, CommunicatieVormType.Begroting);
-            CheckOrCreate(Applicatie.Syndic, geadresseerdeEigenaar, CommunicatieVormType.Volmacht);
-            CheckOrCreate(Applicatie.Syndic, geadresseerdeEigenaar, CommunicatieVormType.Jaarafrekening);
-            CheckOrCreate(Applicatie.Syndic, geadresseerdeEigenaar, CommunicatieVormType.Memo);
-            CheckOrCreate(Applicatie.Syndic, geadresseerdeEigenaar, CommunicatieVormType.Kostenverdeling);
+			var geadresseerdeEigenaar = _uow.Query<Geadresseerde>().First(l => l.Type == GeadresseerdeType.Klant);
+            CheckOrCreate(Applicatie.Syndic, geadresseerdeEigenaar, CommunicatieVormType.BriefwisselingProvisie);
+            CheckOrCreate(Applicatie.Syndic, geadresseerdeEigenaar, CommunicatieVormType.BriefwisselingUitnodigingAV);
+            CheckOrCreate(Applicatie.Syndic, geadresseerdeEigenaar, CommunicatieVormType.AfrekeningIndividueel);
 
             var geadresseerdeLeverancier = _uow.Query<Geadresseerde>().First(l => l.Type == GeadresseerdeType.Leverancier);
-			CheckOrCreate(Applicatie.Financieel, geadresseerdeLeverancier, CommunicatieVormType.Factuur);
-			CheckOrCreate(Applicatie.Financieel, geadresseerdeLeverancier, CommunicatieVormType.OpdrachtNota);
-			CheckOrCreate(Applicatie.Financieel, geadresseerdeLeverancier, CommunicatieVormType.Bevestiging);
-			CheckOrCreate(Applicatie.Financieel, geadresseerdeLeverancier, CommunicatieVormType.Uitnodiging);
-			CheckOrCreate(Applicatie.Financieel, geadresseerdeLeverancier, CommunicatieVormType.UitvoeringsStaat);
-            CheckOrCreate(Applicatie.Facturering, geadresseerdeLeverancier, CommunicatieVormType.Factuur);
-            CheckOrCreate(Applicatie.Facturering, geadresseerdeLeverancier, CommunicatieVormType.OpdrachtNota);
-            CheckOrCreate(Applicatie.Facturering, geadresseerdeLeverancier, CommunicatieVormType.Bevestiging);
-            CheckOrCreate(Applicatie.Facturering, geadresseerdeLeverancier, CommunicatieVormType.Uitnodiging);
-            CheckOrCreate(Applicatie.Facturering, geadresseerdeLeverancier, CommunicatieVormType.UitvoeringsStaat);
-            CheckOrCreate(Applicatie.Syndic, geadresseerdeLeverancier, CommunicatieVormType.Factuur);
-            CheckOrCreate(Applicatie.Syndic, geadresseerdeLeverancier, CommunicatieVormType.OpdrachtNota);
-            CheckOrCreate(Applicatie.Syndic, geadresseerdeLeverancier, CommunicatieVormType.Bevestiging);
-            CheckOrCreate(Applicatie.Syndic, geadresseerdeLeverancier, CommunicatieVormType.Uitnodiging);
-            CheckOrCreate(Applicatie.Syndic, geadresseerdeLeverancier, CommunicatieVormType.UitvoeringsStaat);
+            CheckOrCreate(Applicatie.Syndic, geadresseerdeLeverancier, CommunicatieVormType.BriefwisselingOpdracht);
 
             _uow.CommitChanges();
 

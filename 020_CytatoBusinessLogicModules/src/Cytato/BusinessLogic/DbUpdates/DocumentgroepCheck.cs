@@ -66,15 +66,15 @@ namespace Cytato.BusinessLogic.DbUpdates
         public void Handle()
         {
             //root
-            Documentgroep root = CheckOrCreate(null, Applicatie.Cytato, "Documenten", false, false, false, false, false, false, null);
+            Documentgroep root = CheckOrCreate(null, Applicatie.Algemeen, "Documenten", false, false, false, false, false, false, null);
             //root fixed
-            CheckOrCreate(root, Applicatie.Cytato, "Bijlages briefwisseling", true, true, false, false, false, false, typeof(BriefwisselingBijlage).ClsGuid());
-            CheckOrCreate(root, Applicatie.Cytato, "Briefwisseling concept", true, true, false, false, false, false, typeof(BriefwisselingConcept).ClsGuid());
-            CheckOrCreate(root, Applicatie.Cytato, "Documenten dossier", true, true, false, false, false, false, typeof(Dossierdetail).ClsGuid());
-            CheckOrCreate(root, Applicatie.Cytato, "Typebrieven", true, true, false, false, false, false, typeof(BriefType).ClsGuid());
-            CheckOrCreate(root, Applicatie.Cytato, "Achtergronden", true, true, false, false, false, false, typeof(Achtergrond).ClsGuid());
-            CheckOrCreate(root, Applicatie.Cytato, "Rapporten algemeen", true, true, false, false, false, false, typeof(Rapport).ClsGuid());
-            CheckOrCreate(root, Applicatie.Cytato, "Bijlage", false, true, false, false, false, false, typeof(Bijlage).ClsGuid());
+            CheckOrCreate(root, Applicatie.Algemeen, "Bijlages briefwisseling", true, true, false, false, false, false, typeof(BriefwisselingBijlage).ClsGuid());
+            CheckOrCreate(root, Applicatie.Algemeen, "Briefwisseling concept", true, true, false, false, false, false, typeof(BriefwisselingConcept).ClsGuid());
+            CheckOrCreate(root, Applicatie.Algemeen, "Documenten dossier", true, true, false, false, false, false, typeof(Dossierdetail).ClsGuid());
+            CheckOrCreate(root, Applicatie.Algemeen, "Typebrieven", true, true, false, false, false, false, typeof(BriefType).ClsGuid());
+            CheckOrCreate(root, Applicatie.Algemeen, "Achtergronden", true, true, false, false, false, false, typeof(Achtergrond).ClsGuid());
+            CheckOrCreate(root, Applicatie.Algemeen, "Rapporten algemeen", true, true, false, false, false, false, typeof(Rapport).ClsGuid());
+            CheckOrCreate(root, Applicatie.Algemeen, "Bijlage", false, true, false, false, false, false, typeof(Bijlage).ClsGuid());
             Documentgroep root_Syndic = CheckOrCreate(root, Applicatie.Syndic, "Rapporten syndic", true, true, false, false, false, false, typeof(Rapport).ClsGuid());
             Documentgroep root_Rentmeester = CheckOrCreate(root, Applicatie.Rentmeester, "Rapporten rentmeester", true, true, false, false, false, false, typeof(Rapport).ClsGuid());
             Documentgroep root_Verhuur = CheckOrCreate(root, Applicatie.Verhuur, "Rapporten verhuur", true, true, false, false, false, false, typeof(Rapport).ClsGuid());
@@ -95,7 +95,7 @@ namespace Cytato.BusinessLogic.DbUpdates
             CheckOrCreate(root, Applicatie.Verhuur, "Aanbieding", false, true, false, false, false, false, "10209190-8AFB-4F42-A18C-E51277263DDF");
 
             #region Cytato
-            Documentgroep cytato = CheckOrCreate(root, Applicatie.Cytato, "Cytato", false, false, false, false, false, false, null);
+            Documentgroep cytato = CheckOrCreate(root, Applicatie.Algemeen, "Cytato", false, false, false, false, false, false, null);
             //Cytato
             Documentgroep cytato_Syndic = CheckOrCreate(cytato, Applicatie.Syndic, "Cytato syndic", false, false, false, false, false, false, null);
             CheckOrCreate(cytato_Syndic, Applicatie.Syndic, "Publicatie", false, true, false, false, true, true, "67b45fa3-1e9b-4179-a92e-2ecb8d418b47");
@@ -114,18 +114,18 @@ namespace Cytato.BusinessLogic.DbUpdates
 
             #region Klant
 
-            Documentgroep klant = CheckOrCreate(root, Applicatie.Cytato, "Klant", false, false, false, false, false, false, typeof(Klant).ClsGuid());
+            Documentgroep klant = CheckOrCreate(root, Applicatie.Algemeen, "Klant", false, false, false, false, false, false, typeof(Klant).ClsGuid());
 
             #region bwklant
-            Documentgroep klant_Bwklant = CheckOrCreate(klant, Applicatie.Cytato, "Briefwisseling klant", false, false, false, false, false, false, typeof(BriefwisselingDetail).ClsGuid());
+            Documentgroep klant_Bwklant = CheckOrCreate(klant, Applicatie.Algemeen, "Briefwisseling klant", false, false, false, false, false, false, typeof(BriefwisselingDetail).ClsGuid());
             //bw klant
-            CheckOrCreate(klant_Bwklant, Applicatie.Cytato, "Briefwisseling klant algemeen", false, true, false, true, false, false, null);
+            CheckOrCreate(klant_Bwklant, Applicatie.Algemeen, "Briefwisseling klant algemeen", false, true, false, true, false, false, null);
             CheckOrCreate(klant_Bwklant, Applicatie.Syndic, "Briefwisseling klant syndic", false, true, false, true, false, false, null);
             CheckOrCreate(klant_Bwklant, Applicatie.Verhuur, "Briefwisseling klant verhuur", false, true, false, true, false, false, null);
             CheckOrCreate(klant_Bwklant, Applicatie.Rentmeester, "Briefwisseling klant rentmeester", false, true, false, true, false, false, null);
             #endregion
 
-            CheckOrCreate(klant, Applicatie.Cytato, "Algemeen klant", false, false, true, false, false, false, null);
+            CheckOrCreate(klant, Applicatie.Algemeen, "Algemeen klant", false, false, true, false, false, false, null);
             //klant
             Documentgroep klant_Syndic = CheckOrCreate(klant, Applicatie.Syndic, "Syndic klant", false, false, true, false, false, false, null);
             CheckOrCreate(klant_Syndic, Applicatie.Syndic, "Provisie", false, true, false, false, false, false, "100a1c9c-2d7c-4722-900a-045099447ab0");
@@ -157,24 +157,24 @@ namespace Cytato.BusinessLogic.DbUpdates
             #endregion
 
             #region Leverancier
-            Documentgroep leverancier = CheckOrCreate(root, Applicatie.Cytato, "Leverancier", false, false, false, false, false, false, typeof(Leverancier).ClsGuid());
+            Documentgroep leverancier = CheckOrCreate(root, Applicatie.Algemeen, "Leverancier", false, false, false, false, false, false, typeof(Leverancier).ClsGuid());
             //lev
-            Documentgroep leverancier_Bwleverancier = CheckOrCreate(leverancier, Applicatie.Cytato, "Briefwisseling leverancier", false, false, false, false, false, false, typeof(BriefwisselingDetail).ClsGuid());
+            Documentgroep leverancier_Bwleverancier = CheckOrCreate(leverancier, Applicatie.Algemeen, "Briefwisseling leverancier", false, false, false, false, false, false, typeof(BriefwisselingDetail).ClsGuid());
             //bw lev
-            CheckOrCreate(leverancier_Bwleverancier, Applicatie.Cytato, "Briefwisseling leverancier algemeen", false, true, false, true, false, false, null);
+            CheckOrCreate(leverancier_Bwleverancier, Applicatie.Algemeen, "Briefwisseling leverancier algemeen", false, true, false, true, false, false, null);
             CheckOrCreate(leverancier_Bwleverancier, Applicatie.Syndic, "Briefwisseling leverancier syndic", false, true, false, true, false, false, null);
             CheckOrCreate(leverancier_Bwleverancier, Applicatie.Verhuur, "Briefwisseling leverancier verhuur", false, true, false, true, false, false, null);
             CheckOrCreate(leverancier_Bwleverancier, Applicatie.Rentmeester, "Briefwisseling leverancier rentmeester", false, true, false, true, false, false, null);
             //lev
-            Documentgroep leverancier_Algemeen = CheckOrCreate(leverancier, Applicatie.Cytato, "Algemeen leverancier", false, false, true, false, false, false, null);
-            Documentgroep leverancier_Algemeen_Opdracht = CheckOrCreate(leverancier_Algemeen, Applicatie.Cytato, "Opdracht", false, false, true, false, false, false, "9aaff30b-a962-42f5-bd53-fb9fb82492e8");
-            CheckOrCreate(leverancier_Algemeen_Opdracht, Applicatie.Cytato, "Briefwisseling opdracht", false, true, false, true, false, false, typeof(BriefwisselingDetail).ClsGuid());
-            CheckOrCreate(leverancier_Algemeen_Opdracht, Applicatie.Cytato, "Foto opdracht", false, true, false, false, false, false, typeof(Foto).ClsGuid());
-            CheckOrCreate(leverancier_Algemeen_Opdracht, Applicatie.Cytato, "Opvolging", false, true, false, false, false, false, "a947bc62-9e0c-4fe3-8a90-355317148ade");
-            CheckOrCreate(leverancier_Algemeen_Opdracht, Applicatie.Cytato, "Opdracht", false, true, false, false, false, false, null);
-            Documentgroep leverancier_Algemeen_Bestek = CheckOrCreate(leverancier_Algemeen, Applicatie.Cytato, "Bestek", false, false, true, false, false, false, "8a6bdd51-1003-415e-b20b-010eb82a6d76");
-            CheckOrCreate(leverancier_Algemeen_Bestek, Applicatie.Cytato, "Briefwisseling bestek", false, true, false, true, false, false, typeof(BriefwisselingDetail).ClsGuid());
-            CheckOrCreate(leverancier_Algemeen_Bestek, Applicatie.Cytato, "Bestek", false, true, false, false, false, false, null);
+            Documentgroep leverancier_Algemeen = CheckOrCreate(leverancier, Applicatie.Algemeen, "Algemeen leverancier", false, false, true, false, false, false, null);
+            Documentgroep leverancier_Algemeen_Opdracht = CheckOrCreate(leverancier_Algemeen, Applicatie.Algemeen, "Opdracht", false, false, true, false, false, false, "9aaff30b-a962-42f5-bd53-fb9fb82492e8");
+            CheckOrCreate(leverancier_Algemeen_Opdracht, Applicatie.Algemeen, "Briefwisseling opdracht", false, true, false, true, false, false, typeof(BriefwisselingDetail).ClsGuid());
+            CheckOrCreate(leverancier_Algemeen_Opdracht, Applicatie.Algemeen, "Foto opdracht", false, true, false, false, false, false, typeof(Foto).ClsGuid());
+            CheckOrCreate(leverancier_Algemeen_Opdracht, Applicatie.Algemeen, "Opvolging", false, true, false, false, false, false, "a947bc62-9e0c-4fe3-8a90-355317148ade");
+            CheckOrCreate(leverancier_Algemeen_Opdracht, Applicatie.Algemeen, "Opdracht", false, true, false, false, false, false, null);
+            Documentgroep leverancier_Algemeen_Bestek = CheckOrCreate(leverancier_Algemeen, Applicatie.Algemeen, "Bestek", false, false, true, false, false, false, "8a6bdd51-1003-415e-b20b-010eb82a6d76");
+            CheckOrCreate(leverancier_Algemeen_Bestek, Applicatie.Algemeen, "Briefwisseling bestek", false, true, false, true, false, false, typeof(BriefwisselingDetail).ClsGuid());
+            CheckOrCreate(leverancier_Algemeen_Bestek, Applicatie.Algemeen, "Bestek", false, true, false, false, false, false, null);
             Documentgroep leverancier_Syndic = CheckOrCreate(leverancier, Applicatie.Syndic, "Syndic leverancier", false, false, true, false, false, false, null);
             CheckOrCreate(leverancier_Syndic, Applicatie.Syndic, "Aankoopfactuur", false, true, false, false, false, false, "c91dd1c4-29f4-447b-983a-69bff4961c0a");
             Documentgroep leverancier_Rentmeester = CheckOrCreate(leverancier, Applicatie.Rentmeester, "Rentmeester leverancier", false, false, true, false, false, false, null);
@@ -184,12 +184,12 @@ namespace Cytato.BusinessLogic.DbUpdates
             #endregion
 
             #region Gebouw
-            Documentgroep gebouw = CheckOrCreate(root, Applicatie.Cytato, "Gebouw", false, false, false, false, false, false, typeof(Gebouw).ClsGuid());
+            Documentgroep gebouw = CheckOrCreate(root, Applicatie.Algemeen, "Gebouw", false, false, false, false, false, false, typeof(Gebouw).ClsGuid());
             //gebouw
-            Documentgroep gebouw_Algemeen = CheckOrCreate(gebouw, Applicatie.Cytato, "Algemeen gebouw", false, false, true, false, false, false, null);
-            CheckOrCreate(gebouw_Algemeen, Applicatie.Cytato, "Technische fiche algemeen gebouw", false, true, false, false, false, false, typeof(TechnischeFiche).ClsGuid());
-            CheckOrCreate(gebouw_Algemeen, Applicatie.Cytato, "Onderhoudscontract", false, true, false, false, false, false, typeof(Onderhoudscontract).ClsGuid());
-            CheckOrCreate(gebouw_Algemeen, Applicatie.Cytato, "Verzekeringscontract", false, true, false, false, false, false, typeof(Verzekering).ClsGuid());
+            Documentgroep gebouw_Algemeen = CheckOrCreate(gebouw, Applicatie.Algemeen, "Algemeen gebouw", false, false, true, false, false, false, null);
+            CheckOrCreate(gebouw_Algemeen, Applicatie.Algemeen, "Technische fiche algemeen gebouw", false, true, false, false, false, false, typeof(TechnischeFiche).ClsGuid());
+            CheckOrCreate(gebouw_Algemeen, Applicatie.Algemeen, "Onderhoudscontract", false, true, false, false, false, false, typeof(Onderhoudscontract).ClsGuid());
+            CheckOrCreate(gebouw_Algemeen, Applicatie.Algemeen, "Verzekeringscontract", false, true, false, false, false, false, typeof(Verzekering).ClsGuid());
             //gebouw
             Documentgroep gebouw_Syndic = CheckOrCreate(gebouw, Applicatie.Syndic, "Syndic gebouw", false, false, true, false, false, false, null);
             Documentgroep gebouw_Syndic_Vergadering = CheckOrCreate(gebouw_Syndic, Applicatie.Syndic, "Vergadering", false, false, true, false, false, false, "7b50c99f-1d75-443f-b1b8-24857b8f00ef");

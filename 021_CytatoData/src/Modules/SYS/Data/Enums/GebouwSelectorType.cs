@@ -15,6 +15,13 @@ namespace Cytato.Data.Modules.SYS.Data.Enums
         Bankrekening = 64,
         MarVersie = 128,
         Kantoorlocatie = 256,
-        BookingCriteria = 512
+        BookingCriteria = 512,
+        Klant = 1024,
+        Huurder = 2048,
+        Aankoper = 4096,
+        Verkoper = 8192,
+        Syndicus = 16384,
+        Intern = 32768,
+        Makelaar = 65536
     }
 }

@@ -7,5 +7,7 @@ namespace Cytato.Data.Modules.SYS.Data.Enums
         ShowNoCheckboxes,
         ShowAllCheckboxes,
         ShowArtikelCheckboxes,
+        MultiRow,
+        AllowChildren,
     }
 }

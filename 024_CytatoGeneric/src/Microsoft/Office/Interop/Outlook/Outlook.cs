@@ -43,3 +43,31 @@ namespace Microsoft.Office.Interop.Outlook
         #endregion
     }
 }
+namespace Microsoft.Office.Interop.Outlook
+{
+    // The rest of the Outlook object model the document import uses (Windows with Outlook only;
+    // elsewhere creating the application fails into the callers' catch).
+    [ComImport, TypeIdentifier, Guid("00063034-0000-0000-C000-000000000046")]
+    public interface MailItem : _MailItem
+    {
+    }
+
+    [ComImport, TypeIdentifier, Guid("00063001-0000-0000-C000-000000000046"), InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
+    public interface Application
+    {
+        [DispId(273)]
+        Explorer ActiveExplorer();
+    }
+
+    [ComImport, TypeIdentifier, Guid("00063003-0000-0000-C000-000000000046"), InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
+    public interface Explorer
+    {
+        [DispId(8801)]
+        Selection Selection { get; }
+    }
+
+    [ComImport, TypeIdentifier, Guid("00063087-0000-0000-C000-000000000046"), InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
+    public interface Selection : System.Collections.IEnumerable
+    {
+    }
+}

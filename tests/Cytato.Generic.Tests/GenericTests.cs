@@ -1,0 +1,105 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using System.Windows.Forms;
+using DevExpress.XtraVerticalGrid.Rows;
+using DevExpress.Xpo;
+using Cytato.Data.Modules.NAW.Data.Enums;
+using Cytato.Data.Modules.RPT.Data;
+using Cytato.Data.Modules.RPT.Data.Enums;
+using Cytato.Data.Modules.SYS.Data;
+using Cytato.Generic.Forms;
+using Cytato.Generic.Reports;
+using Xunit;
+
+namespace Cytato.Generic.Tests
+{
+    public class GenericTests
+    {
+        [Fact]
+        public void EditFormOpensOnTheRecordAndSavesTheChange()
+        {
+            using (var db = new Database())
+            {
+                var id = db.AddKlant("Peeters");
+                using (var form = new FGenericEditPropertyForm<TstKlant>(id))
+                {
+                    form.Show();
+                    Application.DoEvents();
+                    var row = form.PropertiesEditControl.GridControl.Rows.Cast<BaseRow>()
+                        .SelectMany(r => new[] { r }.Concat(r.ChildRows.Cast<BaseRow>()))
+                        .First(r => r.Properties.FieldName == "Naam");
+                    Assert.Equal("Peeters", row.Properties.Value);
+
+                    ((TstKlant)form.DataContext.DataSource).Naam = "Janssens";
+                    form.ButtonSaveExitClick();
+                }
+                Assert.Equal(new[] { "Janssens" }, db.Klanten());
+            }
+        }
+
+        [Fact]
+        public void PrintParametersFormStartsFromTheValuesTheUserSaved()
+        {
+            using (new Database())
+            {
+                new TstAfdrukParams { Titel = "Klanten Gent", Kopies = 2 }.SaveSettings();
+                var parameters = new TstAfdrukParams();
+                using (var form = new Cytato.Generic.Reports.FAfdrukParams<TstAfdrukParams>(parameters, true))
+                {
+                    Assert.Equal("Lijst klanten", form.Text);
+                    Assert.Equal("Klanten Gent", parameters.Titel);
+                    Assert.Equal(2, parameters.Kopies);
+                }
+            }
+        }
+
+        [Fact]
+        public void ReportHandlerBuildsTheReportWhoseClsGuidTheLinkedDesignNames()
+        {
+            using (new Database())
+            {
+                var afdrukGuid = Guid.NewGuid();
+                using (var uow = new UnitOfWork())
+                {
+                    var rapport = new Rapport(uow)
+                    {
+                        RapportGuid = new RapportGuid(uow) { Guid = afdrukGuid, Naam = "HOP - Bestek" },
+                        Gebruiker = uow.GetObjectByKey<Gebruiker>(Cytato.Data.Global.Data.User.ID),
+                        Actief = true,
+                        Afdrukvoorbeeld = true
+                    };
+                    var design = new RapportDesign(uow) { ClsGuid = new Guid("5239BA4F-4C07-4023-A53A-A3DD63E22204"), RapportType = RapportType.BaseReport };
+                    new RapportLink(uow) { Rapport = rapport, RapportDesign = design, Enabled = true };
+                    uow.CommitChanges();
+                }
+
+                var info = new ReportHandler().GetReport(afdrukGuid, Taal.Nederlands);
+
+                Assert.IsType<Cytato.Reports.Modules.HOP.RptBestek>(info.Report);
+                Assert.True(info.Active && info.Preview);
+            }
+        }
+
+        [Fact]
+        public void SearchControllerDeletesOneOrSeveralRecordsOnYes()
+        {
+            using (var db = new Database())
+            {
+                var a = db.AddKlant("A");
+                var b = db.AddKlant("B");
+                var c = db.AddKlant("C");
+                var controller = new TstKlantController();
+
+                Database.Answering("No", () => Assert.False(controller.DeleteRecords(new List<int> { a, b })));
+                Assert.Equal(new[] { "A", "B", "C" }, db.Klanten());
+
+                Database.Answering("Yes", () => Assert.True(controller.DeleteRecords(new List<int> { a })));
+                Assert.Equal(new[] { "B", "C" }, db.Klanten());
+
+                Database.Answering("Yes", () => Assert.True(controller.DeleteRecords(new List<int> { b, c })));
+                Assert.Empty(db.Klanten());
+            }
+        }
+    }
+}
