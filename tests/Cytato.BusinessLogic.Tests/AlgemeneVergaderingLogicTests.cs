@@ -1,0 +1,41 @@
+using System;
+using System.Linq;
+using Cytato.BusinessLogic.Modules.AVA.Logic;
+using Cytato.Data.Ava.Modules.AVA.Data;
+using Cytato.Data.Modules.AVA.Data.Enums;
+using Xunit;
+
+namespace Cytato.BusinessLogic.Tests
+{
+    public class AlgemeneVergaderingLogicTests
+    {
+        [Fact]
+        public void LateOwnerRepresentedByAProxyIsMarkedWithAValidProxy()
+        {
+            using (var uow = TestDatabase.NewUnitOfWork())
+            {
+                var vergadering = new AlgemeneVergadering(uow) { GebouwVerdeelSleutel = 1000m };
+                var eigenaar = new Aanwezigheid(uow) { AlgemeneVergadering = vergadering, Klant = 7, Naam = "Peeters", Aandeel = 120m, Guid = Guid.NewGuid() };
+                new Aanwezigheid(uow) { AlgemeneVergadering = vergadering, Klant = 8, Naam = "Claes", Aandeel = 80m, Aanwezig = true, Guid = Guid.NewGuid() };
+                uow.CommitChanges();
+                var aankomst = new DateTime(2025, 3, 14, 20, 15, 0);
+
+                var zelfAanwezig = new AlgemeneVergaderingLogic().ZetLaattijdigAanwezig(vergadering, eigenaar, null, "Janssens", new LaVolmachtNp[0], aankomst);
+
+                Assert.False(zelfAanwezig);
+                var volmachthebber = vergadering.AanwezigheidCollection.Single(a => a.Type == AanwezigheidsType.Volmachthebber);
+                Assert.Equal("Janssens", volmachthebber.Naam);
+                Assert.True(volmachthebber.Aanwezig);
+                Assert.False(eigenaar.Aanwezig);
+                Assert.True(eigenaar.VolmachtNP);
+                Assert.Equal(volmachthebber.Guid, eigenaar.VolmachthebberGuid);
+                Assert.Equal(aankomst, eigenaar.LaattijdigAanwezig);
+                var volmacht = vergadering.VolmachtCollection.Single();
+                Assert.Equal(7, volmacht.Eigenaar);
+                Assert.Equal("Janssens", volmacht.AnderDanEigenaar);
+                Assert.True(volmacht.Geldig);
+                Assert.Equal(120m, volmacht.VolmachtDetailCollection.Sum(d => d.Aandeel));
+            }
+        }
+    }
+}
