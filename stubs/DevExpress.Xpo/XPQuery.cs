@@ -95,9 +95,14 @@ namespace DevExpress.Xpo
 
         public object Execute(Expression expression) => Execute<object>(Expression.Convert(expression, typeof(object)));
 
-        /// <summary>Loads the sources and runs the query through LINQ to objects.</summary>
-        public TResult Execute<TResult>(Expression expression) =>
-            Expression.Lambda<Func<TResult>>(new Rewriter().Visit(expression)).Compile()();
+        /// <summary>Loads the sources and runs the query through LINQ to objects; an aggregate over no rows gives
+        /// the default value, as the database's MAX/MIN/AVG do.</summary>
+        public TResult Execute<TResult>(Expression expression)
+        {
+            var run = Expression.Lambda<Func<TResult>>(new Rewriter().Visit(expression)).Compile();
+            try { return run(); }
+            catch (InvalidOperationException) when (expression is MethodCallExpression m && (m.Method.Name == "Max" || m.Method.Name == "Min" || m.Method.Name == "Average")) { return default; }
+        }
 
         private sealed class Rewriter : NullSafeVisitor
         {
