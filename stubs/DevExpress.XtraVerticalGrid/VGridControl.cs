@@ -227,6 +227,7 @@ namespace DevExpress.XtraVerticalGrid
         /// <summary>Writes the focused editor's value to the record.</summary>
         public bool PostEditor()
         {
+            if (_loading) return true;
             foreach (var cell in _cells.Where(c => c.Editor != null && c.Editor.IsModified).ToList()) Post(cell);
             return true;
         }

@@ -353,6 +353,8 @@ namespace DevExpress.XtraGrid.Views.Base
         {
             readonly ColumnView _view;
 
+            protected override void Dispose(bool disposing) { _view._syncing = true; base.Dispose(disposing); }
+
             public GridDisplay(ColumnView view)
             {
                 _view = view;
