@@ -31,8 +31,7 @@ namespace Wellevel.DatabaseManager
                 if (sdb.ShowDialog() == DialogResult.OK)
                 {
                     AppConfigFile.Read();
-                    OpenDatabase(autocreateoption, AppConfigFile.Configuration, dataTypes, migrateOnStart);
-                    databaseOpened = true;
+                    databaseOpened = OpenDatabase(autocreateoption, AppConfigFile.Configuration, dataTypes, migrateOnStart);
                 }
             }
             else

@@ -47,7 +47,7 @@ namespace DevExpress.XtraBars
         public bool Checked
         {
             get => isChecked;
-            set { if (isChecked == value) return; isChecked = value; OnChanged(); CheckedChanged?.Invoke((object)Manager ?? this, new ItemClickEventArgs(this, null)); }
+            set { if (isChecked == value) return; isChecked = value; OnChanged(); CheckedChanged?.Invoke(this, new ItemClickEventArgs(this, null)); }
         }
 
         public event ItemClickEventHandler CheckedChanged;

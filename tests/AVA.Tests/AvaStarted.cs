@@ -23,7 +23,7 @@ namespace AVA.Tests
         // two agenda points with a stem per owner.
         private const string Xml = @"<?xml version=""1.0"" encoding=""utf-8""?>
 <AvaSyndicData>
-  <AlgemenevergaderingElement><VergaderingSid>7</VergaderingSid><Gebouw>Residentie Linde</Gebouw><Datum>2025-05-20</Datum><Tijdstip>2025-05-20T19:30:00</Tijdstip><Betreft>Jaarvergadering</Betreft><Sleutelomschrijving>ALG</Sleutelomschrijving></AlgemenevergaderingElement>
+  <AlgemenevergaderingElement><VergaderingSid>7</VergaderingSid><Gebouw>Residentie Linde</Gebouw><Datum>2025-05-20</Datum><Tijdstip>2025-05-20T19:30:00</Tijdstip><Betreft>Jaarvergadering</Betreft><Sleutelomschrijving>ALG</Sleutelomschrijving><GebouwVerdeelSleutel>800</GebouwVerdeelSleutel></AlgemenevergaderingElement>
   <LijstAanwezigheden>
     <AanwezigheidElement><AanwezigheidSid>1</AanwezigheidSid><KlantSid>101</KlantSid><KlantNaam>Peeters</KlantNaam><Privatief>A1</Privatief><PrivatiefSid>11</PrivatiefSid><Aandeel>300</Aandeel><AanwezigheidsType>Eigenaar</AanwezigheidsType><NummerField>1</NummerField><Taal>Nederlands</Taal></AanwezigheidElement>
     <AanwezigheidElement><AanwezigheidSid>2</AanwezigheidSid><KlantSid>102</KlantSid><KlantNaam>Janssens</KlantNaam><Privatief>B1</Privatief><PrivatiefSid>12</PrivatiefSid><Aandeel>500</Aandeel><AanwezigheidsType>Eigenaar</AanwezigheidsType><NummerField>2</NummerField><Taal>Nederlands</Taal></AanwezigheidElement>

@@ -55,6 +55,7 @@ namespace AVA.Tests
         public void LateArrivalTakesUpTheProxyHeHolds()
         {
             Click("Start vergadering");
+            Vergadering.Start = Vergadering.ComputerDateTime = DateTime.Now.AddHours(-1); // started an hour ago
             Focus("uAanwezigheden", Eigenaar("Peeters"));
             Answer(() => Click("Laattijdig aanwezig"), Press("Bewaren"));
 
@@ -64,10 +65,25 @@ namespace AVA.Tests
                 var peeters = aanwezigheden.Single(a => a.Naam == "Peeters");
                 var janssens = aanwezigheden.Single(a => a.Naam == "Janssens");
                 Assert.True(peeters.Aanwezig);
-                Assert.NotEqual(DateTime.MinValue, peeters.LaattijdigAanwezig);
+                Assert.True(peeters.LaattijdigAanwezig > DateTime.Now.AddMinutes(-5)); // the clock time, not the start
                 Assert.True(janssens.VolmachtNP);
                 Assert.Equal(peeters.Guid, janssens.VolmachthebberGuid);
             }
+        }
+
+        [Fact]
+        public void LateOwnersRepresentedByTheSameHolderAreBothLinkedToHim()
+        {
+            Click("Start vergadering");
+            foreach (var naam in new[] { "Janssens", "Peeters" })
+            {
+                Focus("uAanwezigheden", Eigenaar(naam));
+                Answer(() => Click("Laattijdig aanwezig"), dialog => { ((Control)Field(dialog, "textEdit1")).Text = "Notaris Claes"; Press("Bewaren")(dialog); });
+            }
+
+            var houder = Vergadering.AanwezigheidCollection.Single(a => a.Naam == "Notaris Claes");
+            Assert.Equal(houder.Guid, Eigenaar("Janssens").VolmachthebberGuid);
+            Assert.Equal(houder.Guid, Eigenaar("Peeters").VolmachthebberGuid);
         }
 
         [Fact]

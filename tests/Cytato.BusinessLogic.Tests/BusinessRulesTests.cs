@@ -1,12 +1,18 @@
 using System;
+using System.IO;
 using System.Linq;
 using DevExpress.Xpo;
 using Wellevel.Framework.BusinessObjects;
 using Cytato.BusinessLogic.Modules.BOE.Logic;
 using Cytato.Data.Modules.BOE.Data;
 using Cytato.Data.Modules.BOE.Data.Enums;
+using Cytato.Data.Modules.BRF.Data;
+using Cytato.Data.Modules.DOC.Data;
 using Cytato.Data.Modules.FIN.Data;
+using Cytato.Data.Modules.GEN.Data;
 using Cytato.Data.Modules.NAW.Data;
+using Cytato.Data.Settings;
+using Cytato.Data.Settings.Base;
 using Xunit;
 
 namespace Cytato.BusinessLogic.Tests
@@ -83,6 +89,38 @@ namespace Cytato.BusinessLogic.Tests
             Assert.False(vrij);
             Assert.EndsWith("Afpunting: " + afpuntingId, melding);
             Assert.True(logic.CheckAfpuntingExists(AfpuntingType.ProvisieGlobaal, 315, "Provisie 315", true).Item1);
+        }
+
+        [Fact]
+        public void MergeFieldTakesItsDutchDescriptionInTheOtherLanguagesAndIsNotRepeated()
+        {
+            var naam = "Veld " + Guid.NewGuid();
+            using (var uow = TestDatabase.NewUnitOfWork())
+            {
+                var veld = new BriefTypeCustomMergeField(uow) { OmschrijvingN = naam };
+                Assert.Equal(naam, veld.OmschrijvingF);
+                uow.CommitChanges();
+            }
+            using (var uow = new UnitOfWork())
+            {
+                new BriefTypeCustomMergeField(uow) { OmschrijvingN = naam };
+                Assert.Throws<ObjectProcessingException>(() => uow.CommitChanges());
+            }
+        }
+
+        [Fact]
+        public void SavedPhotoArchivesItsFileInItsDocumentGroup()
+        {
+            var bron = Path.Combine(TestDatabase.Folder, "gevel.jpg");
+            File.WriteAllBytes(bron, new byte[] { 1, 2, 3 });
+            using (var uow = new UnitOfWork())
+            {
+                var document = new Document(uow) { Documentgroep = new Documentgroep(uow) { Naam = "Foto's" } };
+                document.CopyToTempFolder(bron);
+                new Foto(uow) { Omschrijving = "Gevel", Document = document };
+                uow.CommitChanges();
+                Assert.True(File.Exists(Path.Combine(SettingsBase<Firma>.Settings.DocumentPath, document.Documentgroep.ID.ToString(), document.BestandsnaamN ?? "-")));
+            }
         }
     }
 }

@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
+using System.Threading;
 using System.Windows.Forms;
 using DevExpress.XtraVerticalGrid.Rows;
 using DevExpress.Xpo;
@@ -78,6 +79,33 @@ namespace Cytato.Generic.Tests
 
                 Assert.IsType<Cytato.Reports.Modules.HOP.RptBestek>(info.Report);
                 Assert.True(info.Active && info.Preview);
+                info.DoNotCreateDocument = true;
+                Exception fout = null;
+                ThreadExceptionEventHandler onError = (s, e) => fout = e.Exception;
+                var timer = new System.Windows.Forms.Timer { Interval = 50 };
+                timer.Tick += (s, e) => Application.OpenForms.OfType<ReportHolder>().SingleOrDefault()?.Close();
+                timer.Start();
+                Application.ThreadException += onError;
+                try { new ReportHandler().PrintReport(info, true, "Bestek"); } // closing the preview brings the program back to the front
+                finally { timer.Dispose(); Application.ThreadException -= onError; }
+                Assert.Null(fout);
+            }
+        }
+
+        [Fact]
+        public void SearcherListsTheRecords()
+        {
+            using (var db = new Database())
+            {
+                foreach (var naam in new[] { "A", "B", "C" }) db.AddKlant(naam);
+                Cytato.Data.Settings.Base.SettingsBase<Cytato.Data.Settings.User>.Settings.ReloadSettings(); // the user's settings of this database, as at sign-in
+                using (var form = new FGenericSearcher<TstKlantSearchDataSource>())
+                {
+                    form.Show();
+                    var grid = form.GridView;
+                    for (var i = 0; i < 100 && grid.RowCount < 3; i++) { Application.DoEvents(); Thread.Sleep(20); }
+                    Assert.Equal(3, grid.RowCount);
+                }
             }
         }
 

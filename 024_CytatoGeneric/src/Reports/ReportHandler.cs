@@ -692,7 +692,8 @@ namespace Cytato.Generic.Reports
 
         void holder_Closed(object sender, EventArgs e)
         {
-            SetForegroundWindow(_programWindowHandle);
+            try { SetForegroundWindow(_programWindowHandle); }
+            catch (EntryPointNotFoundException) { } // no user32 (Mono): the program is left where it is
         }
 
         public void EmailReport(ReportInfo reportInfo, string pdfName, string mailTo, string subject, string body)

@@ -173,8 +173,8 @@ namespace Cytato.BusinessLogic.Modules.AVA.Logic
                         Guid = Guid.NewGuid()
                     };
                     (vergadering.Session as DevExpress.Xpo.UnitOfWork)?.CommitChanges();
-                    aanwezigheid.VolmachthebberGuid = volmachthebberAanwezigheidAndersDanEigenaar.Guid;
                 }
+                aanwezigheid.VolmachthebberGuid = volmachthebberAanwezigheidAndersDanEigenaar.Guid;
 
                 aanwezigheid.Aanwezig = false;
                 aanwezigheid.VolmachtNP = true;

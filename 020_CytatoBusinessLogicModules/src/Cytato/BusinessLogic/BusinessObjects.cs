@@ -62,6 +62,7 @@ namespace Cytato.BusinessLogic
                     Verzekering.RegisterBusinessObject(new Cytato.BusinessLogic.Modules.NAW.VerzekeringBL());
                     Onderhoudscontract.RegisterBusinessObject(new Cytato.BusinessLogic.Modules.NAW.OnderhoudscontractBL());
                     TechnischeFiche.RegisterBusinessObject(new Cytato.BusinessLogic.Modules.NAW.TechnischeFicheBL());
+                    Cytato.Data.Modules.GEN.Data.Foto.RegisterBusinessObject(new Cytato.BusinessLogic.Modules.NAW.FotoBL());
 
                 // RPT
                     RapportLink.RegisterBusinessObject(new Cytato.BusinessLogic.Modules.RPT.RapportLinkBL());
@@ -81,6 +82,7 @@ namespace Cytato.BusinessLogic
                     BriefwisselingConcept.RegisterBusinessObject(new Cytato.BusinessLogic.Modules.BRF.BriefwisselingConceptBL());
                     BriefwisselingBijlage.RegisterBusinessObject(new Cytato.BusinessLogic.Modules.BRF.BriefwisselingBijlageBL());
                     Bijlage.RegisterBusinessObject(new Cytato.BusinessLogic.Modules.BRF.BijlageBL());
+                    BriefTypeCustomMergeField.RegisterBusinessObject(new Cytato.BusinessLogic.Modules.BRF.BriefTypeCustomMergeFieldBL());
 
                 // HOP
                     Sleutel.RegisterBusinessObject(new Cytato.BusinessLogic.Modules.HOP.SleutelBL());

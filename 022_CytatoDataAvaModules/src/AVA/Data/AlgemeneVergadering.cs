@@ -190,7 +190,7 @@ namespace Cytato.Data.Ava.Modules.AVA.Data {
             return result;
         }
         public DateTime SetDateTime(DateTime inputDateTime) {
-            if (this.Start != this.ComputerDateTime) {
+            if (this.Start != this.ComputerDateTime || this.Start != DateTime.MinValue) {
                 var duur = this.Start - this.ComputerDateTime; //TimeSpan  
 
                 var uitkomst = inputDateTime.Add(duur);

@@ -8,10 +8,12 @@ using System.Drawing;
 using DevExpress.Utils;
 using DevExpress.XtraPrinting;
 using DevExpress.XtraReports.UI;
+using Wellevel.Framework.Attributes;
 using Cytato.Data.Modules.HOP.Data;
 
 namespace Cytato.Reports.Modules.HOP
 {
+    [ClsGuid("63c09d14-79bd-4b90-a32e-c2f2106f4152")]
     public class RptSleutelbonSubreport : XtraReport
     {
         private GroupHeaderBand GroupHeader1;
