@@ -107,7 +107,8 @@ namespace DevExpress.XtraGrid.Views.Base
                 foreach (var c in columns)
                 {
                     var type = c == _selectorColumn ? typeof(bool) : Nullable.GetUnderlyingType(c.ColumnType) ?? c.ColumnType;
-                    DataGridViewColumn dc = type == typeof(bool) && (c.ColumnEdit == null || c.ColumnEdit is RepositoryItemCheckEdit) ? new DataGridViewCheckBoxColumn()
+                    // a bool edited by a check editor or by an image combo (its true/false images) shows as a check box a click toggles
+                    DataGridViewColumn dc = type == typeof(bool) && (c.ColumnEdit == null || c.ColumnEdit is RepositoryItemCheckEdit || c.ColumnEdit is RepositoryItemImageComboBox) ? new DataGridViewCheckBoxColumn()
                         : typeof(Image).IsAssignableFrom(type) || type == typeof(byte[]) ? new DataGridViewImageColumn { ImageLayout = DataGridViewImageCellLayout.Zoom }
                         : (DataGridViewColumn)new DataGridViewTextBoxColumn();
                     dc.Tag = c;
