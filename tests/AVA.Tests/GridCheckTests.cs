@@ -2,6 +2,7 @@ using System;
 using System.Linq;
 using System.Windows.Forms;
 using Cytato.Data.Ava.Modules.AVA.Data;
+using Cytato.Generic.Controls;
 using Cytato.Generic.Reports;
 using DevExpress.XtraGrid.Views.Base;
 using Wellevel.Framework.UI.UserControls;
@@ -58,5 +59,15 @@ namespace AVA.Tests
             Assert.Equal(Eigenaar("Janssens").Guid, Eigenaar("Peeters").VolmachthebberGuid);
         }
 
+        [Fact]
+        public void HubShowsTheTimeOfALateArrival()
+        {
+            var laat = new DateTime(2025, 5, 20, 19, 47, 0);
+            Eigenaar("Peeters").LaattijdigAanwezig = laat;
+            var aanwezigheden = ((UChildRecordsGridControl)Field(Hub, "uAanwezigheden")).GridView;
+            var display = Controls(aanwezigheden.GridControl).OfType<DataGridView>().Single();
+            var row = Enumerable.Range(0, aanwezigheden.RowCount).Single(i => aanwezigheden.GetRow(i) == Eigenaar("Peeters"));
+            Assert.Equal(laat.ToString("t"), display.Rows[row].Cells["LaattijdigAanwezig"].FormattedValue);
+        }
     }
 }
