@@ -6,6 +6,7 @@ using Cytato.BusinessLogic.Modules.BOE.Logic;
 using Cytato.Data.Modules.BOE.Data;
 using Cytato.Data.Modules.BOE.Data.Enums;
 using Cytato.Data.Modules.FIN.Data;
+using Cytato.Data.Modules.HOP.Data;
 using Cytato.Data.Modules.NAW.Data;
 using Xunit;
 
@@ -26,6 +27,28 @@ namespace Cytato.BusinessLogic.Tests
             }
             using (var uow = new UnitOfWork())
                 Assert.NotNull(uow.Query<Klant>().SingleOrDefault(k => k.Naam == "Van den Bossche"));
+        }
+
+        [Fact]
+        public void NewOpdrachtIsNumberedAfterTheHighestOfItsType()
+        {
+            using (var uow = TestDatabase.NewUnitOfWork())
+            {
+                var gebouw = new Gebouw(uow) { Code = "OPD", Naam = "Residentie Eik" };
+                new Opdracht(uow) { Gebouw = gebouw, Nummer = 202500041 };
+                uow.CommitChanges();
+            }
+            long nummer;
+            using (var uow = new UnitOfWork())
+            {
+                var highest = uow.Query<Opdracht>().Max(o => o.Nummer);
+                var opdracht = new Opdracht(uow) { Gebouw = uow.Query<Gebouw>().First(g => g.Code == "OPD") };
+                Assert.Equal(highest + 1, opdracht.Nummer);
+                uow.CommitChanges();
+                nummer = opdracht.Nummer;
+            }
+            using (var uow = new UnitOfWork())
+                Assert.Equal(nummer, uow.Query<Opdracht>().Max(o => o.Nummer));
         }
 
         [Theory]

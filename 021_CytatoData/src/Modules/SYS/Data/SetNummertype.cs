@@ -1,9 +1,6 @@
-/*
- * A static numbering entry point that takes a number type, document type, target type, session,
- * date and two related objects. The shown body uses none of these arguments, so any caller must
- * cope with a missing number.
- */
 using System;
+using System.Globalization;
+using DevExpress.Data.Filtering;
 using DevExpress.Xpo;
 using Wellevel.Framework.Extensions;
 using Cytato.Data.Extensions;
@@ -21,7 +18,7 @@ namespace Cytato.Data.Modules.SYS.Data
         #region Public Methods
 
         /// <summary>
-        /// Returns the serial number; currently always null
+        /// Returns the next serial number of the type: its highest Nummer + 1
         /// </summary>
         /// <param name="nummertype"></param>
         /// <param name="doctype"></param>
@@ -34,7 +31,8 @@ namespace Cytato.Data.Modules.SYS.Data
         public static String Setnummer(NummerType nummertype, string doctype, Type type,
                                        Session sessie, DateTime datum, object object1, object object2)
         {
-            string sSerienummer = null;
+            var hoogste = sessie.Evaluate(type, CriteriaOperator.Parse("Max(ToLong(Nummer))"), null);
+            string sSerienummer = (Convert.ToInt64(hoogste) + 1).ToString(CultureInfo.InvariantCulture);
             return sSerienummer;
         }
 
