@@ -1,7 +1,8 @@
 /*
  * Base class for stored records that can be turned into DTOs of type P. ConvertToDto serves only
- * NORMAL requests. GenerateDtoData maps the record with AutoMapper, turns unset dates into
- * null, and then replaces each relation listed in CloudMapData with a RelationDTO. Related records
+ * NORMAL requests. GenerateDtoData maps the record with AutoMapper (whose maps CloudMapData makes on
+ * first use), turns unset dates into null, and then replaces each relation listed in CloudMapData
+ * with a RelationDTO. Related records
  * are expanded through their own ConvertToDto with one less depth, so depth limits how far the
  * walk goes.
  */
@@ -37,6 +38,7 @@ namespace Cytato.Data.Cloud
 
         public GlobalDTO GenerateDtoData(int depth)
         {
+            var mapTypes = CloudMapData.Instance.MapTypes;
             var dtoData = Mapper.Map<P>(this);
 
             // DateTime.MinValue marks a date that was never set, and it becomes null in the DTO
@@ -52,7 +54,7 @@ namespace Cytato.Data.Cloud
                 dtoData.ModificationDateTime = null;
 
             // Without an entry for P, the AutoMapper result is returned unchanged.
-            if (CloudMapData.Instance.MapTypes.TryGetValue(typeof(P), out CloudMap value))
+            if (mapTypes.TryGetValue(typeof(P), out CloudMap value))
             {
                 foreach (var property in value.Properties.Where(l => l.DatabasePropertyInfo != null && l.IsRelation))
                 {
