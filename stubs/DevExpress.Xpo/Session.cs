@@ -27,6 +27,7 @@ namespace DevExpress.Xpo
         internal readonly List<XPBaseObject> ToSave = new List<XPBaseObject>();
         private readonly HashSet<XPBaseObject> _toSaveSet = new HashSet<XPBaseObject>(RefEq.Instance);
         internal readonly List<XPBaseObject> ToDelete = new List<XPBaseObject>();
+        private readonly HashSet<XPBaseObject> _deleting = new HashSet<XPBaseObject>(RefEq.Instance);
         private readonly Dictionary<XPBaseObject, Dictionary<XPMemberInfo, object>> _originals = new Dictionary<XPBaseObject, Dictionary<XPMemberInfo, object>>(RefEq.Instance);
         private bool _explicitTransaction;
         private int _loading;
@@ -357,23 +358,30 @@ namespace DevExpress.Xpo
             if (!InTransaction) CommitCore();
         }
 
-        /// <summary>Marks the object deleted: aggregated children are deleted too, other associated objects are unlinked.</summary>
+        /// <summary>
+        /// Marks the object deleted: aggregated children are deleted too, other associated objects are unlinked.
+        /// An object already being deleted (a child's Deleting deleting its parent again) is not deleted twice.
+        /// </summary>
         public void Delete(object theObject)
         {
-            if (!(theObject is XPBaseObject obj) || obj.Deleted) return;
-            obj.RaiseDeleting();
-            ObjectDeleting?.Invoke(this, new ObjectManipulationEventArgs(this, obj));
-            foreach (var member in obj.ClassInfo.CollectionProperties.ToList())
+            if (!(theObject is XPBaseObject obj) || obj.Deleted || !_deleting.Add(obj)) return;
+            try
             {
-                var collection = member.GetValue(obj) as XPBaseCollection;
-                if (collection == null || member.CollectionElementType == null) continue;
-                XPMemberInfo reference;
-                try { reference = member.GetAssociatedMember(); }
-                catch (InvalidOperationException) { continue; }
-                foreach (var child in collection.Cast<XPBaseObject>().ToList())
-                    if (member.IsAggregated) Delete(child);
-                    else reference.SetValue(child, null);
+                obj.RaiseDeleting();
+                ObjectDeleting?.Invoke(this, new ObjectManipulationEventArgs(this, obj));
+                foreach (var member in obj.ClassInfo.CollectionProperties.ToList())
+                {
+                    var collection = member.GetValue(obj) as XPBaseCollection;
+                    if (collection == null || member.CollectionElementType == null) continue;
+                    XPMemberInfo reference;
+                    try { reference = member.GetAssociatedMember(); }
+                    catch (InvalidOperationException) { continue; }
+                    foreach (var child in collection.Cast<XPBaseObject>().ToList())
+                        if (member.IsAggregated) Delete(child);
+                        else reference.SetValue(child, null);
+                }
             }
+            finally { _deleting.Remove(obj); }
             obj.Deleted = true;
             Version++;
             if (New.Contains(obj))

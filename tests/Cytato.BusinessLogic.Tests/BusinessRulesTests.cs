@@ -84,5 +84,29 @@ namespace Cytato.BusinessLogic.Tests
             Assert.EndsWith("Afpunting: " + afpuntingId, melding);
             Assert.True(logic.CheckAfpuntingExists(AfpuntingType.ProvisieGlobaal, 315, "Provisie 315", true).Item1);
         }
+
+        [Fact]
+        public void DeletingOneReconciliationLineDeletesTheWholeReconciliation()
+        {
+            int afpuntingId;
+            using (var uow = TestDatabase.NewUnitOfWork())
+            {
+                var afpunting = new Afpunting(uow) { Datum = DateTime.Today };
+                new AfpuntingDetail(uow) { Afpunting = afpunting, ReferentieType = AfpuntingType.ProvisieGlobaal, Referentie = 501 };
+                new AfpuntingDetail(uow) { Afpunting = afpunting, ReferentieType = AfpuntingType.ProvisieGlobaal, Referentie = 502 };
+                uow.CommitChanges();
+                afpuntingId = afpunting.ID;
+            }
+            using (var uow = new UnitOfWork())
+            {
+                uow.Query<AfpuntingDetail>().Single(d => d.Referentie == 501).Delete();
+                uow.CommitChanges();
+            }
+            using (var uow = new UnitOfWork())
+            {
+                Assert.Null(uow.GetObjectByKey<Afpunting>(afpuntingId));
+                Assert.False(uow.Query<AfpuntingDetail>().Any(d => d.Referentie == 501 || d.Referentie == 502));
+            }
+        }
     }
 }
