@@ -1,5 +1,8 @@
-// Stand-in for Patagames.Pdf.Net.PdfCommon (the Patagames SDK's library start-up, not served): the served
-// packages that do the work need no start-up, so this only records that the library was started.
+// Stand-in for Patagames.Pdf.Net.PdfCommon (the Patagames SDK's library start-up with its licence key, not served):
+// no key can be checked here, so, like a licence server stand-in, it refuses every key and the library stays
+// unstarted. Documents opened without it (PdfDocument) are not affected.
+using System;
+
 namespace Patagames.Pdf.Net
 {
     public static class PdfCommon
@@ -8,7 +11,7 @@ namespace Patagames.Pdf.Net
 
         public static void Initialize(string licenseKey, string specificPath)
         {
-            IsInitialize = true;
+            throw new InvalidOperationException($"\"{licenseKey}\" is no licence key for the PDF library.");
         }
 
         public static void Release()
