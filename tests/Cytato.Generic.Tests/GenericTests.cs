@@ -8,6 +8,7 @@ using Cytato.Data.Modules.NAW.Data.Enums;
 using Cytato.Data.Modules.RPT.Data;
 using Cytato.Data.Modules.RPT.Data.Enums;
 using Cytato.Data.Modules.SYS.Data;
+using Cytato.Data.Settings.Base;
 using Cytato.Generic.Forms;
 using Cytato.Generic.Reports;
 using Xunit;
@@ -78,6 +79,30 @@ namespace Cytato.Generic.Tests
 
                 Assert.IsType<Cytato.Reports.Modules.HOP.RptBestek>(info.Report);
                 Assert.True(info.Active && info.Preview);
+            }
+        }
+
+        [Fact]
+        public void EmailReportSendsTheReportAsPdfThroughTheUsersMailServer()
+        {
+            using (new Database())
+            using (var smtp = new Dornera.Framework.Mail.Tests.LoopbackSmtpServer())
+            {
+                SettingsBase<Cytato.Data.Settings.User>.Settings.ReloadSettings();
+                var user = SettingsBase<Cytato.Data.Settings.User>.Settings;
+                user.MailEmail = "jan@syndic.test";
+                user.Weergavenaam = "Jan Peeters";
+                user.MailSendServer = "127.0.0.1";
+                user.MailServerPort = smtp.Port;
+                user.MailUsername = "jan";
+                user.MailUseSSL = false;
+
+                new ReportHandler().EmailReport(new ReportInfo { Report = new Cytato.Reports.Modules.HOP.RptBestek(new Cytato.Reports.Modules.HOP.RptBestekAfdrukParams()) }, "Bestek.pdf", "eigenaar@example.test", "Bestek", "<p>In bijlage</p>");
+
+                Assert.True(smtp.Data.Wait(10000), "no mail arrived");
+                Assert.Equal(new[] { "MAIL FROM:<jan@syndic.test>", "RCPT TO:<eigenaar@example.test>" }, smtp.Envelope);
+                Assert.Contains("Bestek.pdf", smtp.Data.Result);
+                Assert.Contains("JVBERi", smtp.Data.Result); // "%PDF" in base64
             }
         }
 

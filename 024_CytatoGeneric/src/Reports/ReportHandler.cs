@@ -713,11 +713,11 @@ namespace Cytato.Generic.Reports
             string mailFrom;
             if (hasComplexMail)
             {
-                mailFrom = !string.IsNullOrEmpty(SettingsBase<User>.Settings.Weergavenaam) ? $"{SettingsBase<User>.Settings.MailEmail},{SettingsBase<User>.Settings.Weergavenaam}" : SettingsBase<User>.Settings.MailEmail;
+                mailFrom = !string.IsNullOrEmpty(SettingsBase<User>.Settings.Weergavenaam) ? $"\"{SettingsBase<User>.Settings.Weergavenaam}\" <{SettingsBase<User>.Settings.MailEmail}>" : SettingsBase<User>.Settings.MailEmail;
             }
             else if (!string.IsNullOrEmpty(SettingsBase<Firma>.Settings.Weergavenaam))
             {
-                mailFrom = $"{SettingsBase<Firma>.Settings.MailEmail},{SettingsBase<Firma>.Settings.Weergavenaam}";
+                mailFrom = $"\"{SettingsBase<Firma>.Settings.Weergavenaam}\" <{SettingsBase<Firma>.Settings.MailEmail}>";
             }
             else
             {
@@ -743,6 +743,9 @@ namespace Cytato.Generic.Reports
             mail.Body = body;
             mail.Subject = subject;
             mail.IsBodyHtml = true;
+
+            Cytato.Data.Global.Data.ReloadMailSettings();
+            Dornera.Framework.Mail.FSMailSender.Instance.SendAsync(mail, false);
         }
 
         public virtual XtraReport CreateReport(Guid classguid)
