@@ -19,6 +19,7 @@ using System.Xml.Serialization;
 using DevExpress.Xpo;
 using DevExpress.Data.Filtering;
 using DevExpress.Xpo.Metadata;
+using DevExpress.Xpo.Metadata.Helpers;
 using DevExpress.XtraEditors.DXErrorProvider;
 using Microsoft.Practices.EnterpriseLibrary.Validation;
 using Wellevel.Framework.Attributes;
@@ -269,7 +270,8 @@ namespace Wellevel.Framework.Data
                 changedPropertyData = new ChangedPropertyData
                                         {
                                             Name = propertyName,
-                                            Oldvalue = oldValue
+                                            Oldvalue = oldValue,
+                                            TransactionLogType = IsNewRecord ? TransactionLogType.Add : TransactionLogType.Edit
                                         };
                 ChangedPropertyList.Add(changedPropertyData);
             }
@@ -358,6 +360,7 @@ namespace Wellevel.Framework.Data
             // Saved objects start a new round of change tracking: the list is cleared, so
             // PropertyChanged and PropertyOldValue return false and null until the next edit.
             TransactionState = TransactionState.Saved;
+            LogTransactions(ChangedPropertyList, this);
             ChangedPropertyList.Clear();
         }
 
@@ -373,6 +376,11 @@ namespace Wellevel.Framework.Data
                 foreach (IBaseBusinessObject baseBusinessObject in BusinessObjects)
                     baseBusinessObject.HandleDeleted(this, args);
             }
+
+            // A deleted record is logged with the values it had, leaving out the key and service fields.
+            ChangedPropertyList = ClassInfo.PersistentProperties.Cast<XPMemberInfo>().Where(m => !(m is ServiceField) && !m.IsKey)
+                .Select(m => new ChangedPropertyData { Name = m.Name, Oldvalue = m.GetValue(this), TransactionLogType = TransactionLogType.Delete }).ToList();
+            LogTransactions(ChangedPropertyList, this);
         }
 
         /// <summary>
