@@ -98,8 +98,8 @@ namespace Dornera.Reporting.CrashInvestigator
 
 		public async void ThreadExceptionEvent(object sender, ThreadExceptionEventArgs e, Form form)
 		{
-
-			await Task.Run(() => LogException(LogLevel.Fatal, e.Exception, GetExtra(form), true));
+			// On the UI thread that raised it, so the form is read and the crash dialog shown there.
+			await LogException(LogLevel.Fatal, e.Exception, GetExtra(form), true);
 		}
 
 		private CrashReportExtra GetExtra(Form currentForm)
