@@ -115,7 +115,7 @@ namespace AVA.Tests
         protected static Action<Form> Press(string caption) =>
             dialog => Controls(dialog).OfType<Button>().First(b => b.Text == caption || b.Name == caption).PerformClick();
 
-        private static Action<Form> ChooseFile(string file) => dialog =>
+        protected static Action<Form> ChooseFile(string file) => dialog =>
         {
             Controls(dialog).OfType<ComboBox>().First(c => c.Text == "").Text = file;
             Controls(dialog).OfType<Button>().First(b => b.Text == "Open").PerformClick();
