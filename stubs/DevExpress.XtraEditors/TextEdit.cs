@@ -12,7 +12,7 @@ namespace DevExpress.XtraEditors
         public TextEdit()
         {
             TextBox = new TextBox { BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle };
-            TextBox.TextChanged += (s, e) => { if (!Updating && !Properties.ParsesOnCommit) SetEditValueFromUser(Properties.ParseText(this, TextBox.Text)); };
+            TextBox.TextChanged += (s, e) => { typed |= !Updating; if (!Updating && !Properties.ParsesOnCommit) SetEditValueFromUser(Properties.ParseText(this, TextBox.Text)); };
             TextBox.KeyDown += (s, e) => { if (e.KeyCode == Keys.Enter) CommitText(); };
             TextBox.Validating += (s, e) => CommitText();
             TextBox.Leave += (s, e) => UpdateInnerValue();
@@ -20,11 +20,13 @@ namespace DevExpress.XtraEditors
         }
 
         protected TextBox TextBox { get; }
+        bool typed;
 
-        /// <summary>Makes the typed text the value; text the parser refuses leaves the value as it was.</summary>
+        /// <summary>Makes the typed text the value (a box not typed in keeps its value); text the parser refuses leaves the value as it was.</summary>
         protected void CommitText()
         {
-            if (!Properties.ParsesOnCommit) return;
+            if (!Properties.ParsesOnCommit || !typed) return;
+            typed = false;
             try { SetEditValueFromUser(Properties.ParseText(this, TextBox.Text)); }
             catch (FormatException) { }
             catch (ArgumentException) { }

@@ -15,8 +15,8 @@ namespace DevExpress.XtraVerticalGrid.Rows
         RepositoryItem _rowEdit;
 
         internal BaseRow Row { get; set; }
-        public string Caption { get => _caption; set { _caption = value ?? ""; Row?.Changed(); } }
-        public string FieldName { get => _fieldName; set { _fieldName = value ?? ""; Row?.Changed(); } }
+        public string Caption { get => _caption; set { if (_caption == (value ?? "")) return; _caption = value ?? ""; Row?.Changed(); } }
+        public string FieldName { get => _fieldName; set { if (_fieldName == (value ?? "")) return; _fieldName = value ?? ""; Row?.Changed(); } }
         public RepositoryItem RowEdit { get => _rowEdit; set { _rowEdit = value; Row?.Changed(); } }
         public int ImageIndex { get; set; } = -1;
         public bool ReadOnly { get; set; }
@@ -65,7 +65,7 @@ namespace DevExpress.XtraVerticalGrid.Rows
         public EditorRow() { }
         public EditorRow(string fieldName) { Properties.FieldName = fieldName; Name = fieldName; }
 
-        public bool Enabled { get => _enabled; set { _enabled = value; Changed(); } }
+        public bool Enabled { get => _enabled; set { if (_enabled == value) return; _enabled = value; Changed(); } }
         public bool TabStop { get; set; } = true;
     }
 

@@ -333,6 +333,7 @@ namespace DevExpress.XtraVerticalGrid
             editor.Enter += (s, e) =>
             {
                 _editorClosed = false;
+                if (cell.Text != null) cell.Text.Visible = false;
                 SetFocusedRow(cell.Row);
                 if (!cell.AskedForEditing) BeginInvoke(new Action(() => SwapForEditing(cell)));
                 var cancel = new CancelEventArgs();
@@ -350,7 +351,7 @@ namespace DevExpress.XtraVerticalGrid
             return editor;
         }
 
-        /// <summary>Shows the focused record's values in the editors (CustomDrawRowValueCell may show a text instead).</summary>
+        /// <summary>Shows the focused record's values in the editors (CustomDrawRowValueCell may show a text over an editor not being edited; a click on it edits).</summary>
         void ShowValues()
         {
             _loading = true;
@@ -366,10 +367,12 @@ namespace DevExpress.XtraVerticalGrid
                     bool replaced = e.CellText != cell.Editor.Text;
                     if (replaced && cell.Text == null)
                     {
-                        cell.Text = new Label { AutoEllipsis = true, TextAlign = ContentAlignment.MiddleLeft, BackColor = SystemColors.Control };
+                        cell.Text = new Label { AutoEllipsis = true, TextAlign = ContentAlignment.MiddleLeft, BackColor = cell.Editor.BackColor, Bounds = cell.Editor.Bounds };
+                        cell.Text.Click += (s, a) => cell.Editor.Focus();
                         Controls.Add(cell.Text);
+                        cell.Text.BringToFront();
                     }
-                    if (cell.Text != null) { cell.Text.Text = e.CellText; cell.Text.Visible = replaced; cell.Editor.Visible = !replaced; }
+                    if (cell.Text != null) { cell.Text.Text = e.CellText; cell.Text.Visible = replaced && !cell.Editor.ContainsFocus; }
                 }
             }
             finally { _loading = false; }

@@ -1,0 +1,59 @@
+using System;
+using System.Linq;
+using System.Windows.Forms;
+using AVA.Modules.AVA.Searchers;
+using Cytato.Data.Ava.Modules.AVA.Data;
+using DevExpress.XtraEditors;
+using DevExpress.Xpo;
+using Xunit;
+
+namespace AVA.Tests
+{
+    public class AgendapuntFormTests : AvaStarted
+    {
+        [Fact]
+        public void AgendaPointFormOffersTheTypesAndSavesTheChosenOne()
+        {
+            var update = new global::AVA.DBUpdate(); // as the program starts: it puts in the agenda point types
+            update.CheckUpdateVersion();
+            update.DoChanges();
+            string[] offered = null;
+            Answer(() => new AlgemeneVergaderingAgendapuntSearcher().ShowChildEditForm(Vergadering.AlgemeneVergaderingAgendapuntCollection.Single(p => p.Nummer == 1), Hub.GetUnitOfWork, Vergadering, "uAgendapunten"), dialog =>
+            {
+                var labels = Controls(dialog).OfType<Label>().ToList();
+                Invoke(labels.Single(l => l.Text == "maak uw keuze" && l.Top == labels.Single(c => c.Text == "Type").Top), "OnClick", EventArgs.Empty); // the user clicks the Type cell
+                dialog.BeginInvoke((Action)(() =>
+                {
+                    var list = Controls(dialog).OfType<GridLookUpEdit>().FirstOrDefault(e => e.ContainsFocus)?.Controls.OfType<ComboBox>().Single();
+                    if (list != null)
+                    {
+                        list.DroppedDown = true;
+                        offered = list.Items.Cast<object>().Select(i => i.ToString()).ToArray();
+                        list.SelectedIndex = Array.IndexOf(offered, "NORMAAL");
+                        Invoke(list, "OnSelectionChangeCommitted", EventArgs.Empty);
+                        list.DroppedDown = false;
+                        Press("btnSaveExit")(dialog);
+                    }
+                    if (dialog.Visible) dialog.Dispose(); // not saved: the test fails below
+                }));
+            });
+
+            Assert.Equal(new[] { "ZONDER", "NORMAAL", "MULTI 1", "MULTI %", "MULTI #" }, offered);
+            using (var uow = new UnitOfWork())
+                Assert.Equal("NORMAAL", uow.Query<AlgemeneVergaderingAgendapunt>().Single(p => p.Nummer == 1).AgendapuntType?.Code);
+        }
+
+        [Fact]
+        public void AgendaPointFormClosesUnchanged()
+        {
+            Exception failure = null;
+            Answer(() => new AlgemeneVergaderingAgendapuntSearcher().ShowChildEditForm(Vergadering.AlgemeneVergaderingAgendapuntCollection.Single(p => p.Nummer == 1), Hub.GetUnitOfWork, Vergadering, "uAgendapunten"),
+                dialog => dialog.BeginInvoke((Action)(() =>
+                {
+                    try { dialog.Close(); }
+                    catch (Exception e) { failure = e; dialog.Dispose(); }
+                })));
+            Assert.Null(failure);
+        }
+    }
+}
