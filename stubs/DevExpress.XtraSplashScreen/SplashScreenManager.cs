@@ -64,7 +64,8 @@ namespace DevExpress.XtraSplashScreen
                 if (throwExceptionIfAlreadyClosed) throw new InvalidOperationException("Splash Form has already been closed.");
                 return;
             }
-            Run(manager.form, () => manager.form.Close());
+            // Disposed, not closed: Mono's Close may leave open a form that a modal dialog shown since has disabled.
+            Run(manager.form, () => manager.form.Dispose());
         }
 
         /// <summary>Hands a command to the shown form's ProcessCommand.</summary>

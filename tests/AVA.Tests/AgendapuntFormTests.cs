@@ -5,6 +5,7 @@ using AVA.Modules.AVA.Searchers;
 using Cytato.Data.Ava.Modules.AVA.Data;
 using DevExpress.XtraEditors;
 using DevExpress.Xpo;
+using Wellevel.Framework.UI;
 using Xunit;
 
 namespace AVA.Tests
@@ -54,6 +55,20 @@ namespace AVA.Tests
                     catch (Exception e) { failure = e; dialog.Dispose(); }
                 })));
             Assert.Null(failure);
+        }
+
+        [Fact]
+        public void NoWaitFormIsLeftAfterAProxyIsAdded()
+        {
+            var volmacht = new Volmacht(Hub.GetUnitOfWork) { Eigenaar = Eigenaar("Peeters").Klant, AnderDanEigenaar = "Claes" }; // what "+" and the choices give
+            Vergadering.VolmachtCollection.Add(volmacht);
+            var result = DialogResult.None;
+            // saved; "Peeters already holds a proxy: move them all to Claes?" - no
+            Answer(() => result = new VolmachtSearcher().ShowChildEditForm(volmacht, Hub.GetUnitOfWork, Vergadering, "uVolmachten"),
+                dialog => dialog.BeginInvoke((Action)(() => Press("btnSaveExit")(dialog))), Press("No"));
+
+            Assert.Equal(DialogResult.OK, result);
+            Assert.DoesNotContain(System.Windows.Forms.Application.OpenForms.Cast<Form>(), f => f is FWaitForm);
         }
     }
 }
