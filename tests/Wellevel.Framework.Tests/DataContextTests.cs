@@ -1,10 +1,13 @@
 using System;
 using System.Collections.Generic;
 using System.IO;
+using System.Linq;
 using DevExpress.Xpo;
 using DevExpress.Xpo.DB;
 using Wellevel.Framework.Attributes;
 using Wellevel.Framework.Data;
+using Wellevel.Logging.Enums;
+using Wellevel.Logging.Models;
 using Xunit;
 
 namespace Wellevel.Framework.Tests
@@ -24,9 +27,10 @@ namespace Wellevel.Framework.Tests
         }
     }
 
-    [Persistent("TST_Gebouw"), DeferredDeletion(false)]
+    [Persistent("TST_Gebouw"), DeferredDeletion(false), ClsGuid(Gebouw.Guid)]
     public class Gebouw : CustomXPObject<Gebouw>
     {
+        public const string Guid = "5C1E0B7A-2F4D-4E61-9A3B-7D8E6F1A2B3C";
         private string _naam;
 
         public Gebouw(Session session) : base(session) { }
@@ -40,12 +44,13 @@ namespace Wellevel.Framework.Tests
 
     public class DataContextTests : IDisposable
     {
-        private readonly string _database = Path.Combine(Path.GetTempPath(), "fwtest-" + Guid.NewGuid() + ".sqlite3");
+        private readonly string _database = Path.Combine(Path.GetTempPath(), "fwtest-" + System.Guid.NewGuid() + ".sqlite3");
 
         public DataContextTests()
         {
             XpoDefault.DataLayer = XpoDefault.GetDataLayer(SQLiteConnectionProvider.GetConnectionString(_database, ""), AutoCreateOption.DatabaseAndSchema);
             Global.Data.LoggedInWerknemerInitialen = "JP";
+            Global.Data.LoggedInWerknemerNaam = "Jan Peeters";
         }
 
         public void Dispose()
@@ -119,6 +124,35 @@ namespace Wellevel.Framework.Tests
                 new Gebouw(uow) { Naam = "Residentie", IsDefaultValue = true };
                 uow.CommitChanges();
                 Assert.Null(Gebouw.DefaultRecord(uow));
+            }
+        }
+
+        [Fact]
+        public void AddingEditingAndDeletingARecordIsLogged()
+        {
+            using (var uow = new UnitOfWork())
+            {
+                new TransactionLogSetting(uow) { Guid = Gebouw.Guid, TabelNaam = "TST_Gebouw", TransactionLogEvent = TransactionLogEvent.Added | TransactionLogEvent.Edited | TransactionLogEvent.Deleted };
+                uow.CommitChanges();
+            }
+
+            var context = new DataContext<Gebouw>((int?)null);
+            ((Gebouw)context.DataSource).Naam = "Lot 1";
+            Assert.True(context.Save());
+            var id = context.DataSource.ID;
+            context = new DataContext<Gebouw>(id);
+            ((Gebouw)context.DataSource).Naam = "Lot 2";
+            Assert.True(context.Save());
+            Assert.True(new DataContext<Gebouw>(id).Delete(false));
+
+            using (var uow = new UnitOfWork())
+            {
+                var entries = uow.Query<TransactionLogObject>().OrderBy(t => t.ID).ToList();
+                Assert.Equal(new[] { TransactionLogType.Add, TransactionLogType.Edit, TransactionLogType.Delete }, entries.Select(t => t.TransactionLogType).ToArray());
+                Assert.All(entries, t => Assert.Equal(("Gebouw", Gebouw.Guid, id, "Jan Peeters"), (t.DocumentType, t.Guid, t.ObjectID, t.Username)));
+                Assert.Equal("[Gebouw] : [Naam : Lot 1]", entries[0].Message);
+                Assert.Equal("[Gebouw] : [Naam : Lot 1 -> Lot 2]", entries[1].Message);
+                Assert.StartsWith("[Gebouw] : [Naam : Lot 2]", entries[2].Message);
             }
         }
     }
