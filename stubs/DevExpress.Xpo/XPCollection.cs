@@ -1,7 +1,8 @@
 // Stand-in for DevExpress.Xpo.XPBaseCollection, XPCollection and XPCollection<T> (not served): a bindable list
 // of persistent objects, loaded on first use. An association collection holds the session's objects whose
 // reference points at the owner (Add/Remove set or clear that reference); any other collection holds the objects of
-// its class that fit Criteria, plus those added. Filter narrows either in memory.
+// its class that fit Criteria, plus those added. Filter narrows either in memory. Adds and removes are announced
+// through IBindingList.ListChanged, so a grid bound to the collection shows them.
 using System;
 using System.Collections;
 using System.Collections.Generic;
@@ -12,7 +13,7 @@ using DevExpress.Xpo.Metadata;
 
 namespace DevExpress.Xpo
 {
-    public abstract class XPBaseCollection : Component, IList, ITypedList, ISupportInitialize
+    public abstract class XPBaseCollection : Component, IBindingList, ITypedList, ISupportInitialize
     {
         private Session _session;
         private Type _objectType;
@@ -136,8 +137,11 @@ namespace DevExpress.Xpo
             set => throw new NotSupportedException();
         }
 
+        public event ListChangedEventHandler ListChanged;
+
         public int BaseAdd(object newObject)
         {
+            bool shown = _items != null && _items.Contains(newObject); // as last read: setting the reference may have put it in already
             if (_owner != null)
             {
                 _reference = _reference ?? _ownerMember.GetAssociatedMember();
@@ -149,12 +153,15 @@ namespace DevExpress.Xpo
                 if (!_added.Contains(newObject)) _added.Add(newObject);
             }
             _version = -1;
-            return Items.IndexOf(newObject);
+            int index = Items.IndexOf(newObject);
+            if (!shown && index >= 0) ListChanged?.Invoke(this, new ListChangedEventArgs(ListChangedType.ItemAdded, index));
+            return index;
         }
 
         public bool BaseRemove(object theObject)
         {
-            bool contained = Items.Contains(theObject);
+            int index = Items.IndexOf(theObject);
+            bool contained = index >= 0;
             if (_owner != null)
             {
                 if (ReferenceEquals(_reference.GetValue(theObject), _owner)) _reference.SetValue(theObject, null);
@@ -166,6 +173,7 @@ namespace DevExpress.Xpo
             }
             if (DeleteObjectOnRemove && theObject is XPBaseObject obj) obj.Session.Delete(obj);
             _version = -1;
+            if (contained) ListChanged?.Invoke(this, new ListChangedEventArgs(ListChangedType.ItemDeleted, index));
             return contained;
         }
 
@@ -195,6 +203,29 @@ namespace DevExpress.Xpo
             ObjectType == null ? new PropertyDescriptorCollection(null) : TypeDescriptor.GetProperties(ObjectType);
 
         string ITypedList.GetListName(PropertyDescriptor[] listAccessors) => ObjectType?.Name ?? "";
+
+        /// <summary>A new object of the collection's class in its session, added to it (as a grid's new row).</summary>
+        object IBindingList.AddNew()
+        {
+            var newObject = Activator.CreateInstance(ObjectType, Session);
+            BaseAdd(newObject);
+            return newObject;
+        }
+
+        bool IBindingList.AllowNew => ObjectType != null;
+        bool IBindingList.AllowEdit => true;
+        bool IBindingList.AllowRemove => true;
+        bool IBindingList.SupportsChangeNotification => true;
+        bool IBindingList.SupportsSearching => false;
+        bool IBindingList.SupportsSorting => false;
+        bool IBindingList.IsSorted => false;
+        PropertyDescriptor IBindingList.SortProperty => null;
+        ListSortDirection IBindingList.SortDirection => ListSortDirection.Ascending;
+        void IBindingList.AddIndex(PropertyDescriptor property) { }
+        void IBindingList.RemoveIndex(PropertyDescriptor property) { }
+        void IBindingList.ApplySort(PropertyDescriptor property, ListSortDirection direction) => throw new NotSupportedException();
+        void IBindingList.RemoveSort() => throw new NotSupportedException();
+        int IBindingList.Find(PropertyDescriptor property, object key) => throw new NotSupportedException();
 
         void ISupportInitialize.BeginInit() { }
         void ISupportInitialize.EndInit() { }

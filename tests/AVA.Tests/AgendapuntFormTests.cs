@@ -2,6 +2,7 @@ using System;
 using System.Linq;
 using System.Windows.Forms;
 using AVA.Modules.AVA.Searchers;
+using Cytato.Generic.Forms;
 using Cytato.Data.Ava.Modules.AVA.Data;
 using DevExpress.XtraEditors;
 using DevExpress.Xpo;
@@ -55,6 +56,46 @@ namespace AVA.Tests
                     catch (Exception e) { failure = e; dialog.Dispose(); }
                 })));
             Assert.Null(failure);
+        }
+
+        [Fact]
+        public void BewarenKeepsTheFormOpenAndClosingItAfterwardsGivesOk()
+        {
+            var stayedOpen = false;
+            var result = DialogResult.None;
+            Answer(() => result = new AlgemeneVergaderingAgendapuntSearcher().ShowChildEditForm(Vergadering.AlgemeneVergaderingAgendapuntCollection.Single(p => p.Nummer == 1), Hub.GetUnitOfWork, Vergadering, "uAgendapunten"), dialog =>
+            {
+                var edited = (AlgemeneVergaderingAgendapunt)((FGenericEditForm)dialog).DataContext.DataSource;
+                edited.BetreftN = "Goedkeuring rekeningen en begroting";
+                edited.AgendapuntType = new AgendapuntType(edited.Session) { Code = "NORMAAL" };
+                Press("btnSave")(dialog);
+                dialog.BeginInvoke((Action)(() =>
+                {
+                    stayedOpen = dialog.Visible;
+                    Press("btnCancel")(dialog); // Sluiten
+                }));
+            });
+
+            Assert.True(stayedOpen);
+            Assert.Equal(DialogResult.OK, result); // the hub's list stores the change in the database (ChildSaved) on OK alone
+        }
+
+        [Fact]
+        public void ChoosingTheOwnerOfANewProxyListsHisUnits()
+        {
+            string[] units = null;
+            var volmacht = new Volmacht(Hub.GetUnitOfWork); // what "+" gives
+            Vergadering.VolmachtCollection.Add(volmacht);
+            Answer(() => new VolmachtSearcher().ShowChildEditForm(volmacht, Hub.GetUnitOfWork, Vergadering, "uVolmachten"), dialog =>
+            {
+                var owner = Controls(dialog).OfType<SearchLookUpEdit>().OrderBy(e => e.Top).First().Controls.OfType<ComboBox>().Single();
+                owner.SelectedIndex = owner.Items.Cast<object>().Select(i => i.ToString()).ToList().IndexOf("Peeters");
+                Invoke(owner, "OnSelectionChangeCommitted", EventArgs.Empty);
+                var grid = ((Cytato.Generic.Controls.UChildRecordsGridControl)Field(dialog, "uVolmachtDetail")).GridView;
+                units = Enumerable.Range(0, grid.RowCount).Select(i => ((VolmachtDetail)grid.GetRow(i)).Privatiefnaam).ToArray();
+                dialog.BeginInvoke((Action)dialog.Close);
+            }, Press("Yes")); // leave without saving
+            Assert.Equal(new[] { "A1" }, units);
         }
 
         [Fact]

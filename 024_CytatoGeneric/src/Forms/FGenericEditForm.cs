@@ -918,6 +918,7 @@ namespace Cytato.Generic.Forms
 			var changedpropertylist = DataContext.DataSource.ChangedPropertyList.ToList();
 
 			var success = depargs.Success && DataContext.Save();
+			_isChanged |= success;
 
 			DialogResult = success ? DialogResult.OK : DialogResult.None;
 
