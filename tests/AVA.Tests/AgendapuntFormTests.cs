@@ -13,6 +13,10 @@ namespace AVA.Tests
 {
     public class AgendapuntFormTests : AvaStarted
     {
+        /// <summary>Opens agenda point 1 in its edit form, as the hub's pencil does.</summary>
+        private DialogResult EditAgendaPointOne() =>
+            new AlgemeneVergaderingAgendapuntSearcher().ShowChildEditForm(Vergadering.AlgemeneVergaderingAgendapuntCollection.Single(p => p.Nummer == 1), Hub.GetUnitOfWork, Vergadering, "uAgendapunten");
+
         [Fact]
         public void AgendaPointFormOffersTheTypesAndSavesTheChosenOne()
         {
@@ -20,7 +24,7 @@ namespace AVA.Tests
             update.CheckUpdateVersion();
             update.DoChanges();
             string[] offered = null;
-            Answer(() => new AlgemeneVergaderingAgendapuntSearcher().ShowChildEditForm(Vergadering.AlgemeneVergaderingAgendapuntCollection.Single(p => p.Nummer == 1), Hub.GetUnitOfWork, Vergadering, "uAgendapunten"), dialog =>
+            Answer(() => EditAgendaPointOne(), dialog =>
             {
                 var labels = Controls(dialog).OfType<Label>().ToList();
                 Invoke(labels.Single(l => l.Text == "maak uw keuze" && l.Top == labels.Single(c => c.Text == "Type").Top), "OnClick", EventArgs.Empty); // the user clicks the Type cell
@@ -49,7 +53,7 @@ namespace AVA.Tests
         public void AgendaPointFormClosesUnchanged()
         {
             Exception failure = null;
-            Answer(() => new AlgemeneVergaderingAgendapuntSearcher().ShowChildEditForm(Vergadering.AlgemeneVergaderingAgendapuntCollection.Single(p => p.Nummer == 1), Hub.GetUnitOfWork, Vergadering, "uAgendapunten"),
+            Answer(() => EditAgendaPointOne(),
                 dialog => dialog.BeginInvoke((Action)(() =>
                 {
                     try { dialog.Close(); }
@@ -63,7 +67,7 @@ namespace AVA.Tests
         {
             var stayedOpen = false;
             var result = DialogResult.None;
-            Answer(() => result = new AlgemeneVergaderingAgendapuntSearcher().ShowChildEditForm(Vergadering.AlgemeneVergaderingAgendapuntCollection.Single(p => p.Nummer == 1), Hub.GetUnitOfWork, Vergadering, "uAgendapunten"), dialog =>
+            Answer(() => result = EditAgendaPointOne(), dialog =>
             {
                 var edited = (AlgemeneVergaderingAgendapunt)((FGenericEditForm)dialog).DataContext.DataSource;
                 edited.BetreftN = "Goedkeuring rekeningen en begroting";
