@@ -448,8 +448,10 @@ namespace AVA
 
         private void barbtnVersie_ItemClick(object sender, ItemClickEventArgs e)
         {
-            AVA.Modules.SYS.FAboutBox formAbout = new AVA.Modules.SYS.FAboutBox();
-            formAbout.ShowDialog();
+            using (AVA.Modules.SYS.FAboutBox formAbout = new AVA.Modules.SYS.FAboutBox())
+            {
+                formAbout.ShowDialog();
+            }
         }
 
         private void barbtnClose_ItemClick(object sender, ItemClickEventArgs e)
