@@ -15,6 +15,7 @@ namespace AVA.Modules.AVA
 
         private void InitializeComponent()
         {
+            this.components = new System.ComponentModel.Container();
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(FEditLaattijdigeAankomst));
             this.panelControl1 = new DevExpress.XtraEditors.PanelControl();
             this.bttnSave = new DevExpress.XtraEditors.SimpleButton();
@@ -22,7 +23,7 @@ namespace AVA.Modules.AVA
             this.panelControl2 = new DevExpress.XtraEditors.PanelControl();
             this.lblVolmachthebber = new DevExpress.XtraEditors.LabelControl();
             this.textEdit1 = new DevExpress.XtraEditors.TextEdit();
-            this.imageCollection1 = new DevExpress.Utils.ImageCollection();
+            this.imageCollection1 = new DevExpress.Utils.ImageCollection(this.components);
             this.uVolmachten = new Wellevel.Framework.UI.UserControls.UGenericNPChildRecordsGridControl();
             ((System.ComponentModel.ISupportInitialize)(this.panelControl1)).BeginInit();
             this.panelControl1.SuspendLayout();
