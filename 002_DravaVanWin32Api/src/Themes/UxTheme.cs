@@ -71,10 +71,10 @@ namespace DravaVan.Win32Api.Themes
 	}
 	public enum ComboBoxDropDownButtonStates : int
 	{
-		CBXS_DISABLED = 1,
+		CBXS_DISABLED = 4,
 		CBXS_HOT = 2,
-		CBXS_NORMAL = 3,
-		CBXS_PRESSED = 4,
+		CBXS_NORMAL = 1,
+		CBXS_PRESSED = 3,
 	}
 	public enum ComboBoxParts : int
 	{
@@ -136,14 +136,14 @@ namespace DravaVan.Win32Api.Themes
 	}
 	public enum HeaderItemLeftStates : int
 	{
-		HILS_HOT = 1,
-		HILS_NORMAL = 2,
+		HILS_HOT = 2,
+		HILS_NORMAL = 1,
 		HILS_PRESSED = 3,
 	}
 	public enum HeaderItemRightStates : int
 	{
-		HIRS_HOT = 1,
-		HIRS_NORMAL = 2,
+		HIRS_HOT = 2,
+		HIRS_NORMAL = 1,
 		HIRS_PRESSED = 3,
 	}
 	public enum HeaderItemStates : int
@@ -239,19 +239,19 @@ namespace DravaVan.Win32Api.Themes
 	}
 	public enum ListItemParts : int
 	{
-		LIS_DISABLED = 1,
+		LIS_DISABLED = 4,
 		LIS_HOT = 2,
-		LIS_NORMAL = 3,
-		LIS_SELECTED = 4,
+		LIS_NORMAL = 1,
+		LIS_SELECTED = 3,
 		LIS_SELECTEDNOTFOCUS = 5,
 	}
 	public enum ListViewParts : int
 	{
-		LVP_EMPTYTEXT = 1,
-		LVP_LISTDETAIL = 2,
-		LVP_LISTGROUP = 3,
-		LVP_LISTITEM = 4,
-		LVP_LISTSORTEDDETAIL = 5,
+		LVP_EMPTYTEXT = 5,
+		LVP_LISTDETAIL = 3,
+		LVP_LISTGROUP = 2,
+		LVP_LISTITEM = 1,
+		LVP_LISTSORTEDDETAIL = 4,
 	}
 	public enum LowerTrackHorzStates : int
 	{
@@ -303,12 +303,12 @@ namespace DravaVan.Win32Api.Themes
 	}
 	public enum NewAppButtonStates : int
 	{
-		MDS_CHECKED = 1,
-		MDS_DISABLED = 2,
-		MDS_HOT = 3,
-		MDS_HOTCHECKED = 4,
-		MDS_NORMAL = 5,
-		MDS_PRESSED = 6,
+		MDS_CHECKED = 5,
+		MDS_DISABLED = 4,
+		MDS_HOT = 2,
+		MDS_HOTCHECKED = 6,
+		MDS_NORMAL = 1,
+		MDS_PRESSED = 3,
 
 	}
 	public enum NormalGroupCollapseStates : int
@@ -325,38 +325,38 @@ namespace DravaVan.Win32Api.Themes
 	}
 	public enum PageDownHorzStates : int
 	{
-		DNHZS_DISABLED = 1,
+		DNHZS_DISABLED = 4,
 		DNHZS_HOT = 2,
-		DNHZS_NORMAL = 3,
-		DNHZS_PRESSED = 4,
+		DNHZS_NORMAL = 1,
+		DNHZS_PRESSED = 3,
 	}
 	public enum PageDownStates : int
 	{
-		DNS_DISABLED = 1,
+		DNS_DISABLED = 4,
 		DNS_HOT = 2,
-		DNS_NORMAL = 3,
-		DNS_PRESSED = 4,
+		DNS_NORMAL = 1,
+		DNS_PRESSED = 3,
 	}
 	public enum PageParts : int
 	{
-		PGRP_DOWN = 1,
-		PGRP_DOWNHORZ = 2,
-		PGRP_UP = 3,
-		PGRP_UPHORZ = 4,
+		PGRP_DOWN = 2,
+		PGRP_DOWNHORZ = 4,
+		PGRP_UP = 1,
+		PGRP_UPHORZ = 3,
 	}
 	public enum PageUpHorzStates : int
 	{
-		UPHZS_DISABLED = 1,
+		UPHZS_DISABLED = 4,
 		UPHZS_HOT = 2,
-		UPHZS_NORMAL = 3,
-		UPHZS_PRESSED = 4,
+		UPHZS_NORMAL = 1,
+		UPHZS_PRESSED = 3,
 	}
 	public enum PageUpStates : int
 	{
-		UPS_DISABLED = 1,
+		UPS_DISABLED = 4,
 		UPS_HOT = 2,
-		UPS_NORMAL = 3,
-		UPS_PRESSED = 4,
+		UPS_NORMAL = 1,
+		UPS_PRESSED = 3,
 	}
 	public enum ProgressParts : int
 	{
