@@ -177,11 +177,11 @@ namespace DravaVan.Win32Api.Windows
 	/// </summary>
 	public struct MINMAXINFO
 	{
-		POINT ptReserved;
-		POINT ptMaxSize;
-		POINT ptMaxPosition;
-		POINT ptMinTrackSize;
-		POINT ptMaxTrackSize;
+		public POINT ptReserved;
+		public POINT ptMaxSize;
+		public POINT ptMaxPosition;
+		public POINT ptMinTrackSize;
+		public POINT ptMaxTrackSize;
 	}
 	/// <summary>
 	/// Specifies how the alpha value of the pixels will be calculated
