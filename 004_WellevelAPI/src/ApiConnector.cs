@@ -138,7 +138,25 @@ namespace Wellevel.API
                 return (JsonConvert.DeserializeObject<T>(json), null);
             }
             
-            return (default(T), JsonConvert.DeserializeObject<ApiError>(json));
+            ApiError error = null;
+
+            try
+            {
+                error = JsonConvert.DeserializeObject<ApiError>(json);
+            }
+            catch (Exception)
+            {
+            }
+
+            if (error == null)
+            {
+                error = new ApiError
+                {
+                    Message = $"Connection error\n{(int)putResult.StatusCode} {putResult.StatusCode}"
+                };
+            }
+
+            return (default(T), error);
         }
 
         public async Task<string> Put(string putUrl, string data, int timeOut, Dictionary<string, string> headers = null, bool isJson = true)
