@@ -36,7 +36,7 @@ namespace Wellevel.API.Messages.Data
 
             if (mailMessage.AlternateViews.Any())
             {
-                var bodyView = mailMessage.AlternateViews.First();
+                var bodyView = mailMessage.AlternateViews.FirstOrDefault(v => string.Equals(v.ContentType.MediaType, "text/html", StringComparison.OrdinalIgnoreCase)) ?? mailMessage.AlternateViews.First();
                 HtmlValue = ReadBodyStream(bodyView.ContentStream);
                 foreach (var linkedResource in bodyView.LinkedResources)
                 {
