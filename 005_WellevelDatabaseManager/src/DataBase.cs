@@ -103,10 +103,13 @@ namespace Wellevel.DatabaseManager
                     // update database schema
                     if (migrateOnStart)
                     {
-                        var session = new Session(XpoDefault.GetDataLayer(xpconnectionstring, AutoCreateOption.DatabaseAndSchema));
-                        session.UpdateSchema();
+                        using (var migrationDataLayer = XpoDefault.GetDataLayer(xpconnectionstring, AutoCreateOption.DatabaseAndSchema))
+                        {
+                            var session = new Session(migrationDataLayer);
+                            session.UpdateSchema();
 
-                        session.Disconnect();
+                            session.Disconnect();
+                        }
                     }
 
                     Wellevel.Framework.Global.Data.SimpleDataLayer = XpoDefault.GetDataLayer(xpconnectionstring, autocreateoption);
@@ -139,8 +142,10 @@ namespace Wellevel.DatabaseManager
                 if (split.Length == 2)
                 {
                     string xpconnectionstring = MSSqlConnectionProvider.GetConnectionString(split[0], split[1]);
-                    XpoDefault.GetDataLayer(xpconnectionstring, AutoCreateOption.DatabaseAndSchema);
-                    valid = true;
+                    using (XpoDefault.GetDataLayer(xpconnectionstring, AutoCreateOption.None))
+                    {
+                        valid = true;
+                    }
                 }
             }
             catch (Exception ex)
