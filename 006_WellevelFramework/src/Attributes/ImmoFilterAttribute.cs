@@ -14,7 +14,7 @@ namespace Wellevel.Framework.Attributes
 
         public ImmoFilterAttribute()
         {
-            ShowImmoFilter = false;
+            ShowImmoFilter = true;
         }
 
         public ImmoFilterAttribute(bool showImmoFilter)
