@@ -59,6 +59,8 @@ namespace Wellevel.Framework.Configuration
             else
             {
                 var xtr = new XmlTextReader(ConfigFileName);
+                try
+                {
                 // DTD processing is prohibited, so a file that contains a DTD fails instead of
                 // expanding it.
                 xtr.DtdProcessing = DtdProcessing.Prohibit;
@@ -66,7 +68,11 @@ namespace Wellevel.Framework.Configuration
                 // survive behind the base type.
                 var ser = new XmlSerializer(typeof(T));
                 Configuration = ser.Deserialize(xtr) as Config;
-                xtr.Close();
+                }
+                finally
+                {
+                    xtr.Close();
+                }
             }
         }
     }
