@@ -54,7 +54,7 @@ namespace Wellevel.Framework.Data
         #region DummyrecordID
             /// <summary>
             /// -1 means "not captured yet". The first Children read replaces it with the current
-            /// RecordID, possibly null. From then on it is never -1 again, so a root keeps
+            /// RecordID (possibly null) on the root, or with null on any other node. From then on it is never -1 again, so a root keeps
             /// filtering to its captured record on every later read.
             /// </summary>
             public int? DummyrecordID = -1;
@@ -71,7 +71,7 @@ namespace Wellevel.Framework.Data
 
                 XPQuery<T> query;
 
-                if (DummyrecordID == -1) DummyrecordID = RecordID;
+                if (DummyrecordID == -1) DummyrecordID = ID == -1 ? RecordID : null;
 
                 query = new XPQuery<T>(Session);
 
