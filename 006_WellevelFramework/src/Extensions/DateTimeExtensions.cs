@@ -33,7 +33,7 @@ namespace Wellevel.Framework.Extensions
       {
         var verschil = tot - van;
         double r = Math.Round(verschil.Minutes / 60d, 2);
-        result = verschil.Hours + r;
+        result = verschil.Days * 24 + verschil.Hours + r;
       }
       catch (Exception ex)
       {
@@ -44,7 +44,7 @@ namespace Wellevel.Framework.Extensions
 
     public static TimeSpan Truncate(this TimeSpan timespan)
     {
-      return new TimeSpan(timespan.Hours, timespan.Minutes, 0);
+      return new TimeSpan(timespan.Days, timespan.Hours, timespan.Minutes, 0);
     }
 
     public static DateTime Truncate(this DateTime datetime)
