@@ -26,7 +26,7 @@ namespace Wellevel.Framework.Extensions
                     FileName = value.FullName,
                     WindowStyle = ProcessWindowStyle.Hidden,
                     Verb = "PrintTo",
-                    Arguments = printerSettings.PrinterName,
+                    Arguments = "\"" + printerSettings.PrinterName + "\"",
                     CreateNoWindow = false
                 }
       };
