@@ -33,6 +33,7 @@ namespace Wellevel.Framework.Extensions
     {
       MemoryStream  stream = new MemoryStream();
       gridview.SaveLayoutToStream(stream, OptionsLayoutBase.FullLayout);
+      stream.Seek(0, SeekOrigin.Begin);
       return stream;
     }
 
