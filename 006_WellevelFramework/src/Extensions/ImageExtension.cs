@@ -75,11 +75,10 @@ namespace Wellevel.Framework.Extensions
 
             byte[] imageBytes = GetByteArrayFromString(base64String);
 
-            using (MemoryStream ms = new MemoryStream(imageBytes, 0, imageBytes.Length))
-            {
-                Image image = Image.FromStream(ms, true);
-                return image;
-            }
+            // The stream stays open for the image's lifetime, as GDI+ reads from it lazily.
+            MemoryStream ms = new MemoryStream(imageBytes, 0, imageBytes.Length);
+            Image image = Image.FromStream(ms, true);
+            return image;
         }
 
         public static Image Base64ToImageFile(this Image img, string base64String, string saveLoc)
