@@ -1,6 +1,6 @@
 /*
  * Serializes any object to JSON and back with DataContractJsonSerializer, passing the text through
- * a MemoryStream. Both directions use Encoding.Default for the conversion between text and bytes.
+ * a MemoryStream. Both directions use Encoding.UTF8 for the conversion between text and bytes.
  */
 namespace Wellevel.Framework.Extensions
 {
@@ -19,7 +19,7 @@ namespace Wellevel.Framework.Extensions
             using (MemoryStream stream = new MemoryStream())
             {
                 serializer.WriteObject(stream, obj);
-                json = Encoding.Default.GetString(stream.ToArray());
+                json = Encoding.UTF8.GetString(stream.ToArray());
             }
 
             return json;
@@ -27,7 +27,7 @@ namespace Wellevel.Framework.Extensions
 
         public static T FromJson<T>(this string json)
         {
-            using (MemoryStream stream = new MemoryStream(Encoding.Default.GetBytes(json)))
+            using (MemoryStream stream = new MemoryStream(Encoding.UTF8.GetBytes(json)))
             {
                 var serializer = new DataContractJsonSerializer(typeof(T));
                 return (T)serializer.ReadObject(stream);
