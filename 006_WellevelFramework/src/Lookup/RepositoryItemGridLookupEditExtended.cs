@@ -246,7 +246,7 @@ namespace Wellevel.Framework.Lookup
                 // ReSharper disable once InvertIf
                 if (!ShowAutoFilterRow) View.OptionsView.ShowAutoFilterRow = View.Columns.Count > 2;
 
-                var columnSortOrderAttribute = this.Property.GetCustomAttribute<ColumnSortOrderAttribute>();
+                var columnSortOrderAttribute = this.Property?.GetCustomAttribute<ColumnSortOrderAttribute>();
 
                 if (!string.IsNullOrEmpty(columnSortOrderAttribute?.Column) && View.Columns[columnSortOrderAttribute.Column] != null)
                 {
