@@ -122,7 +122,8 @@ namespace Wellevel.Framework.Lookup
 
                     if (customXpObject != null)
                     {
-                        this.Items.Add(new ImageComboBoxItem(customXpObject.Caption, customXpObject.ID, i));
+                        ImageComboBoxItem item = new ImageComboBoxItem(customXpObject.Caption, customXpObject.ID, -1);
+                        this.Items.Add(item);
 
                         object o = customXpObject.GetProperty("Color");
 
@@ -130,7 +131,7 @@ namespace Wellevel.Framework.Lookup
                         {
                             Color color = (Color) o;
 
-                            Brush brush = new SolidBrush(color);
+                            Brush brush = null;
 
                             object objBrush = customXpObject.GetProperty("Brush");
 
@@ -140,6 +141,7 @@ namespace Wellevel.Framework.Lookup
 
                             int imagepos = _imageCollection.Images.Add(image);
                             _imageCollection.Images[imagepos].Tag = customXpObject.ID.ToString();
+                            item.ImageIndex = imagepos;
 
                         }
                     }
@@ -153,7 +155,7 @@ namespace Wellevel.Framework.Lookup
 
         public ICustomXPObject GetSelectedObject(object sender)
         {
-            if (sender is LookUpEdit lookUpEdit)
+            if (sender is BaseEdit lookUpEdit)
             {
                 var keyValue = lookUpEdit.EditValue;
 
@@ -166,15 +168,25 @@ namespace Wellevel.Framework.Lookup
         public static Image GetImage(Color color, Brush brush)
         {
             Bitmap image = new Bitmap(12, 12);
-            Graphics graphics = Graphics.FromImage(image);
 
-            if (brush == null) brush = new SolidBrush(color);
+            bool ownsBrush = brush == null;
+            if (ownsBrush) brush = new SolidBrush(color);
 
             Color colorBorder = color.Dark();
-            Pen pen = new Pen(colorBorder, 1.0f);
 
-            graphics.FillEllipse(brush, 0, 0, image.Width - 1, image.Height - 1);
-            graphics.DrawEllipse(pen, 0, 0, image.Width - 1, image.Height - 1);
+            try
+            {
+                using (Graphics graphics = Graphics.FromImage(image))
+                using (Pen pen = new Pen(colorBorder, 1.0f))
+                {
+                    graphics.FillEllipse(brush, 0, 0, image.Width - 1, image.Height - 1);
+                    graphics.DrawEllipse(pen, 0, 0, image.Width - 1, image.Height - 1);
+                }
+            }
+            finally
+            {
+                if (ownsBrush) brush.Dispose();
+            }
 
             return image;
         }
