@@ -244,29 +244,29 @@ namespace Wellevel.Framework.Lookup
                 {
                     if (_filterExpression == null && RetrievingFilterExpression != null)
                     {
+                        filterArgs.Cancel = false;
                         _filterExpression = RetrievingFilterExpression(this, filterArgs);
                         FilterCriteria = null;
                         _lookupList = null;
-                        filterArgs.Cancel = false;
 
                         if (!filterArgs.Cancel) DataSource = GetLookupList(Type, UOW, _displayFieldNames, ExpressionAsCriteriaOperator(_filterExpression));
                     }
                     if (RetrievingFilterCriteriaOperator != null)
                     {
+                        filterArgs.Cancel = false;
                         FilterCriteria = RetrievingFilterCriteriaOperator(this, filterArgs);
                         _filterExpression = null;
                         _lookupList = null;
-                        filterArgs.Cancel = false;
 
                         if (!filterArgs.Cancel) DataSource = GetLookupList(Type, UOW, _displayFieldNames, FilterCriteria);
                     }
 
                     if (RetrievingLookupList != null)
                     {
+                        filterArgs.Cancel = false;
                         _lookupList = RetrievingLookupList(this, filterArgs);
                         _filterExpression = null;
                         FilterCriteria = null;
-                        filterArgs.Cancel = false;
 
                         if (!filterArgs.Cancel) DataSource = _lookupList;
                     }
@@ -341,6 +341,7 @@ namespace Wellevel.Framework.Lookup
         public bool IsInLookupList(ICustomXPObject customXpObject)
         {
             var result = false;
+            if (_lookupList == null) return false;
             if (_lookupList.GetType() == typeof(List<LookupRecord>))
             {
                 foreach (object o in _lookupList)
