@@ -20,6 +20,7 @@ namespace Wellevel.Framework.Modules.General
     {
         private int _idleTime;
         private int _lastInputTicks;
+        private int _previousIdleTime;
         private readonly Timer _timer = new Timer();
         private int _systemUptime = Environment.TickCount;
 
@@ -59,11 +60,12 @@ namespace Wellevel.Framework.Modules.General
                 }
 
                 // A TimeOut of zero throws DivideByZeroException here, and the catch only logs it.
-                var checkValue = _idleTime%TimeOut;
+                var checkValue = _idleTime/TimeOut - _previousIdleTime/TimeOut;
+                _previousIdleTime = _idleTime;
 
-                // With TimeOut 60, the event fires on ticks where the idle seconds equal 60, 120,
-                // 180 and so on, not on every tick past the timeout.
-                if (_idleTime >= TimeOut && checkValue == 0)
+                // With TimeOut 60, the event fires once on the tick where the idle seconds reach or
+                // pass 60, 120, 180 and so on, not on every tick past the timeout.
+                if (_idleTime >= TimeOut && checkValue > 0)
                     if (IdleTimeExpired != null)
                         IdleTimeExpired(this, _idleTime);
             }
