@@ -1,7 +1,7 @@
 /*
- * Tree operation that collects checked nodes. Each Execute call scans forward from the node after
- * the given one, along visible nodes only, and adds every checked node in order. Node keeps the
- * last checked node found, and once it is set NeedsVisitChildren stops further descent.
+ * Tree operation that collects checked nodes. Each Execute call examines the given node and adds
+ * it when it is checked, so nodes are collected in visiting order. Node keeps the
+ * last checked node found, and NeedsVisitChildren lets the iterator reach every node.
  */
 #region using
 
@@ -27,12 +27,12 @@ namespace Wellevel.Framework.Modules.General
 
         public override bool NeedsVisitChildren(TreeListNode node)
         {
-            return Node == null;
+            return true;
         }
 
         public override void Execute(TreeListNode node)
         {
-            while ((node = node.NextVisibleNode) != null)
+            if (node != null)
                 if (node.CheckState == CheckState.Checked)
                 {
                     Node = node;
