@@ -18,7 +18,7 @@ namespace Wellevel.Framework.UI
         /// <param name="icon">Icon dat bij de messagebox moet verschijnen</param>
         public static void ShowOK(string text, MessageBoxIcon icon)
         {
-            DevExpress.XtraEditors.XtraMessageBox.Show(text, System.Windows.Forms.Application.ProductName, System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Asterisk);
+            DevExpress.XtraEditors.XtraMessageBox.Show(text, System.Windows.Forms.Application.ProductName, System.Windows.Forms.MessageBoxButtons.OK, icon);
         }
 
         /// <summary>
@@ -29,7 +29,7 @@ namespace Wellevel.Framework.UI
         /// <param name="icon">Icon dat bij de messagebox moet verschijnen</param>
         public static void ShowOK(string text, string title, MessageBoxIcon icon)
         {
-            DevExpress.XtraEditors.XtraMessageBox.Show(text, System.Windows.Forms.Application.ProductName + " - " + title, System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Asterisk);
+            DevExpress.XtraEditors.XtraMessageBox.Show(text, System.Windows.Forms.Application.ProductName + " - " + title, System.Windows.Forms.MessageBoxButtons.OK, icon);
         }
         #endregion
 
@@ -41,7 +41,7 @@ namespace Wellevel.Framework.UI
 
         public static DialogResult ShowYesNo(string text, MessageBoxIcon icon)
         {
-            return DevExpress.XtraEditors.XtraMessageBox.Show(text, System.Windows.Forms.Application.ProductName, System.Windows.Forms.MessageBoxButtons.YesNo, System.Windows.Forms.MessageBoxIcon.Question, System.Windows.Forms.MessageBoxDefaultButton.Button2);
+            return DevExpress.XtraEditors.XtraMessageBox.Show(text, System.Windows.Forms.Application.ProductName, System.Windows.Forms.MessageBoxButtons.YesNo, icon, System.Windows.Forms.MessageBoxDefaultButton.Button2);
         }
 
         /// <summary>
@@ -52,7 +52,7 @@ namespace Wellevel.Framework.UI
         /// <param name="icon">Icon dat bij de messagebox moet verschijnen</param>
         public static DialogResult ShowYesNo(string text, string title, MessageBoxIcon icon)
         {
-            return DevExpress.XtraEditors.XtraMessageBox.Show(text, System.Windows.Forms.Application.ProductName + " - " + title, System.Windows.Forms.MessageBoxButtons.YesNo, System.Windows.Forms.MessageBoxIcon.Question);
+            return DevExpress.XtraEditors.XtraMessageBox.Show(text, System.Windows.Forms.Application.ProductName + " - " + title, System.Windows.Forms.MessageBoxButtons.YesNo, icon);
         }
         #endregion
 
@@ -64,7 +64,7 @@ namespace Wellevel.Framework.UI
         /// <param name="icon">Icon dat bij de messagebox moet verschijnen</param>
         public static DialogResult ShowYesNoCancel(string text, MessageBoxIcon icon)
         {
-            return DevExpress.XtraEditors.XtraMessageBox.Show(text, System.Windows.Forms.Application.ProductName, System.Windows.Forms.MessageBoxButtons.YesNoCancel, System.Windows.Forms.MessageBoxIcon.Question);
+            return DevExpress.XtraEditors.XtraMessageBox.Show(text, System.Windows.Forms.Application.ProductName, System.Windows.Forms.MessageBoxButtons.YesNoCancel, icon);
         }
         #endregion
 
