@@ -608,6 +608,14 @@ namespace Wellevel.Framework.UI.UserControls
         {
             GridView.OptionsView.ShowFooter = true;
             GridColumnSummaryItem item = new GridColumnSummaryItem(summaryType, collumnName, displayName, tag);
+            foreach (GridColumnSummaryItem existing in GridView.Columns[collumnName].Summary)
+            {
+                if (existing.SummaryType == item.SummaryType && existing.FieldName == item.FieldName && existing.DisplayFormat == item.DisplayFormat && Equals(existing.Tag, item.Tag))
+                {
+                    item = existing;
+                    break;
+                }
+            }
             GridView.Columns[collumnName].Summary.Remove(item);
         }
 
