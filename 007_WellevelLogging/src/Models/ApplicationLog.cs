@@ -100,7 +100,7 @@ namespace Wellevel.Logging.Models
             get { return _stacktrace; }
             // Unlike Message and ExceptionMessage, this keeps the full column size of 2000
             // characters.
-            set { SetPropertyValue(nameof(Stacktrace), ref _stacktrace, value.Length <= 2000 ? value : value.Substring(0, 2000)); }
+            set { SetPropertyValue(nameof(Stacktrace), ref _stacktrace, value == null || value.Length <= 2000 ? value : value.Substring(0, 2000)); }
         }
 
         public ApplicationLog(Session session) : base(session) { }
