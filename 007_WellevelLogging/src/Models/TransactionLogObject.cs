@@ -127,9 +127,9 @@ namespace Wellevel.Logging.Models
         public string Message
         {
             get { return _message; }
-            // A 420-character message is stored as its first 399 characters. A null value throws,
-            // because Length is read before any check.
-            set { SetPropertyValue(nameof(Message), ref _message, value.Length <= 399 ? value : value.Substring(0, 399)); }
+            // A 420-character message is stored as its first 399 characters. A null value is
+            // stored as null.
+            set { SetPropertyValue(nameof(Message), ref _message, value == null || value.Length <= 399 ? value : value.Substring(0, 399)); }
         }
 
         [Size(400)]
