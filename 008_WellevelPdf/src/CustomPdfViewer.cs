@@ -72,6 +72,7 @@ namespace Wellevel.Pdf
 				}
 				catch (Exception)
 				{
+					throw;
 				}
 			}
 		}
