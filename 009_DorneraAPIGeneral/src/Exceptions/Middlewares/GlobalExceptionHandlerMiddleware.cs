@@ -51,7 +51,9 @@ namespace Dornera.API.General.Exceptions.Middlewares
                 excMessage = ex.Message;
             }
 
-            ApiRequestFailedException reqFailedExc = ex as ApiRequestFailedException ?? new ApiRequestFailedException(excMessage, innerExc);
+            ApiRequestFailedException reqFailedExc = ex as ApiRequestFailedException;
+            if (reqFailedExc == null || (innerExc == null && reqFailedExc.InnerException != null))
+                reqFailedExc = new ApiRequestFailedException(excMessage, reqFailedExc?.ErrorData.FailLoop == true, innerExc);
 
             context.Response.StatusCode = 400;
             context.Response.ContentType = "application/json";
