@@ -47,8 +47,16 @@ namespace Dornera.API.Mail.Connector.Models
             //Get Body and separate images
             if(mailMessage.AlternateViews.Any())
             {
-                var view = mailMessage.AlternateViews.First();
-                HtmlValue = ReadBodyStream(view.ContentStream);
+                var view = mailMessage.AlternateViews.FirstOrDefault(v => string.Equals(v.ContentType.MediaType, "text/html", StringComparison.OrdinalIgnoreCase)) ?? mailMessage.AlternateViews.First();
+                var plainView = mailMessage.AlternateViews.FirstOrDefault(v => string.Equals(v.ContentType.MediaType, "text/plain", StringComparison.OrdinalIgnoreCase));
+                if(plainView != null)
+                {
+                    PlainValue = ReadBodyStream(plainView.ContentStream);
+                }
+                if(view != plainView)
+                {
+                    HtmlValue = ReadBodyStream(view.ContentStream);
+                }
                 foreach(var resource in view.LinkedResources)
                 {                   
                     if(!string.IsNullOrEmpty(resource.ContentType.MediaType) && resource.ContentType.MediaType.StartsWith("image/"))
