@@ -32,7 +32,7 @@ namespace Dornera.Framework.Core.Extensions
             var values = Enum.GetValues(yourEnum.GetType());
             foreach (Enum val in values)
             {
-                var hasFlag = yourEnum.HasFlag(val);
+                var hasFlag = yourEnum.HasFlag(val) && (!val.Equals(Enum.ToObject(val.GetType(), 0)) || yourEnum.Equals(val));
                 if (hasFlag)
                 {
                     selectedValues.Add(val.GetDescription());
