@@ -66,14 +66,14 @@ namespace Dornera.Framework.Logging.Models
 		public string ExceptionMessage
 		{
 			get { return _exceptionMessage; }
-			set { SetPropertyValue("ExceptionMessage", ref _exceptionMessage, value.Length <= 499 ? value : value.Substring(0, 499)); }
+			set { SetPropertyValue("ExceptionMessage", ref _exceptionMessage, (value?.Length <= 499) ? value : value?.Substring(0, 499)); }
 		}
 
 		[Size(2000)]
 		public string Stacktrace
 		{
 			get { return _stacktrace; }
-			set { SetPropertyValue("Stacktrace", ref _stacktrace, value.Length <= 2000 ? value : value.Substring(0, 2000)); }
+			set { SetPropertyValue("Stacktrace", ref _stacktrace, (value?.Length <= 2000) ? value : value?.Substring(0, 2000)); }
 		}
 
 		[Size(400)]
