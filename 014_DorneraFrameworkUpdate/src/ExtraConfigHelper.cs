@@ -1,4 +1,5 @@
 using System;
+using System.Diagnostics;
 using System.IO;
 using System.Text;
 using System.Threading.Tasks;
@@ -27,9 +28,9 @@ namespace Dornera.Framework.Update
                         serializer.Serialize(itemWriter, extraConfig);
                     }
                 }
-                catch (Exception)
+                catch (Exception ex)
                 {
-                    // ignored
+                    Trace.TraceError("Failed to save config to {0}: {1}", filePath, ex);
                 }
             });
         }
