@@ -1,4 +1,5 @@
 using System;
+using System.Diagnostics;
 using System.IO;
 using System.Security;
 using System.Security.Cryptography;
@@ -34,6 +35,7 @@ namespace Dornera.Framework.Update
             }
             catch (Exception ex)
             {
+                Trace.TraceError("Decrypting the stored value failed: {0}", ex);
                 return new SecureString();
             }
         }
@@ -54,9 +56,9 @@ namespace Dornera.Framework.Update
                     return reader.ReadToEnd();
                 }
             }
-            catch (Exception ex)
+            catch (Exception)
             {
-                return string.Empty;
+                throw;
             }
         }
     }
