@@ -179,7 +179,7 @@ namespace Dornera.Framework.Update
                                                             new Rfc2898DeriveBytes("PLACEHOLDER_PASSPHRASE",  
                                                             Encoding.Unicode.GetBytes("PLACEHOLDER_SALT"))));
                 request.Method = WebRequestMethods.Ftp.PrintWorkingDirectory;
-                request.GetResponse();
+                request.GetResponse().Dispose();
                 return IsRootXmlAvailable(server, (request.Credentials as NetworkCredential));
             }
             catch (Exception ex)
@@ -256,6 +256,7 @@ namespace Dornera.Framework.Update
             {
                 hostNameStatus = false;
             }
+            ping.Dispose();
             if (!hostNameStatus)
             {
                 hostNameStatus = NetworkInterface.GetIsNetworkAvailable();
