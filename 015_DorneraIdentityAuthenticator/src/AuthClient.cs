@@ -130,8 +130,10 @@ namespace Dornera.Identity.Authenticator
                     return JsonConvert.DeserializeObject<System.Collections.Generic.List<CustomerResponse>>(await response.Content.ReadAsStringAsync());
                 }
             }
-            catch (Exception)
+            catch (Exception e)
             {
+                System.Diagnostics.Trace.TraceError(e.ToString());
+
                 return null;
             }
         }
