@@ -30,7 +30,7 @@ namespace Dornera.Identity.Authenticator.WinForms
                 using (var fs = new FileStream(storeFile, FileMode.Open))
                 {
                     var buffer = encrytor.DecryptData(entropy, DataProtectionScope.CurrentUser, fs, 5000);
-                    var authResponse = JsonConvert.DeserializeObject<AuthResponse>(Encoding.ASCII.GetString(buffer));
+                    var authResponse = JsonConvert.DeserializeObject<AuthResponse>(Encoding.UTF8.GetString(buffer));
                     if (authResponse?.SessionCode != TokenStore.SessionCode.ConvertToUnsecureString())
                         throw new Exception("Authorization - Wrong session code");
                     AuthStore.AuthResponse = authResponse;
@@ -65,7 +65,7 @@ namespace Dornera.Identity.Authenticator.WinForms
             try
             {
                 var encrytor = new DataEncryptor();
-                var buffer = Encoding.ASCII.GetBytes(authResponseJson);
+                var buffer = Encoding.UTF8.GetBytes(authResponseJson);
                 var entropy = encrytor.CreateEntropy(TokenStore.ApplicationID);
                 using (var fs = new FileStream(Path.Combine(AuthStore.StoreLocation, AuthStore.AuthorizationServer + ".fsstore"), FileMode.Create))
                 {
