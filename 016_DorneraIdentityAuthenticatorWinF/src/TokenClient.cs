@@ -65,8 +65,8 @@ namespace Dornera.Identity.Authenticator.WinForms
                 {
                     using (var fs = new FileStream(storeFile, FileMode.Open))
                     {
-                        var buffer = encrytor.DecryptData(entropy, DataProtectionScope.CurrentUser, fs, 5000);
-                        var tokenResponse = JsonConvert.DeserializeObject<TokenResponse>(Encoding.ASCII.GetString(buffer));
+                        var buffer = encrytor.DecryptData(entropy, DataProtectionScope.CurrentUser, fs, (int)fs.Length);
+                        var tokenResponse = JsonConvert.DeserializeObject<TokenResponse>(Encoding.UTF8.GetString(buffer));
                         if (tokenResponse != null)
                             TokenStore.UpdateToken(Path.GetFileNameWithoutExtension(storeFile), tokenResponse);
                     }
@@ -97,7 +97,7 @@ namespace Dornera.Identity.Authenticator.WinForms
             try
             {
                 var encrytor = new DataEncryptor();
-                var buffer = Encoding.ASCII.GetBytes(tokenResponseJson);
+                var buffer = Encoding.UTF8.GetBytes(tokenResponseJson);
                 var entropy = encrytor.CreateEntropy(TokenStore.ApplicationID);
                 using (var fs = new FileStream(Path.Combine(TokenStore.StoreLocation, audience + ".fsstore"), FileMode.Create))
                 {
