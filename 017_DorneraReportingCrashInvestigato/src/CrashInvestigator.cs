@@ -127,7 +127,7 @@ namespace Dornera.Reporting.CrashInvestigator
 					{
 						var dataType = data.GetType();
 						extra.DataType = dataType.ToString();
-						extra.DataID = (int?)dataType.GetProperty(@"ID")?.GetValue(data);
+						extra.DataID = dataType.GetProperty(@"ID")?.GetValue(data) as int?;
 
 						extra.Data = dataType.GetMethod(@"ConvertToSerializableExpandoObject")?.Invoke(data, new object[] { 3 }) as IDictionary<string, object>;
 					}
