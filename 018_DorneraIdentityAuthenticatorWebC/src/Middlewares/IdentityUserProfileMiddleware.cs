@@ -42,9 +42,9 @@ namespace Dornera.Identity.Authenticator.Web.Core.Middlewares
                     var profile = JsonConvert.DeserializeObject<IdentityUserProfile>(jsonContent);
                     var claims = new ClaimsIdentity(new List<Claim>
                     {
-                        new Claim("https://id.cytato.be/identity/claims/nickname", profile.Nickname),
-                        new Claim("https://id.cytato.be/identity/claims/name", profile.Name),
-                        new Claim("https://id.cytato.be/identity/claims/picture", profile.Picture)
+                        new Claim("https://id.cytato.be/identity/claims/nickname", profile.Nickname ?? string.Empty),
+                        new Claim("https://id.cytato.be/identity/claims/name", profile.Name ?? string.Empty),
+                        new Claim("https://id.cytato.be/identity/claims/picture", profile.Picture ?? string.Empty)
                     });
                     context.User.AddIdentity(claims);
                 }
