@@ -12,8 +12,7 @@ namespace Cytato.BusinessLogic.Tests
 {
     /// <summary>
     /// One SQLite database for the test run, opened the way the program opens it, with a logged-in user, an
-    /// existing customer, and the library's business rules registered (some rules keep their own unit of work,
-    /// made when they are registered).
+    /// existing customer, and the library's business rules registered.
     /// </summary>
     internal static class TestDatabase
     {

@@ -14,7 +14,6 @@ namespace Cytato.BusinessLogic.Modules.BRF
 {
     internal class BriefwisselingBL : BaseBusinessObject
     {
-        private readonly UnitOfWork _uow = new UnitOfWork();
         public override void HandleSaving(object sender, ObjectManipulationEventArgs e)
         {
             var obj = e.Object as Briefwisseling;
@@ -22,9 +21,9 @@ namespace Cytato.BusinessLogic.Modules.BRF
                 return;
 
             long newId;
-            if (_uow.QueryInTransaction<Briefwisseling>().Any(a => a.BriefwisselingGlobal != null && a.BriefwisselingGlobal.Applicatie == Data.Global.Data.Applicatie))
+            if (e.Session.QueryInTransaction<Briefwisseling>().Any(a => a.Nummer != 0 && a.BriefwisselingGlobal != null && a.BriefwisselingGlobal.Applicatie == Data.Global.Data.Applicatie))
             {
-                newId = Convert.ToInt64(Data.Modules.SYS.Data.SetNummerType.Setnummer(Data.Modules.SYS.Data.Enums.NummerType.Volgnummer, string.Empty, typeof(Briefwisseling), e.Session, obj.BriefwisselingGlobal.Datum, null, obj));
+                newId = e.Session.QueryInTransaction<Briefwisseling>().Max(a => a.Nummer) + 1;
             }
             else // eerste record ooit
             {
