@@ -44,7 +44,7 @@ namespace Cytato.BusinessLogic.Modules.BRF
                     StringBuilder sbOms = new StringBuilder();
                     sbOms.AppendFormat("{2} - Omschrijving gewijzigd door {1} {0} {3}", Data.Global.Data.User.Naam, Data.Global.Data.User.Voornaam, DateTime.Now, Environment.NewLine);
                     sbOms.AppendLine(" ");
-                    sbOms.AppendLine(newValue.ToString());
+                    sbOms.AppendLine(newValue?.ToString());
                     sbOms.AppendLine(" ");
                     sbOms.AppendLine("-----------------------------------------------");
                     dossier.Historiek = sbOms + dossier.Historiek;
@@ -55,7 +55,7 @@ namespace Cytato.BusinessLogic.Modules.BRF
                     StringBuilder sbNaam = new StringBuilder();
                     sbNaam.AppendFormat("{2} - Naam gewijzigd door {1} {0} {3}", Data.Global.Data.User.Naam, Data.Global.Data.User.Voornaam, DateTime.Now, Environment.NewLine);
                     sbNaam.AppendLine(" ");
-                    sbNaam.AppendLine(newValue.ToString());
+                    sbNaam.AppendLine(newValue?.ToString());
                     sbNaam.AppendLine(" ");
                     sbNaam.AppendLine("-----------------------------------------------");
                     dossier.Historiek = sbNaam + dossier.Historiek;
