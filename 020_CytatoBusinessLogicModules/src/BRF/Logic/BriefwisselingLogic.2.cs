@@ -194,7 +194,7 @@ namespace Cytato.BusinessLogic.Modules.BRF.Logic
             EmailErrors = new StringBuilder();
             var tempDocumentNotGroupedList = _tempDocuments.Where(l => !l.IsBijlage && l.WijzeCommunicatie == WijzeCommunicatie.Email).ToList();
             IList<BriefwisselingTempDocument> tempDocumentList;
-            if (_tempDocuments.All(l => l.ParentId > 0))
+            if (_tempDocuments.Where(l => !l.IsBijlage).All(l => l.ParentId > 0))
             {
                 hasParent = true;
                 tempDocumentList = tempDocumentNotGroupedList.GroupBy(l => l.ParentId).Select(l => l.First()).ToList();
