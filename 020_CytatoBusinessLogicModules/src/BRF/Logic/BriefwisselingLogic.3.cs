@@ -264,6 +264,7 @@ namespace Cytato.BusinessLogic.Modules.BRF.Logic
             catch (Exception ex)
             {
                 LogHandler.Instance.LogError(LogTypeEnum.File, ex, "BriefwisselingLogic - MoveAttachmentsByKindToTempFolder");
+                throw;
             }
         }
 
@@ -385,8 +386,9 @@ namespace Cytato.BusinessLogic.Modules.BRF.Logic
 
                 return jsonDocument;
             }
-            catch (Exception)
+            catch (Exception ex)
             {
+                LogHandler.Instance.LogError(LogTypeEnum.File, ex, "BriefwisselingLogic - MergeDataToJson");
                 return null;
             }
         }
@@ -420,9 +422,10 @@ namespace Cytato.BusinessLogic.Modules.BRF.Logic
                     }
                 }
             }
-            catch (Exception)
+            catch (Exception ex)
             {
-                //ignore
+                LogHandler.Instance.LogError(LogTypeEnum.File, ex, "BriefwisselingLogic - JsonToMergeData");
+                throw;
             }
         }
 
