@@ -51,7 +51,7 @@ namespace Cytato.BusinessLogic.Modules.BRF.Logic
                 merger.MergeFieldsWithData(mergeFieldData);
             }
 
-            if (briefwisselingDetail.WijzeCommunicatie == WijzeCommunicatie.Fax && !(briefTypes.First(a => a.Guid == briefwisselingDetail.Document.DocumentType)?.HeeftFax ?? false))
+            if (briefwisselingDetail.WijzeCommunicatie == WijzeCommunicatie.Fax && !(briefTypes.FirstOrDefault(a => a.Guid == briefwisselingDetail.Document.DocumentType)?.HeeftFax ?? false))
             {
                 return document;
             }
@@ -264,7 +264,7 @@ namespace Cytato.BusinessLogic.Modules.BRF.Logic
             var contacten = ContactFaxHelper.GetParticipantList(bestemmeling, true);
             var pericipants = string.Join(";", (from contact in contacten where contact.MobilePhone != string.Empty select ContactFaxHelper.GetValidFaxNumber(contact.MobilePhone)).ToArray());
 
-            if (!pericipants.Any(l => l == ';'))
+            if (string.IsNullOrEmpty(pericipants))
             {
                 pericipants = string.Join(";", (from contact in contacten where contact.Phone1 != string.Empty select ContactFaxHelper.GetValidFaxNumber(contact.Phone1)).ToArray());
             }
@@ -317,7 +317,6 @@ namespace Cytato.BusinessLogic.Modules.BRF.Logic
                     var merger = faxServer.AsMerger();
                     merger.AddHandler(new FaxCoverPageMergeHandler((Klant)data.BriefwisselingDetail.Bestemmeling, faxnumber));
                     merger.Merge();
-                    faxLijst.Clear();
                 }
 
                 allPages++;
