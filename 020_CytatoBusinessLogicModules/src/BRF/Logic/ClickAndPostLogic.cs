@@ -118,12 +118,13 @@ namespace Cytato.BusinessLogic.Modules.BRF.Logic
                     if (!briefwisselingSettings.VolgensTaal)
                     {
                         // Controleer de limieten voor alle bijlagerows samen.
-                        if (nlPdfInfo.PageCount > totalMaxPages)
+                        var allPdfInfo = GetDocumentInfo(briefwisselingGlobal.BriefwisselingBijlageRows.ToList());
+                        if (allPdfInfo.PageCount > totalMaxPages)
                         {
                             MessageBox.ShowOK(tooManyPagesError, MessageBoxIcon.Information);
                             result = false;
                         }
-                        else if (nlPdfInfo.Size / 1000 > totalMaxSize)
+                        else if (allPdfInfo.Size / 1000 > totalMaxSize)
                         {
                             MessageBox.ShowOK(tooBigAttachmentsError, MessageBoxIcon.Information);
                             result = false;
