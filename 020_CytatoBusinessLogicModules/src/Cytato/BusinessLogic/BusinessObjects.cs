@@ -175,6 +175,7 @@ namespace Cytato.BusinessLogic
 
                     // SYS
                     Gebruiker.UnRegisterBusinessObject(new Cytato.BusinessLogic.Modules.SYS.GebruikerBL());
+                    KantoorLocatie.UnRegisterBusinessObject(new Cytato.BusinessLogic.Modules.SYS.KantoorLocatieBL());
                     StandaardOmschrijving.UnRegisterBusinessObject(new Cytato.BusinessLogic.Modules.SYS.StandaardomschrijvingBL());
                     Betaalopdracht.UnRegisterBusinessObject(new Cytato.BusinessLogic.Modules.FIN.BetaalopdrachtBL());
                     BetaalopdrachtDetail.UnRegisterBusinessObject(new Cytato.BusinessLogic.Modules.FIN.BetaalopdrachtDetailBL());
