@@ -82,11 +82,14 @@ namespace Cytato.BusinessLogic.DbUpdates
 
             _uow.CommitChanges();
 
+			_uow.Dispose();
 			_uow = new UnitOfWork();
 			
 			HandleRecords();
 
 			_uow.CommitChanges();
+			_uow.Dispose();
+			_uow = new UnitOfWork();
 		}
 	}
 }
