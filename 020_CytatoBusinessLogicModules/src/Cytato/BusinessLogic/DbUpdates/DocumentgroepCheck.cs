@@ -65,6 +65,8 @@ namespace Cytato.BusinessLogic.DbUpdates
 
         public void Handle()
         {
+            try
+            {
             //root
             Documentgroep root = CheckOrCreate(null, Applicatie.Algemeen, "Documenten", false, false, false, false, false, false, null);
             //root fixed
@@ -233,6 +235,11 @@ namespace Cytato.BusinessLogic.DbUpdates
             #endregion
 
             _uow.CommitChanges();
+            }
+            finally
+            {
+                _uow.Dispose();
+            }
         }
     }
 }
