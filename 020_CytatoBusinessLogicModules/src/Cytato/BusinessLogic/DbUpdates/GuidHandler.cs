@@ -29,11 +29,17 @@ namespace Cytato.BusinessLogic.DbUpdates
         public List<GuidNamespace> ReadXml()
         {
             XmlTextReader reader = new XmlTextReader(_fileName);
+            try
+            {
             reader.XmlResolver = null;
             XmlSerializer x = new XmlSerializer(typeof(GuidHandler));
             var resulthandler = x.Deserialize(reader) as GuidHandler;
             if (resulthandler != null) Guids = resulthandler.Guids;
+            }
+            finally
+            {
             reader.Close();
+            }
             return Guids;
 
         }
