@@ -58,7 +58,7 @@ namespace Cytato.BusinessLogic.Modules.EXP.Logic
                 {
                     nieuweMedia = new Media(unitOfWork);
                     nieuweMedia.Applicatie = application;
-                    nieuweMedia.Nummer = Convert.ToByte(unitOfWork.Query<Media>().Where(a => a.Applicatie == application).Max(b => b.Nummer) + 1);
+                    nieuweMedia.Nummer = number;
                     nieuweMedia.Code = code;
                 }
                 nieuweMedia.Naam = name;
