@@ -27,8 +27,10 @@ namespace Cytato.BusinessLogic.Modules.FIN
                 short regelnummer=1;
                 foreach (BetaalopdrachtDetail det in detail.Betaalopdracht.BetaalopdrachtDetailCollection)
                 {
-                    det.Regelnummer = regelnummer++;
+                    if (det != detail && det.Regelnummer >= regelnummer)
+                        regelnummer = (short)(det.Regelnummer + 1);
                 }
+                detail.Regelnummer = regelnummer;
 
                 detail.Mededeling = detail.Mededeling.ToOGM(detail.Betaalopdracht.Nummer.ToString(CultureInfo.InvariantCulture).Substring(detail.Betaalopdracht.Nummer.ToString(CultureInfo.InvariantCulture).Length - 5, 5),
                                                             "4",
