@@ -264,7 +264,6 @@ namespace Cytato.BusinessLogic.Modules.IMP
 				}
 				else
 				{
-					klant.Email = excelImportKlant.Email.Substring(0, 80);
 					if (string.IsNullOrEmpty(klant.Opmerking))
 					{
 						klant.Opmerking = excelImportKlant.Email.Length <= 500 ? excelImportKlant.Email : excelImportKlant.Email.Substring(0, 500);
