@@ -141,7 +141,7 @@ namespace Cytato.BusinessLogic.Modules.NAW
             switch (propertyName)
             {
                 case "Naam":
-                    leverancier.Naamcode = leverancier.Naam.Trim().Replace(" ", "").ToUpper();
+                    leverancier.Naamcode = leverancier.Naam?.Trim().Replace(" ", "").ToUpper();
                     break;
             }
         }
