@@ -108,10 +108,10 @@ namespace Cytato.Data.Functions
             {
                 // The subquery does not use the passed operand text. It refers to the outer alias
                 // N0, so the surrounding query must alias the client table as N0. It joins
-                // privative links on N0.ID, limits k2 to N0's Nummer and counts distinct GebouwFK
+                // privative links on k2.ID, limits k2 to N0's Nummer and counts distinct GebouwFK
                 // values where Eigenaar = 1. For example, an owner of two privatives in one
                 // building and one in another gets 2.
-                var sql = "(SELECT Count(*) FROM (SELECT DISTINCT p.GebouwFK FROM NAW_Klant k2 INNER JOIN NAW_PrivatiefKlant pk ON N0.ID = pk.KlantFK INNER JOIN NAW_Privatief p ON p.ID = pk.PrivatiefFK WHERE k2.Nummer = N0.Nummer AND pk.Eigenaar = 1) as temp)";
+                var sql = "(SELECT Count(*) FROM (SELECT DISTINCT p.GebouwFK FROM NAW_Klant k2 INNER JOIN NAW_PrivatiefKlant pk ON k2.ID = pk.KlantFK INNER JOIN NAW_Privatief p ON p.ID = pk.PrivatiefFK WHERE k2.Nummer = N0.Nummer AND pk.Eigenaar = 1) as temp)";
                 return sql;
             }
 
