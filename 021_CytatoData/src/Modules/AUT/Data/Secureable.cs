@@ -101,11 +101,9 @@ namespace Cytato.Data.Modules.AUT.Data
         // <param name="guid">The unique identifier.</param>
         public static Secureable GetSecureable(ObjectType objecttype, string category, string guid)
         {
-            // The using block disposes this unit of work as soon as the forwarded lookup returns.
-            using (var uow = new UnitOfWork())
-            {
-                return GetSecureable(objecttype, category, guid, uow);
-            }
+            // Opens a fresh UnitOfWork for this call, and the returned object belongs to that
+            // session.
+            return GetSecureable(objecttype, category, guid, new UnitOfWork());
         }
 
         // <summary>
