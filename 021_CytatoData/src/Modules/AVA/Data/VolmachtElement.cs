@@ -23,6 +23,8 @@ namespace Cytato.Data.Modules.AVA.Data
 
         private int _vergaderingSidField;
 
+        private int _algemenevergaderingSid;
+
         private int _volmachtAid;
 
         private decimal _volmachthebberAandeel;
@@ -59,11 +61,11 @@ namespace Cytato.Data.Modules.AVA.Data
         {
             get
             {
-                return _volmachtAid;
+                return _algemenevergaderingSid;
             }
             set
             {
-                _volmachtAid = value;
+                _algemenevergaderingSid = value;
             }
         }
 
