@@ -31,7 +31,8 @@ namespace Cytato.Data.Modules.BRF.Data
 
         #region "Private Variables"
 
-        private readonly UnitOfWork _uow = new UnitOfWork();
+        private UnitOfWork _uow;
+        private UnitOfWork Uow => _uow ?? (_uow = new UnitOfWork());
         private BriefwisselingGlobal _briefwisselingGlobal;
         private string _betreftD;
         private string _betreftE;
@@ -203,7 +204,7 @@ namespace Cytato.Data.Modules.BRF.Data
             if (dataObject == null)
                 return null;
 
-            var mergeGebouw = _uow.Query<KantoorLocatie>().FirstOrDefault(l => l.Hoofdkantoor && l.Licentie != null && l.Licentie.Applicatie == Global.Data.Applicatie);
+            var mergeGebouw = Uow.Query<KantoorLocatie>().FirstOrDefault(l => l.Hoofdkantoor && l.Licentie != null && l.Licentie.Applicatie == Global.Data.Applicatie);
             var eigendomKantoorlocatieInfo = Gebouw?.KantoorLocatie;
 
             dataObject.TYPEBRIEF = BriefType != null ? BriefType.Omschrijving : string.Empty;
@@ -226,14 +227,14 @@ namespace Cytato.Data.Modules.BRF.Data
         /// <param name="deleteBijlageRecords"></param>
         public IList<Document> GetDocuments(bool deleteBijlageRecords)
         {
-            IList<BriefwisselingBijlage> briefwisselingBijlages = _uow.Query<BriefwisselingBijlage>().Where(l => l.Briefwisseling.ID == ID).ToList();
-            var ret = briefwisselingBijlages.Select(bijlage => _uow.Query<Document>().Where(l => l.RecordID == bijlage.ID).AsEnumerable()
+            IList<BriefwisselingBijlage> briefwisselingBijlages = Uow.Query<BriefwisselingBijlage>().Where(l => l.Briefwisseling.ID == ID).ToList();
+            var ret = briefwisselingBijlages.Select(bijlage => Uow.Query<Document>().Where(l => l.RecordID == bijlage.ID).AsEnumerable()
                     .Where(l => l.Documentgroep != null &&
                                 l.Documentgroep.ParentDataclass().ClsGuid == typeof(BriefwisselingBijlage).ClsGuid()).Select(l => l).FirstOrDefault()).ToList();
             if (deleteBijlageRecords)
             {
-                _uow.Delete(briefwisselingBijlages);
-                _uow.CommitChanges();
+                Uow.Delete(briefwisselingBijlages);
+                Uow.CommitChanges();
             }
 
             return ret;
