@@ -494,7 +494,7 @@ namespace Cytato.Data.Modules.BRF.Data.MergeFields
                 GEBOUWKANTOORSLUITINGSUREN_D = "Gebouwkantoor sluitingsuren de",
                 GEBOUWKANTOORSLUITINGSUREN_E = "Gebouwkantoor sluitingsuren en",
             } };
-            model.ObjectType = typeof(MergeFieldsOpdracht);
+            model.ObjectType = typeof(MergeFieldsBestek);
 
             return model;
         }
