@@ -155,11 +155,11 @@ namespace Cytato.Data.Modules.EXP.Data
 
         public static IQueryable GetQueryableLookupList(UnitOfWork uow, Expression expression)
         {
-            // Applicatie is compared with ==, so a media whose Applicatie is a different
-            // combination of flags is left out, even if it overlaps the current application. A
+            // Applicatie is compared by its flags, as in the searcher, so a media whose Applicatie
+            // holds the current application's flags is kept. A
             // null expression keeps every row, and only ID and Naam are projected.
             return new XPQuery<Media>(uow)
-                .Where(l => l.Applicatie == Global.Data.Applicatie)
+                .Where(l => (l.Applicatie & Global.Data.Applicatie) == Global.Data.Applicatie)
                 .Where((Expression<Func<Media, bool>>)expression ?? (k => true))
                 .Select(k => new { k.ID, Naam = k.Naam });
         }
