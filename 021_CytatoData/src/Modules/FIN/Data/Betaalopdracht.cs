@@ -366,7 +366,10 @@ namespace Cytato.Data.Modules.FIN.Data
                         .Select(l => l.OpdrachtgeverIban).FirstOrDefault();
                     var paymentInformation = new DocumentPaymentInformation
                     {
-                        PmtInfId = Nummer.ToString(CultureInfo.InvariantCulture),
+                        PmtInfId = msgRoot.PmtInf.Count == 0
+                            ? Nummer.ToString(CultureInfo.InvariantCulture)
+                            : Nummer.ToString(CultureInfo.InvariantCulture) + "-" +
+                              (msgRoot.PmtInf.Count + 1).ToString(CultureInfo.InvariantCulture),
                         PmtMtd = "TRF",
                         BtchBookg =
                             isGegroepeerdeBetaling || !SettingsBase<Firma>.Settings.PmtInfoHerhalen
@@ -421,7 +424,8 @@ namespace Cytato.Data.Modules.FIN.Data
                                                             CdOrPrtry = new List<CreditorReferenceInformationCd>
                                                             {
                                                                 new CreditorReferenceInformationCd {Cd = "SCOR"}
-                                                            }
+                                                            },
+                                                            Issr = "BBA"
                                                         }
                                                     }
                                                 }
