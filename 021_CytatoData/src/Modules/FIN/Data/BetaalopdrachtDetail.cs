@@ -130,7 +130,7 @@ namespace Cytato.Data.Modules.FIN.Data
         [Caption("Iban + Bic")]
         [NonPersistent]
         [PropertyOrder(10)]
-        public string OpdrachtgeverIbanBic => Opdrachtgever != null ? $"{OpdrachtgeverIban} - {OpdrachtgeverBic}" : "";
+        public string OpdrachtgeverIbanBic => !String.IsNullOrEmpty(OpdrachtgeverIban) ? $"{OpdrachtgeverIban} - {OpdrachtgeverBic}" : "";
 
         [ShowInChildRecord]
         [EditCategory("Begunstigde")]
