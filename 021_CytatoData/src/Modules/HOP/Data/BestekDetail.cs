@@ -121,11 +121,9 @@ namespace Cytato.Data.Modules.HOP.Data {
 			Documentgroep dg = documentGroep.FirstOrDefault();
 			if (dg != null) {
 				string activeDir = SettingsBase<Firma>.Settings.DocumentPath.Trim();
-				if (dg.Parent != null) {
-					activeDir = ReturnPath(activeDir, dg);
-					string res = System.IO.Path.Combine(activeDir, filename);
-					return res;
-				}
+				activeDir = ReturnPath(activeDir, dg);
+				string res = System.IO.Path.Combine(activeDir, filename);
+				return res;
 			}
 			return string.Empty;
 		}
@@ -228,14 +226,15 @@ namespace Cytato.Data.Modules.HOP.Data {
 
 						string extension = Path.GetExtension(fullPath);
 						string tempFile = Path.Combine(Global.Data.GetTempAppFolder(), $"{Guid.NewGuid()}{extension}");
-						var image = new System.Drawing.Bitmap(fullPath);
+						using (var image = new System.Drawing.Bitmap(fullPath)) {
 
-						if (image.Width > 600) {
-							var newSize = new System.Drawing.Size(600, 1000);
-							var resizedImage = ResizeImage(image, newSize, true);
-							resizedImage.Save(tempFile);
-						} else {
-							File.Copy(fullPath, tempFile, true);
+							if (image.Width > 600) {
+								var newSize = new System.Drawing.Size(600, 1000);
+								using (var resizedImage = ResizeImage(image, newSize, true))
+									resizedImage.Save(tempFile);
+							} else {
+								File.Copy(fullPath, tempFile, true);
+							}
 						}
 						mergeObj.OpdrachtFotos.Add(new MergeFieldsOpdrachtFoto() { FOTO = tempFile.Replace(@"\", @"\\") });
 
