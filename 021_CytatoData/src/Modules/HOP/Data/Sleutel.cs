@@ -275,19 +275,20 @@ namespace Cytato.Data.Modules.HOP.Data
 
             try
             {
-                var uow = new UnitOfWork();
-
-                var bestaandeBarcodes = ((IQueryable<Sleutel>)uow.Query<Sleutel>()).Where(s => s.Barcode != 0).OrderBy(s => s.Barcode);
-
-                foreach (var item in bestaandeBarcodes)
+                using (var uow = new UnitOfWork())
                 {
-                    if (item.Barcode == iNieuweBarcode)
+                    var bestaandeBarcodes = ((IQueryable<Sleutel>)uow.Query<Sleutel>()).Where(s => s.Barcode != 0).OrderBy(s => s.Barcode);
+
+                    foreach (var item in bestaandeBarcodes)
                     {
-                        iNieuweBarcode++;
-                    }
-                    else
-                    {
-                        break;
+                        if (item.Barcode == iNieuweBarcode)
+                        {
+                            iNieuweBarcode++;
+                        }
+                        else
+                        {
+                            break;
+                        }
                     }
                 }
             }
@@ -305,9 +306,10 @@ namespace Cytato.Data.Modules.HOP.Data
 
             try
             {
-                var uow = new UnitOfWork();
-
-                bBarcode = ((IQueryable<Sleutel>)uow.Query<Sleutel>()).Any(s => s.Barcode == this.Barcode && s.ID != this.ID);
+                using (var uow = new UnitOfWork())
+                {
+                    bBarcode = ((IQueryable<Sleutel>)uow.Query<Sleutel>()).Any(s => s.Barcode == this.Barcode && s.ID != this.ID);
+                }
 
             }
             catch (Exception exc)
