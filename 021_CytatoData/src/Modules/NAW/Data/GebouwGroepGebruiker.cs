@@ -21,9 +21,9 @@ namespace Cytato.Data.Modules.NAW.Data
 	{
 		private GebouwGroep _gebouwGroep;
 		/// <summary>
-		/// The unique index covers only this column, so a group can appear in at most one row.
+		/// The unique index covers this column together with Gebruiker, so a user can appear at most once per group.
 		/// </summary>
-		[Association("GebouwGroepGebruiker-GebouwGroep"), Indexed(Unique = true)]
+		[Association("GebouwGroepGebruiker-GebouwGroep"), Indexed("Gebruiker", Unique = true)]
 		public GebouwGroep GebouwGroep
 		{
 			get
