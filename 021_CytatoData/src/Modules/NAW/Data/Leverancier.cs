@@ -734,29 +734,29 @@ namespace Cytato.Data.Modules.NAW.Data
 		/// </summary>
 		public string GetEmailUrl()
 		{
-			string emailUrl = !string.IsNullOrEmpty(this.Email) && this.Email.IsEmail() ? this.Email : string.Empty;
+			string emailUrl = !string.IsNullOrEmpty(this.Email) && this.Email.TrimEnd(';').IsEmail() ? this.Email.TrimEnd(';') : string.Empty;
 
 			if (!string.IsNullOrEmpty(this.Email) && this.Email.Last() == ';')
 			{
 				if (!string.IsNullOrEmpty(this.Email2))
 				{
-					if (this.Email2.IsEmail())
+					if (this.Email2.TrimEnd(';').IsEmail())
 					{
-						emailUrl += this.Email2;
+						emailUrl += (emailUrl.Length > 0 ? ";" : "") + this.Email2.TrimEnd(';');
 					}
 
 					if (this.Email2.Last() == ';')
 					{
-						if (!string.IsNullOrEmpty(this.Email3) && this.Email3.IsEmail())
+						if (!string.IsNullOrEmpty(this.Email3) && this.Email3.TrimEnd(';').IsEmail())
 						{
-							emailUrl += this.Email3;
+							emailUrl += (emailUrl.Length > 0 ? ";" : "") + this.Email3.TrimEnd(';');
 						}
 
 						if (!string.IsNullOrEmpty(this.Email3) && this.Email3.Last() == ';')
 						{
-							if (!string.IsNullOrEmpty(this.Email4) && this.Email4.IsEmail())
+							if (!string.IsNullOrEmpty(this.Email4) && this.Email4.TrimEnd(';').IsEmail())
 							{
-								emailUrl += this.Email4;
+								emailUrl += (emailUrl.Length > 0 ? ";" : "") + this.Email4.TrimEnd(';');
 							}
 						}
 					}
@@ -865,7 +865,7 @@ namespace Cytato.Data.Modules.NAW.Data
 					ADRES = this.Adres,
 					WOONPLAATS = this.Gemeente != null ? this.Gemeente.Postcode + " " + this.Gemeente.Naam : "",
 					LAND = this.Gemeente != null && this.Gemeente.Land != null ? this.Gemeente.Land.Naam : "",
-					AANHEFNAAM = Contact != "" ? ((Aanhef != null ? Aanhef.Titel : "") + " " + Contact).Trim() : ((Aanhef != null ? Aanhef.Titel : "") + " " + Naam).Trim(),
+					AANHEFNAAM = !string.IsNullOrEmpty(Contact) ? ((Aanhef != null ? Aanhef.Titel : "") + " " + Contact).Trim() : ((Aanhef != null ? Aanhef.Titel : "") + " " + Naam).Trim(),
 					TELEFOON = this.Telefoon,
 					FAX = this.Fax,
 					GSM = this.Gsm,
