@@ -61,7 +61,7 @@ namespace Cytato.Data.Modules.NAW.Data
         [PropertyOrder(4)]
         [ShowInChildRecord(false, true)]
         [Caption("Roepnaam")]
-        public string LeverancierRoepnaam => this.Leverancier != null ? this.Leverancier.Naam : null;
+        public string LeverancierRoepnaam => this.Leverancier != null ? this.Leverancier.Roepnaam : null;
 
         [PropertyOrder(5)]
         [ShowInChildRecord(false, true)]
