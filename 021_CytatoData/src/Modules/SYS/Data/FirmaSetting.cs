@@ -32,12 +32,12 @@ namespace Cytato.Data.Modules.SYS.Data
         public string Value { get { return _value; } set { SetPropertyValue(nameof(Value), ref _value, value); } }
 
         /// <summary>
-        /// Any exception during the query is logged as non-critical and turned into null. GetValue
-        /// treats that null as a missing row and returns the default, and SetValue treats it as a
-        /// reason to create a new row. With duplicates for one pair, FirstOrDefault returns the
-        /// first row the query yields.
+        /// Any exception during the query is logged as non-critical and turned into null, which GetValue
+        /// treats as a missing row and returns the default; SetValue asks for it to be rethrown, so a
+        /// failed query does not make it create a duplicate row. With duplicates for one pair,
+        /// FirstOrDefault returns the first row the query yields.
         /// </summary>
-        private static FirmaSetting GetSetting(Session session, string groupname, string propertyname)
+        private static FirmaSetting GetSetting(Session session, string groupname, string propertyname, bool rethrow = false)
         {
             if (session == null)
                 return null;
@@ -50,6 +50,8 @@ namespace Cytato.Data.Modules.SYS.Data
             catch (Exception ex)
             {
                 LogHandler.Instance.LogError(LogTypeEnum.NonCritical, ex, "FirmaSetting - GetSetting");
+                if (rethrow)
+                    throw;
             }
             return setting;
         }
@@ -81,7 +83,7 @@ namespace Cytato.Data.Modules.SYS.Data
                 LogHandler.Instance.LogError(LogTypeEnum.Debug, new System.Exception("Session is null"), "FirmaSetting - SetValue - Session is null");
                 return;
             }
-            var setting = GetSetting(session, groupname, propertyname);
+            var setting = GetSetting(session, groupname, propertyname, true);
             if (setting == null)
             {
                 setting = new FirmaSetting(session)
