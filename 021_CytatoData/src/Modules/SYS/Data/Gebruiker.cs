@@ -317,7 +317,18 @@ namespace Cytato.Data.Modules.SYS.Data
             }
         }
 
-        public static string CurrentUserPrincipalName => UserPrincipal.Current.ToString();
+        public static string CurrentUserPrincipalName
+        {
+            get
+            {
+                UserPrincipal principal = UserPrincipal.Current;
+                using (PrincipalContext context = principal.Context)
+                using (principal)
+                {
+                    return principal.ToString();
+                }
+            }
+        }
 
         #region Associations
 
