@@ -5,8 +5,8 @@
  * attributes on each property set the column length, the edit-form group and order, and the member
  * name used on the transfer object. GetQueryableLookupList builds the rows that lookups offer for
  * the current application, and ConvertToDto turns a record into a transfer object whose shape
- * depends on the requested API structure. A constructor flag, read in AfterConstruction, lets a
- * caller create the object with business logic switched off.
+ * depends on the requested API structure. A constructor flag lets a caller create the object with
+ * business logic switched off.
  */
 using System.Linq;
 using System.Linq.Expressions;
@@ -40,7 +40,7 @@ namespace Cytato.Data.Modules.SYS.Data
     {
         /// <summary>
         /// Starts as true, and only the three-argument constructor can change it. Because it is
-        /// readonly, it stays fixed after construction, and AfterConstruction reads it to decide
+        /// readonly, it stays fixed after construction, and that constructor reads it to decide
         /// whether to disable business logic.
         /// </summary>
         private readonly bool _businessNewCreated = true;
@@ -474,13 +474,17 @@ namespace Cytato.Data.Modules.SYS.Data
         }
 
         /// <summary>
-        /// Stores the flag that AfterConstruction reads. Passing false is the only way to create a
+        /// Stores the flag and, when it is false, disables business logic, since the base
+        /// constructor has already run AfterConstruction. Passing false is the only way to create a
         /// location with business logic disabled.
         /// </summary>
         public KantoorLocatie(Session session, bool businessNewCreated)
             : base(session)
         {
             _businessNewCreated = businessNewCreated;
+            if (!_businessNewCreated)
+                BusinessLogicDisabled =
+                    Wellevel.Framework.Data.BusinessLogicDisabled.DatabinderDisablesBusinessOrDataBinder;
         }
 
         public override GlobalDTO ConvertToDto(ApiStructType structType, int depth)
