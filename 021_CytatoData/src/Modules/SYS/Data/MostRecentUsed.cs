@@ -94,10 +94,10 @@ namespace Cytato.Data.Modules.SYS.Data {
 		{
 			using (UnitOfWork uow = new UnitOfWork())
 			{
-				var mru = GetMostRecentUsed(clsguid, recid, uow);
-				if (mru!= null)
+				var mrus = new XPQuery<MostRecentUsed>(uow).Where(mru => mru.ClsGuid == clsguid && mru.RecID == recid).ToList();
+				if (mrus.Count > 0)
 				{
-					mru.Delete();
+					uow.Delete(mrus);
 					uow.CommitChanges();
 					MRUChanged?.Invoke(null, recid, string.Empty);
 				}
@@ -105,7 +105,7 @@ namespace Cytato.Data.Modules.SYS.Data {
 		}
 
 		public static MostRecentUsed GetMostRecentUsed(string clsguid, int recid, UnitOfWork uow){
-				return new XPQuery<MostRecentUsed>(uow).FirstOrDefault(mru => mru.ClsGuid == clsguid && mru.RecID == recid);
+				return new XPQuery<MostRecentUsed>(uow).FirstOrDefault(mru => mru.ClsGuid == clsguid && mru.RecID == recid && mru.Gebruiker.ID == Global.Data.User.ID);
 
 		}
 
