@@ -3,7 +3,8 @@
  * name. GetValue and SetValue both look up the record through GetSetting, which searches the given
  * session for the signed-in user's match. GetSetting returns null at design time, when no user is
  * signed in, or when the query throws (the error is logged). GetValue turns that null into the
- * caller's default. SetValue turns it into a new record, then saves and commits the value at once.
+ * caller's default. SetValue turns a missing record into a new one, then saves and commits the value
+ * at once; when the query threw, SetValue saves nothing.
  */
 namespace Cytato.Data.Modules.SYS.Data
 {
@@ -69,12 +70,19 @@ namespace Cytato.Data.Modules.SYS.Data
 
         #region Static members
         /// <summary>
-        /// Returns null rather than throwing, so both callers treat a failed lookup like a missing
+        /// Returns null rather than throwing, so GetValue treats a failed lookup like a missing
         /// setting.
         /// </summary>
         private static UserSetting GetSetting(Session session, string groupname, string propertyname)
         {
+            bool failed;
+            return GetSetting(session, groupname, propertyname, out failed);
+        }
+
+        private static UserSetting GetSetting(Session session, string groupname, string propertyname, out bool failed)
+        {
             UserSetting setting = null;
+            failed = false;
             // The design-time check keeps designers from querying the database, and the user check
             // is needed because the query compares against the current user's ID.
             if (LicenseManager.UsageMode != LicenseUsageMode.Designtime &&
@@ -92,7 +100,8 @@ namespace Cytato.Data.Modules.SYS.Data
                 catch (Exception ex)
                 {
                     // The error is logged and swallowed. GetValue then returns the default, and
-                    // SetValue creates a new record.
+                    // SetValue saves nothing.
+                    failed = true;
                     LogHandler.Instance.LogError(Dornera.Framework.Logging.Enums.LogTypeEnum.Standard, ex, "UserSetting - GetSetting", false);
                 }
             }
@@ -140,7 +149,13 @@ namespace Cytato.Data.Modules.SYS.Data
             }
             else if (Global.Data.User != null)
             {
-                UserSetting record = GetSetting(session, groupname, propertyname);
+                bool failed;
+                UserSetting record = GetSetting(session, groupname, propertyname, out failed);
+
+                if (failed)
+                {
+                    return;
+                }
 
                 if (record == null)
                 {
