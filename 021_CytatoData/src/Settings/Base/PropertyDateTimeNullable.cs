@@ -72,8 +72,9 @@ namespace Cytato.Data.Settings.Base {
     }
 
     internal class PropertyImage : PropertyBase {
-        public PropertyImage(Session session, string group, string name, Image defaultvalue, SettingType settingtype) : base(session, group, name, defaultvalue.ToString(), settingtype) { }
-        public new Image Value { get { return (Image)Enum.Parse(typeof(Image), base.Value); } set { base.Value = value.ToString(); IsDirty = true; } }
+        public PropertyImage(Session session, string group, string name, Image defaultvalue, SettingType settingtype) : base(session, group, name, ToText(defaultvalue), settingtype) { }
+        public new Image Value { get { return (Image)new ImageConverter().ConvertFrom(Convert.FromBase64String(base.Value)); } set { base.Value = ToText(value); IsDirty = true; } }
+        private static string ToText(Image image) { return Convert.ToBase64String((byte[])new ImageConverter().ConvertTo(image, typeof(byte[]))); }
     }
 
     internal sealed class PropertyInteger : PropertyBase {
