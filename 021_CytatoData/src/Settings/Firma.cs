@@ -1384,7 +1384,7 @@ namespace Cytato.Data.Settings
 
             _useThumbnailForFotoMailMergeData.Save();
 
-            LogHandler.Instance.UseCrashInvestigator = true;
+            LogHandler.Instance.UseCrashInvestigator = _useCrashReporting.Value;
             _uow.CommitChanges();
             SettingsBase<Firma>.Settings.ReloadSettings();
         }
