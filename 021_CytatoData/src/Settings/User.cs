@@ -741,6 +741,7 @@ namespace Cytato.Data.Settings
             _mailPassword.Save();
             _mailEmail.Save();
             _mailWeergavenaam.Save();
+            _mailTest.Save();
             _mailBcc.Save();
             _useCommunicator.Save();
             _showClock.Save();
