@@ -15,7 +15,12 @@ namespace Cytato.Data.Ava.Modules.AUT.Data
                 string returnValue = null;
                 try
                 {
-                    returnValue = UserPrincipal.Current.ToString();
+                    UserPrincipal current = UserPrincipal.Current;
+                    using (current.Context)
+                    using (current)
+                    {
+                        returnValue = current.ToString();
+                    }
                 }
                 catch { }
                 return returnValue;
