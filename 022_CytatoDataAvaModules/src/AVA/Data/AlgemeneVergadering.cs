@@ -196,7 +196,7 @@ namespace Cytato.Data.Ava.Modules.AVA.Data {
                 var uitkomst = inputDateTime.Add(duur);
                 return uitkomst;
             }
-            else return Start;
+            else return inputDateTime;
         }
 
         public void CreateVolmachtDetail(Volmacht volmacht, UnitOfWork uow) {
