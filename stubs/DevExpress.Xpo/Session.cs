@@ -30,6 +30,7 @@ namespace DevExpress.Xpo
         private readonly HashSet<XPBaseObject> _deleting = new HashSet<XPBaseObject>(RefEq.Instance);
         private readonly Dictionary<XPBaseObject, Dictionary<XPMemberInfo, object>> _originals = new Dictionary<XPBaseObject, Dictionary<XPMemberInfo, object>>(RefEq.Instance);
         private bool _explicitTransaction;
+        private bool _storeTransaction;
         private int _loading;
 
         /// <summary>Raised by every change that can move an object into or out of a collection.</summary>
@@ -430,6 +431,25 @@ namespace DevExpress.Xpo
             AfterRollbackTransaction?.Invoke(this, new SessionManipulationEventArgs(this));
         }
 
+        /// <summary>Opens one database transaction that the following commits write into until it is committed or rolled back.</summary>
+        public void ExplicitBeginTransaction()
+        {
+            Store.Begin();
+            _storeTransaction = true;
+        }
+
+        public void ExplicitCommitTransaction()
+        {
+            _storeTransaction = false;
+            Store.Commit();
+        }
+
+        public void ExplicitRollbackTransaction()
+        {
+            _storeTransaction = false;
+            Store.Rollback();
+        }
+
         internal void ClearChanges()
         {
             ToSave.Clear();
@@ -513,17 +533,17 @@ namespace DevExpress.Xpo
             var state = new WriteState();
             lock (store.SyncRoot)
             {
-                store.Begin();
+                if (!_storeTransaction) store.Begin();
                 try
                 {
                     foreach (var obj in toWrite) WriteObject(store, obj, state, saved);
                     foreach (var obj in state.Cyclic) UpdateRow(store, obj, false, state);
                     foreach (var obj in toDelete) DeleteRow(store, obj);
-                    store.Commit();
+                    if (!_storeTransaction) store.Commit();
                 }
                 catch (Exception e)
                 {
-                    store.Rollback();
+                    if (!_storeTransaction) store.Rollback();
                     foreach (var (obj, oldKey) in state.Keys) SetKey(obj, oldKey);
                     if (e is LockingException || e is SqlExecutionErrorException || e is InvalidOperationException) throw;
                     throw new SqlExecutionErrorException(e.Message, e);

@@ -473,11 +473,13 @@ namespace Cytato.Data.Ava.Modules.AVA.Data
 				uow.Delete(bestaandeVergadering);
 			}
 
+			uow.ExplicitBeginTransaction();
 			try
 			{
 				var algemenevergadering = CreateAlgemeneVergadering(exportAvaImportSyndic, uow);
 				if (algemenevergadering == null)
 				{
+					uow.ExplicitRollbackTransaction();
 					return false;
 				}
 
@@ -490,10 +492,12 @@ namespace Cytato.Data.Ava.Modules.AVA.Data
 				CreateAgendapuntenParents(exportAvaImportSyndic, algemenevergadering);
 				CreateStemmen(exportAvaImportSyndic, uow, algemenevergadering);
 				uow.CommitChanges();
+				uow.ExplicitCommitTransaction();
 				return true;
 			}
 			catch (Exception ex)
 			{
+				uow.ExplicitRollbackTransaction();
 				MessageBox.ShowOK(ex.Message, MessageBoxIcon.Information);
 			}
 
@@ -534,8 +538,9 @@ namespace Cytato.Data.Ava.Modules.AVA.Data
 							return true;
 						}
 					}
-					catch
+					catch (Exception ex)
 					{
+						MessageBox.ShowOK(ex.Message, MessageBoxIcon.Error);
 						return false;
 					}
 				}
