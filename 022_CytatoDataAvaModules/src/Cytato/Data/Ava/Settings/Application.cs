@@ -22,6 +22,8 @@ namespace Cytato.Data.Ava.Settings
 
         public void ReloadSettings()
         {
+            if (_uow != null)
+                _uow.Dispose();
             _uow = new UnitOfWork();
             Settings = new XPQuery<Cytato.Data.Ava.Modules.SYS.Data.Settings>(_uow).FirstOrDefault();
             if (Settings == null)
