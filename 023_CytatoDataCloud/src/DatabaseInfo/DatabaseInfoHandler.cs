@@ -37,13 +37,15 @@ namespace Cytato.Data.Cloud.DatabaseInfo
             DatabaseInfoResponseStore responseStore = null;
 
             if (!string.IsNullOrEmpty(customerFSID) && !string.IsNullOrEmpty(authID))
-                responseStore = InfoStore.FirstOrDefault(l => l.AuthID == authID && l.CustomerFSID == customerFSID);
+                lock (InfoStore)
+                    responseStore = InfoStore.FirstOrDefault(l => l.AuthID == authID && l.CustomerFSID == customerFSID);
 
             if (responseStore?.DatabaseInfo == null)
             {
                 var response = await GetFromAuthServer(customerFSID, authID, logger);
 
                 if (response != null)
+                    lock (InfoStore)
                     InfoStore.Add(
                         new DatabaseInfoResponseStore()
                         {
