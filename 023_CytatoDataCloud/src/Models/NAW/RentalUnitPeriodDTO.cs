@@ -31,6 +31,7 @@ namespace Cytato.Data.Cloud.Models.NAW
 
         public decimal CommissionTenantAmount { get; set; }
 
+        [CloudRelation("VatRates")]
         public RelationDTO CommissionTenantVatRate { get; set; }
         
         public decimal CommissionTenantVatAmount { get; set; }
