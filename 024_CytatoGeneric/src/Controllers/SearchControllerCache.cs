@@ -156,7 +156,7 @@ namespace Cytato.Generic.Controllers
 			ISearchController controller = GetSearchController(SearchControllerClassType(dataclasstype));
 			try
 			{
-				controller.ShowEditForm(recid);
+				if (controller != null) controller.ShowEditForm(recid);
 			}
 			catch (Exception ex)
 			{
