@@ -70,7 +70,7 @@ namespace Cytato.Generic.Controls
             if (stuff.Length == 2)
             {
                 rval.Add(stuff[0]);
-                if (stuff[1].Length > 1)
+                if (stuff[1].Length > 0)
                 {
                     rval.Add(stuff[1].Substring(0, 1).ToUpper());
                     rval.Add(stuff[1].Substring(1, stuff[1].Length - 1));
