@@ -53,7 +53,7 @@ namespace Cytato.Generic.Controls
                 else
                     _calendar.MinValue = System.DateTime.MinValue;
 
-                if (_calendar.MinValue != System.DateTime.MinValue && _calendar.MinValue < _calendar.DateTime)
+                if (_calendar.MinValue != System.DateTime.MinValue && _calendar.DateTime < _calendar.MinValue)
                     _calendar.DateTime = _calendar.MinValue;
             }
         }
