@@ -1154,6 +1154,7 @@ namespace Cytato.Generic.Controls
                 }
                 else if (ParentForm is FGenericEditForm form)
                 {
+                    form.KeyDownPressed -= form_KeyDownPressed;
                     form.KeyDownPressed += form_KeyDownPressed;
                 }
 
@@ -1177,7 +1178,7 @@ namespace Cytato.Generic.Controls
                 {
                     panelControl1.Height = 0;
                 }
-                else
+                else if (!lbllTitle.Text.EndsWith(@":"))
                 {
                     lbllTitle.Text += @":";
                 }
@@ -1355,7 +1356,7 @@ namespace Cytato.Generic.Controls
 
             if (col != null)
             {
-                GridView.GetFocusedRowCellValue(col);
+                GridView.FocusedColumn = col;
             }
         }
 
@@ -1792,8 +1793,10 @@ namespace Cytato.Generic.Controls
 
                         var constructor = type.GetConstructor(Type.EmptyTypes);
 
-                        Form frm = constructor?.Invoke(null) as Form;
-                        frm?.ShowDialog(Cytato.Data.Global.Data.MainHandle);
+                        using (Form frm = constructor?.Invoke(null) as Form)
+                        {
+                            frm?.ShowDialog(Cytato.Data.Global.Data.MainHandle);
+                        }
                         break;
                     }
 
@@ -2619,6 +2622,10 @@ namespace Cytato.Generic.Controls
         protected override void Dispose(bool disposing)
         {
             Cytato.Data.Settings.User.ShowNewItemRowChanged -= Application_ShowNewItemRowChanged;
+            if (ParentForm is FGenericEditForm keyDownForm)
+            {
+                keyDownForm.KeyDownPressed -= form_KeyDownPressed;
+            }
             _searchControllerCache = null;
             if (_searchController != null)
             {
