@@ -474,6 +474,7 @@ namespace Cytato.Generic.Controls
                     Microsoft.Office.Interop.Outlook.Selection select = outlookApp.ActiveExplorer().Selection;
                     if (select == null)
                     {
+                        Nar(outlookApp);
                         return false;
                     }
                     Microsoft.Office.Interop.Outlook.MailItem mailItem =
@@ -483,6 +484,8 @@ namespace Cytato.Generic.Controls
                         MessageBox.ShowOK("Het importeren van dit e-mailbericht is niet mogelijk.",
                            MessageBoxIcon.Information);
 
+                        Nar(select);
+                        Nar(outlookApp);
                         return false;
                     }
 
@@ -490,6 +493,8 @@ namespace Cytato.Generic.Controls
                     _documentbeheerCytato.ArchiveerEmail(mailItem, document, taal);
 
                     Marshal.ReleaseComObject(mailItem);
+                    Nar(select);
+                    Nar(outlookApp);
                 }
                 catch
                 {
@@ -1226,7 +1231,7 @@ namespace Cytato.Generic.Controls
         private void Completed(object arguments)
         {
             var rowHandle = Convert.ToInt32(arguments);
-            if (rowHandle > 0)
+            if (rowHandle >= 0)
             {
                 GridView.FocusedRowHandle = Convert.ToInt32(arguments);
                 _documentID = Int32.MinValue;
@@ -1458,10 +1463,11 @@ namespace Cytato.Generic.Controls
             {
                 _documentbeheerCytato.VerwijderBestanden(document);
 
-                _iCustomXpObject.TransactionState = TransactionState.Delete;
+                if (_iCustomXpObject != null)
+                    _iCustomXpObject.TransactionState = TransactionState.Delete;
 
                 //Check voor nestedunitofwork
-                if (_iCustomXpObject.DefaultSession != null && _iCustomXpObject.DefaultSession.GetType() == typeof(NestedUnitOfWork))
+                if (_iCustomXpObject != null && _iCustomXpObject.DefaultSession != null && _iCustomXpObject.DefaultSession.GetType() == typeof(NestedUnitOfWork))
                 {
                     var uow = _iCustomXpObject.DefaultSession as NestedUnitOfWork;
                     //Commit de verwijdering op de hoofd unitofwork.
@@ -1584,12 +1590,16 @@ namespace Cytato.Generic.Controls
 
             if (!string.IsNullOrEmpty(value))
             {
-                System.Drawing.Icon smallIcon = ShellIcon.GetSmallIcon(Path.GetFileName(value.Trim()));
-                if (smallIcon != null)
+                using (System.Drawing.Icon smallIcon = ShellIcon.GetSmallIcon(Path.GetFileName(value.Trim())))
                 {
-                    var cellSize = new Size(32, 32);
-                    Bitmap img = ConvertFromIconToBitmap(smallIcon, cellSize);
-                    e.Graphics.DrawImage(img, e.Bounds.X, e.Bounds.Y, e.Bounds.Height, e.Bounds.Height);
+                    if (smallIcon != null)
+                    {
+                        var cellSize = new Size(32, 32);
+                        using (Bitmap img = ConvertFromIconToBitmap(smallIcon, cellSize))
+                        {
+                            e.Graphics.DrawImage(img, e.Bounds.X, e.Bounds.Y, e.Bounds.Height, e.Bounds.Height);
+                        }
+                    }
                 }
             }
 
@@ -1840,15 +1850,18 @@ namespace Cytato.Generic.Controls
                     case DocumentgroepIcon.Folder:
                         break;
                     case DocumentgroepIcon.FolderAdd:
-                        e.Graphics.DrawImage(TreeImageCollection1.Images[2].ReturnNewImage(16f), e.SelectImageLocation);
+                        using (var img = TreeImageCollection1.Images[2].ReturnNewImage(16f))
+                            e.Graphics.DrawImage(img, e.SelectImageLocation);
                         e.Handled = true;
                         break;
                     case DocumentgroepIcon.FolderLock:
-                        e.Graphics.DrawImage(TreeImageCollection1.Images[3].ReturnNewImage(16f), e.SelectImageLocation);
+                        using (var img = TreeImageCollection1.Images[3].ReturnNewImage(16f))
+                            e.Graphics.DrawImage(img, e.SelectImageLocation);
                         e.Handled = true;
                         break;
                     case DocumentgroepIcon.OfficeBuilding:
-                        e.Graphics.DrawImage(TreeImageCollection1.Images[4].ReturnNewImage(16f), e.SelectImageLocation);
+                        using (var img = TreeImageCollection1.Images[4].ReturnNewImage(16f))
+                            e.Graphics.DrawImage(img, e.SelectImageLocation);
                         e.Handled = true;
                         break;
                 }
