@@ -82,7 +82,7 @@ namespace Cytato.Generic.Controls
         {
             get
             {
-                return this.OkButton;            
+                return this.btnCancel;            
             }
         }
 
@@ -392,6 +392,7 @@ namespace Cytato.Generic.Controls
             this.uTreeviewControl1.TabIndex = 0;
             this.uTreeviewControl1.TreeviewDisplayMode = Cytato.Data.Modules.SYS.Data.Enums.TreeviewDisplayMode.AllowChildren;
             this.uTreeviewControl1.FocusedNodeDataChanged += new Cytato.Generic.Controls.FocusedNodeDataChangedEventHandler(this.uTreeviewControl1_FocusedNodeDataChanged);
+            this.uTreeviewControl1.TreeList.FocusedNodeChanged += new DevExpress.XtraTreeList.FocusedNodeChangedEventHandler(this.uTreeviewControl1_FocusedNodeChanged);
             // 
             // uGenericViewControl1
             // 
