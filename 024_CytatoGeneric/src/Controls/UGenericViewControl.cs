@@ -158,6 +158,7 @@ namespace Cytato.Generic.Controls
                 _type = data.GetType();
 
                 vGridControl1.Rows.Clear();
+                vGridControl1.RepositoryItems.Clear();
                 string requiredfieldname = "";
 
                 // zie attribuut voor definitie
@@ -167,6 +168,8 @@ namespace Cytato.Generic.Controls
                 vGridControl1.OptionsBehavior.ResizeRowHeaders = true;
                 vGridControl1.OptionsView.ShowEmptyRowImage = true;
                 vGridControl1.SuspendLayout();
+                try
+                {
                 foreach (DataColumn col in ((DataTable)vGridControl1.DataSource).Columns)
                 {
                     PropertyInfo prop = _type.GetProperty(col.ColumnName);
@@ -191,10 +194,15 @@ namespace Cytato.Generic.Controls
                     }
                     System.Windows.Forms.Application.DoEvents();
                 }
-                vGridControl1.ResumeLayout();
+                }
+                finally
+                {
+                    vGridControl1.ResumeLayout();
+                }
             }
             catch (Exception ex)
             {
+                _type = null;
                 LogHandler.Instance.LogError(LogTypeEnum.Error, ex, "UGenericViewControl - SetData");
             }
         }
