@@ -574,6 +574,7 @@ namespace Cytato.Generic.Controls
         /// </summary>
         private void SetPeriodeSource(bool setDefaultOnNull)
         {
+            var oldPeriode = _dsPeriode;
             _dsPeriode = new DevExpress.Data.PLinq.PLinqInstantFeedbackSource(GetPeriodeSource);
             if (SetAsyncCompletedPeriode)
             {
@@ -582,6 +583,7 @@ namespace Cytato.Generic.Controls
             }
 
             cbPeriode.Properties.DataSource = _dsPeriode;
+            oldPeriode?.Dispose();
             cbPeriode.Properties.PopulateViewColumns();
             if (cbPeriode.Properties.View.Columns["Jaar"] != null)
             {
@@ -989,11 +991,11 @@ namespace Cytato.Generic.Controls
             // The visibility check keeps a value left in a hidden field, such as a saved building,
             // from filtering the host list.
             if (intGebouw > 0 && ParamGebouwVisible) mainCriteria.Operands.Add(new BinaryOperator(_colGebouw.FieldName, intGebouw, BinaryOperatorType.Equal));
-            if (intPeriode > 0 && ParamPeriodeVisible) mainCriteria.Operands.Add(new BinaryOperator(_colPeriode.FieldName, intPeriode, BinaryOperatorType.Equal));
+            if (intPeriode > 0 && ParamPeriodeVisible && _colPeriode != null) mainCriteria.Operands.Add(new BinaryOperator(_colPeriode.FieldName, intPeriode, BinaryOperatorType.Equal));
             if (intGebouwGroep > 0 && ParamGebouwGroepVisible) mainCriteria.Operands.Add(new BinaryOperator(_colGebouwGroep.FieldName, intGebouwGroep, BinaryOperatorType.Equal));
             if (intKantoorlocatie > 0 && ParamKantoorlocatieVisible) mainCriteria.Operands.Add(new BinaryOperator(_colKantoorlocatie.FieldName, intKantoorlocatie, BinaryOperatorType.Equal));
             if (intLeverancier > 0 && ParamLeverancierVisible) mainCriteria.Operands.Add(new BinaryOperator(_colLeverancier.FieldName, intLeverancier, BinaryOperatorType.Equal));
-            if (intBankrekening > 0 && ParamBankrekeningVisible) mainCriteria.Operands.Add(new BinaryOperator(_colBankrekening.FieldName, intBankrekening, BinaryOperatorType.Equal));
+            if (intBankrekening > 0 && ParamBankrekeningVisible && _colBankrekening != null) mainCriteria.Operands.Add(new BinaryOperator(_colBankrekening.FieldName, intBankrekening, BinaryOperatorType.Equal));
 
             // An empty group is replaced by null so the host can treat it as "no filter".
             FilterChanged(mainCriteria.Operands.Any() ? mainCriteria : null);
