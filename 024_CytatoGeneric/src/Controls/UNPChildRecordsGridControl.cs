@@ -1116,7 +1116,7 @@ namespace Cytato.Generic.Controls
             GridView.OptionsView.ShowFooter = true;
             var summaryItem = new GridColumnSummaryItem(summaryType,collumnName,displayName,tag);
 
-            var duplicate = GridView.Columns[collumnName].Summary.Any(a => a.FieldName == collumnName && a.SummaryType == summaryType && a.DisplayFormat == displayName && ((tag == null && a.Tag == null) || (tag == a.Tag)));
+            var duplicate = GridView.Columns[collumnName].Summary.Any(a => a.FieldName == collumnName && a.SummaryType == summaryType && a.DisplayFormat == displayName && ((tag == null && a.Tag == null) || object.Equals(tag, a.Tag)));
 
             if (!duplicate)
             {
@@ -1145,8 +1145,8 @@ namespace Cytato.Generic.Controls
         public void RemoveColumnSummary(String collumnName, SummaryItemType summaryType, String displayName, Object tag)
         {
             GridView.OptionsView.ShowFooter = true;
-            var summaryItem = new GridColumnSummaryItem(summaryType, collumnName, displayName, tag);
-            GridView.Columns[collumnName].Summary.Remove(summaryItem);
+            var summaryItem = GridView.Columns[collumnName].Summary.FirstOrDefault(a => a.FieldName == collumnName && a.SummaryType == summaryType && a.DisplayFormat == displayName && object.Equals(tag, a.Tag));
+            if (summaryItem != null) GridView.Columns[collumnName].Summary.Remove(summaryItem);
         }
 
         /// <summary>
@@ -1383,7 +1383,7 @@ namespace Cytato.Generic.Controls
                 {
                     var drawAttr = property.GetCustomAttribute<Attributes.DrawCheckboxColumnHeaderAttribute>();
 
-                    if (drawAttr.Draw)
+                    if (drawAttr != null && drawAttr.Draw)
                     {
                         //make sure no items are drawn by removing all child elements
                         e.Info.InnerElements.Clear();
@@ -1619,7 +1619,7 @@ namespace Cytato.Generic.Controls
                         {
                             _gcMultiSelection = info.Column; //Daarmee we Multiselection kunnen aanzetten voor die desbetreffe GridView
                             var childAttr = property.GetCustomAttribute<Attributes.ShowInChildRecordAttribute>();
-                            if (childAttr.UseDevExpressCheckboxDraw)
+                            if (childAttr != null && childAttr.UseDevExpressCheckboxDraw)
                             {
                                 AllChecked = true;
                             }
