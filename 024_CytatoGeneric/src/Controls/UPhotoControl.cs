@@ -286,9 +286,11 @@ namespace Cytato.Generic.Controls
       if (photoCard.Image.Width > 600)
       {
         var newSize = new Size(600, 1000);
-        var img = photoCard.Image.ResizeImage(newSize, true, true);
+        var original = photoCard.Image;
+        var img = original.ResizeImage(newSize, true, true);
         img.Save(fullprintUrl);
         photoCard.Image = img;
+        if (!ReferenceEquals(original, img)) original.Dispose();
       }
       else
       {
