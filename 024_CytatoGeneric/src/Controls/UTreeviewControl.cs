@@ -64,7 +64,7 @@ namespace Cytato.Generic.Controls
         public DevExpress.Utils.ImageCollection ImageCollection
         {
             get { return imgTreeview; }
-            set { TreeList.SelectImageList = value; }
+            set { imgTreeview = value; TreeList.SelectImageList = value; }
         }
 
         /// <summary>
@@ -347,7 +347,7 @@ namespace Cytato.Generic.Controls
                     TreeList.FocusedNode.Expanded = !TreeList.FocusedNode.Expanded;
                 }
             }
-            else if (e.KeyCode == Keys.Delete)
+            else if (e.KeyCode == Keys.Delete && DeleteItemButton.Enabled)
             {
                 DeleteItem(TreeList.FocusedNode);
             }
@@ -541,6 +541,7 @@ namespace Cytato.Generic.Controls
                         GetSearcher(customObj.GetType());
                         if (_searchController != null)
                         {
+                            _searchController.RecordSelected -= new RecordSelectedEventHandler(_Searcher_RecordSelected);
                             _searchController.RecordSelected += new RecordSelectedEventHandler(_Searcher_RecordSelected);
 
                             FGenericEditForm frm = _searchController.GetEditForm(customObj.ID);
@@ -563,6 +564,7 @@ namespace Cytato.Generic.Controls
             GetSearcher(_type);
             if (_searchController != null)
             {
+                _searchController.RecordSelected -= new RecordSelectedEventHandler(_Searcher_RecordSelected);
                 _searchController.RecordSelected += new RecordSelectedEventHandler(_Searcher_RecordSelected);
 
                 FGenericEditForm frm = _searchController.GetEditForm(null);
@@ -595,6 +597,7 @@ namespace Cytato.Generic.Controls
 
                     if (_searchController != null)
                     {
+                        _searchController.RecordSelected -= new RecordSelectedEventHandler(_Searcher_RecordSelected);
                         _searchController.RecordSelected += new RecordSelectedEventHandler(_Searcher_RecordSelected);
                         FGenericEditForm frm = _searchController.GetEditForm(null);
                         ICustomXPTreelistObject newObj = frm.DataContext.DataSource as ICustomXPTreelistObject;
