@@ -267,7 +267,12 @@ namespace Cytato.Generic.Forms
         private void cbTray_SelectedIndexChanged(object sender, EventArgs e)
         {
             // A null selection clears the paper source, because the as cast yields null.
-            PrinterSettings.DefaultPageSettings.PaperSource = cbTray.SelectedItem as PaperSource;
+            if (!PrinterSettings.IsValid) return;
+            PageSettings pageSettings = PrinterSettings.DefaultPageSettings;
+            pageSettings.PaperSource = cbTray.SelectedItem as PaperSource;
+            IntPtr hDevMode = PrinterSettings.GetHdevmode(pageSettings);
+            PrinterSettings.SetHdevmode(hDevMode);
+            GlobalFree(hDevMode);
         }
 
         private void btnPrintSettings_Click(object sender, EventArgs e)
@@ -284,7 +289,7 @@ namespace Cytato.Generic.Forms
                                            PrinterSettings.Duplex == Duplex.Vertical)
                         ? CheckState.Checked
                         : CheckState.Unchecked;
-                    udCount.Value = PrinterSettings.Copies <= 0 ? 1 : PrinterSettings.Copies;
+                    udCount.Value = Math.Min(udCount.Maximum, PrinterSettings.Copies <= 0 ? 1 : PrinterSettings.Copies);
 
                     if (PrinterSettings.DefaultPageSettings.PaperSource != null)
                     {
