@@ -72,18 +72,19 @@ namespace Cytato.Generic.Forms
         /// </summary>
         private void InitializeComponent()
         {
+            this.components = new System.ComponentModel.Container();
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(FGenericEditForm));
             DevExpress.XtraBars.Alerter.AlertButton alertButton1 = new DevExpress.XtraBars.Alerter.AlertButton();
             this.ButtonPanel = new DevExpress.XtraEditors.PanelControl();
             this.btnPrint = new DevExpress.XtraEditors.SimpleButton();
-            this.imgBasic = new DevExpress.Utils.ImageCollection();
+            this.imgBasic = new DevExpress.Utils.ImageCollection(this.components);
             this.btnSave = new DevExpress.XtraEditors.SimpleButton();
             this.ExtraButton = new DevExpress.XtraEditors.SimpleButton();
             this.btnDelete = new DevExpress.XtraEditors.SimpleButton();
             this.btnSaveExit = new DevExpress.XtraEditors.SimpleButton();
             this.btnCancel = new DevExpress.XtraEditors.SimpleButton();
-            this.dxErrorProvider1 = new DevExpress.XtraEditors.DXErrorProvider.DXErrorProvider();
-            this.barManager1 = new DevExpress.XtraBars.BarManager();
+            this.dxErrorProvider1 = new DevExpress.XtraEditors.DXErrorProvider.DXErrorProvider(this.components);
+            this.barManager1 = new DevExpress.XtraBars.BarManager(this.components);
             this.Knoppenbalk = new DevExpress.XtraBars.Bar();
             this.barSaveExit = new DevExpress.XtraBars.BarButtonItem();
             this.barSave = new DevExpress.XtraBars.BarButtonItem();
@@ -95,7 +96,7 @@ namespace Cytato.Generic.Forms
             this.barDockControlBottom = new DevExpress.XtraBars.BarDockControl();
             this.barDockControlLeft = new DevExpress.XtraBars.BarDockControl();
             this.barDockControlRight = new DevExpress.XtraBars.BarDockControl();
-            this.dockManager1 = new DevExpress.XtraBars.Docking.DockManager();
+            this.dockManager1 = new DevExpress.XtraBars.Docking.DockManager(this.components);
             this.dockPanel1 = new DevExpress.XtraBars.Docking.DockPanel();
             this.dockPanel1_Container = new DevExpress.XtraBars.Docking.ControlContainer();
             this.NavBarControl = new DevExpress.XtraNavBar.NavBarControl();
@@ -112,9 +113,9 @@ namespace Cytato.Generic.Forms
             this.statusBar = new DevExpress.XtraBars.BarStaticItem();
             this.barCaption = new DevExpress.XtraBars.BarStaticItem();
             this.btnAddToAccessManager = new DevExpress.XtraBars.BarButtonItem();
-            this.alertControl1 = new DevExpress.XtraBars.Alerter.AlertControl();
-            this.imgAlertImages = new DevExpress.Utils.ImageCollection();
-            this.popAccessControle = new DevExpress.XtraBars.PopupMenu();
+            this.alertControl1 = new DevExpress.XtraBars.Alerter.AlertControl(this.components);
+            this.imgAlertImages = new DevExpress.Utils.ImageCollection(this.components);
+            this.popAccessControle = new DevExpress.XtraBars.PopupMenu(this.components);
             ((System.ComponentModel.ISupportInitialize)(this.ButtonPanel)).BeginInit();
             this.ButtonPanel.SuspendLayout();
             ((System.ComponentModel.ISupportInitialize)(this.imgBasic)).BeginInit();
