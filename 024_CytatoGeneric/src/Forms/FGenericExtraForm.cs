@@ -130,10 +130,11 @@ namespace Cytato.Generic.Forms
                                 Gebruiker = user
                             };
                         }
-                        fs.Top = this.Top;
-                        fs.Left = this.Left;
-                        fs.Width = this.Width;
-                        fs.Height = this.Height;
+                        Rectangle bounds = this.WindowState == FormWindowState.Normal ? this.Bounds : this.RestoreBounds;
+                        fs.Top = bounds.Top;
+                        fs.Left = bounds.Left;
+                        fs.Width = bounds.Width;
+                        fs.Height = bounds.Height;
                         fs.WindowState = this.WindowState;
                         fs.Save();
                         uow.CommitChanges();
