@@ -348,6 +348,7 @@ namespace Cytato.Generic.Forms
 							GridSettings.SetValue(clsGuid, GridSettingType.Searcher, ms);
 						}
 
+						ms.SetLength(0);
 						barManager1.SaveLayoutToStream(ms);
 						BarSettings.SetValue(_className, ms);
 					}
@@ -528,7 +529,7 @@ namespace Cytato.Generic.Forms
 		private void DeleteRecord()
 		{
 		    var rowsSelected = gridView1.SelectedRowsCount;
-		    if (User.Settings.HideSearcher)
+		    if (User.Settings.HideSearcher && !Modal)
 		    {
 		        Hide();
 		    }
@@ -700,7 +701,11 @@ namespace Cytato.Generic.Forms
 
                 var type = _searcher.BaseTableType;
                 if (type == null)
+                {
+                    gridView1.EndUpdate();
+                    _isLoading = false;
                     return;
+                }
 
                 var imf = type.GetCustomAttribute<ImmoFilterAttribute>();
                 if (imf != null)
@@ -776,7 +781,7 @@ namespace Cytato.Generic.Forms
                                 var ri = new RepositoryItemTextEdit();
                                 column.ColumnEdit = ri;
                                 var format = prop.GetCustomAttribute<EditMaskAttribute>();
-                                var mask = format.RegEx;
+                                var mask = format?.RegEx;
                                 if (!string.IsNullOrEmpty(mask))
                                 {
                                     ri.Mask.EditMask = mask;
@@ -807,7 +812,7 @@ namespace Cytato.Generic.Forms
                             if (prop != null)
                             {
                                 var format = prop.GetCustomAttribute<EditMaskAttribute>();
-                                if (format.MaskType == MaskType.DateTime)
+                                if (format?.MaskType == MaskType.DateTime)
                                 {
                                     var mask = format.RegEx;
                                     if (!string.IsNullOrEmpty(mask))
@@ -1309,7 +1314,7 @@ namespace Cytato.Generic.Forms
             var autoExtendChange = e.CellValue as int?;
             if (e.RowHandle == GridView.FocusedRowHandle)
             {
-                e.Graphics.FillRectangle(new SolidBrush(User.Settings.SearcherSelectedRowBackColor), e.Bounds.X - 1, e.Bounds.Y - 1, e.Bounds.Width + 2, e.Bounds.Height + 2);
+                e.Graphics.FillRectangle(e.Cache.GetSolidBrush(User.Settings.SearcherSelectedRowBackColor), e.Bounds.X - 1, e.Bounds.Y - 1, e.Bounds.Width + 2, e.Bounds.Height + 2);
             }
 
             if (autoExtendChange == null || autoExtendChange == 0)
@@ -1459,6 +1464,7 @@ namespace Cytato.Generic.Forms
 	                SearcherPresets.SetValue(new Guid(_searcher.BaseTableType.ClsGuid()), frm.PresetName, s);
 	            }
 	        }
+	        frm.Dispose();
 	    }
 
 	    private void mnuOpenen_GetItemData(object sender, EventArgs e)
