@@ -44,8 +44,9 @@ namespace Cytato.Generic.Forms
 
             // A button is hidden when no image lies beyond it. For example, with 3 images and
             // index 2, Next is hidden and Previous is shown.
-            btnNext.Visibility = (currentImageIndex + 1 >= _images.Count ? ContextItemVisibility.Hidden : ContextItemVisibility.Visible);
-            btnPrevious.Visibility = ((currentImageIndex - 1) < 0 ? ContextItemVisibility.Hidden : ContextItemVisibility.Visible);
+            int shownIndex = (currentImageIndex >= 0 && currentImageIndex < _images.Count) ? currentImageIndex : 0;
+            btnNext.Visibility = (shownIndex + 1 >= _images.Count ? ContextItemVisibility.Hidden : ContextItemVisibility.Visible);
+            btnPrevious.Visibility = ((shownIndex - 1) < 0 ? ContextItemVisibility.Hidden : ContextItemVisibility.Visible);
         }
 
         #endregion
@@ -125,8 +126,9 @@ namespace Cytato.Generic.Forms
 
             // At the first image newImageIndex is -1, so the image stays unchanged and Previous
             // stays hidden.
-            btnNext.Visibility = (newImageIndex + 1 >= _images.Count ? ContextItemVisibility.Hidden : ContextItemVisibility.Visible);
-            btnPrevious.Visibility = ((newImageIndex - 1) < 0 ? ContextItemVisibility.Hidden : ContextItemVisibility.Visible);
+            int shownIndex = _images.IndexOf(photoViewer.Image);
+            btnNext.Visibility = (shownIndex + 1 >= _images.Count ? ContextItemVisibility.Hidden : ContextItemVisibility.Visible);
+            btnPrevious.Visibility = ((shownIndex - 1) < 0 ? ContextItemVisibility.Hidden : ContextItemVisibility.Visible);
         }
 
         private void ShowNext()
