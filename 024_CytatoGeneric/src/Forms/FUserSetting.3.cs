@@ -141,9 +141,20 @@ namespace Cytato.Generic.Forms
             }
             catch (Exception ex)
             {
-                // An exception is only logged and shows no message box, so the user sees no
-                // feedback for that case.
+                // An exception is logged, the saved settings are reloaded and the error is shown
+                // to the user.
                 LogHandler.Instance.LogError(LogTypeEnum.DoNotSendMail, ex, "Testen mail settings -> User", false);
+
+                try
+                {
+                    Cytato.Data.Global.Data.ReloadMailSettings();
+                }
+                catch (Exception reloadEx)
+                {
+                    LogHandler.Instance.LogError(LogTypeEnum.DoNotSendMail, reloadEx, "Testen mail settings -> User", false);
+                }
+
+                MessageBox.ShowOK(ex.Message, MessageBoxIcon.Asterisk);
             }
         }
 
@@ -198,6 +209,17 @@ namespace Cytato.Generic.Forms
             catch (Exception ex)
             {
                 LogHandler.Instance.LogError(LogTypeEnum.DoNotSendMail, ex, "Testen mail settings -> Firma", false);
+
+                try
+                {
+                    Cytato.Data.Global.Data.ReloadMailSettings();
+                }
+                catch (Exception reloadEx)
+                {
+                    LogHandler.Instance.LogError(LogTypeEnum.DoNotSendMail, reloadEx, "Testen mail settings -> Firma", false);
+                }
+
+                MessageBox.ShowOK(ex.Message, MessageBoxIcon.Asterisk);
             }
         }
 
