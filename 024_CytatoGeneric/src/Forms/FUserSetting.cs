@@ -304,8 +304,11 @@ namespace Cytato.Generic.Forms {
             e.SetFindCriteriaAndHighlightedRangesGetterFromDisplayTextAndFieldName(null, (x, y) => {
                 var result = new DevExpress.Data.DisplayTextHighlightRange[1];
 
+                var index = x.IndexOf(e.FindPanelText, StringComparison.OrdinalIgnoreCase);
+                if (index < 0) return new DevExpress.Data.DisplayTextHighlightRange[0];
+
                 for (var i = 0; i < 1; i++) {
-                    result[i] = new DevExpress.Data.DisplayTextHighlightRange(x.IndexOf(e.FindPanelText, StringComparison.OrdinalIgnoreCase), e.FindPanelText.Length);
+                    result[i] = new DevExpress.Data.DisplayTextHighlightRange(index, e.FindPanelText.Length);
                 }
                 return result;
             });
@@ -348,12 +351,11 @@ namespace Cytato.Generic.Forms {
         /// <param name="sender">The source of the event.</param>
         /// <param name="e">The <see cref="EventArgs"/> instance containing the event data.</param>
         private void btnSave_Click(object sender, EventArgs e) {
-            Application.Settings.Save();
-
             if (!ControleDocumentParameters()) {
                 DialogResult = DialogResult.None;
             } else {
                 if (ZijnAlleVerplichteVeldenIngevuld()) {
+                    Application.Settings.Save();
                     Firma.Settings.Save();
                     User.Settings.Save();
 
