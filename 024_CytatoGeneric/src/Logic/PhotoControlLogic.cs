@@ -46,7 +46,11 @@ namespace Cytato.Generic.Logic
 
                         File.Copy(imageUrl, tempUrl);
 
-                        var photoCard = new Foto(uow) { Image = Image.FromFile(imageUrl), UniqueName = tempUrl, DocumentName = Path.GetFileName(imageUrl) };
+                        Image image;
+                        using (var source = Image.FromFile(imageUrl))
+                            image = new Bitmap(source);
+
+                        var photoCard = new Foto(uow) { Image = image, UniqueName = tempUrl, DocumentName = Path.GetFileName(imageUrl) };
 
                         if (obj != null)
                         {
@@ -136,16 +140,21 @@ namespace Cytato.Generic.Logic
                                     Document = f.Document
                                 };
 
-                                var leverancierHoort = new DocumentLink(uow)
+                                DocumentLink leverancierHoort = null;
+                                if (pand.Opdracht.Leverancier != null)
                                 {
-                                    ReferentieType = typeof(Leverancier).ClsGuid(),
-                                    ReferentieID = pand.Opdracht.Leverancier.ID,
-                                    Documentgroep = docGroup,
-                                    Document = f.Document
-                                };
+                                    leverancierHoort = new DocumentLink(uow)
+                                    {
+                                        ReferentieType = typeof(Leverancier).ClsGuid(),
+                                        ReferentieID = pand.Opdracht.Leverancier.ID,
+                                        Documentgroep = docGroup,
+                                        Document = f.Document
+                                    };
+                                }
 
                                 opdrachtHoort.Save();
-                                leverancierHoort.Save();
+                                if (leverancierHoort != null)
+                                    leverancierHoort.Save();
                             }
                         }
 
