@@ -31,10 +31,12 @@ namespace Cytato.Generic.Logic.Printing
 
         private void PrintDoc_PrintPage(object sender, PrintPageEventArgs e)
         {
-            var img = Image.FromFile(_imageUrl);
-            var point = new Point(100, 100);
+            using (var img = Image.FromFile(_imageUrl))
+            {
+                var point = new Point(100, 100);
 
-            e.Graphics.DrawImage(img, point);
+                e.Graphics.DrawImage(img, point);
+            }
         }
 
         #endregion
