@@ -23,23 +23,33 @@ namespace Cytato.Generic.Logic.Printing
             {
                 _printerSettings = printerSettings;
                 var printTool = new PrintTool(_printingSystem);
-                richEditDocumentServer.LoadDocument(url);
-
-                if (richEditDocumentServer.Document.Sections.Count > 0)
-                    richEditDocumentServer.Document.Sections[0].Page.PaperKind = PaperKind.A4;
-                
-                var printableComponentLink1 = new PrintableComponentLink(_printingSystem)
+                PrintableComponentLink printableComponentLink1 = null;
+                try
                 {
-                    Component = richEditDocumentServer,
-                    PaperKind = paperKind
-                };
+                    richEditDocumentServer.LoadDocument(url);
 
-                printableComponentLink1.CreateDocument();
+                    if (richEditDocumentServer.Document.Sections.Count > 0)
+                        richEditDocumentServer.Document.Sections[0].Page.PaperKind = PaperKind.A4;
+                    
+                    printableComponentLink1 = new PrintableComponentLink(_printingSystem)
+                    {
+                        Component = richEditDocumentServer,
+                        PaperKind = paperKind
+                    };
 
-                printTool.PrintingSystem.Document.Name = url;
-                printTool.PrintingSystem.StartPrint += PrintingSystem_StartPrint;
-                printTool.Print();
-                printableComponentLink1.Dispose();
+                    printableComponentLink1.CreateDocument();
+
+                    printTool.PrintingSystem.Document.Name = url;
+                    printTool.PrintingSystem.StartPrint -= PrintingSystem_StartPrint;
+                    printTool.PrintingSystem.StartPrint += PrintingSystem_StartPrint;
+                    printTool.Print();
+                }
+                finally
+                {
+                    if (printableComponentLink1 != null)
+                        printableComponentLink1.Dispose();
+                    printTool.Dispose();
+                }
 
                 return true;
             }
