@@ -91,7 +91,7 @@ namespace Cytato.Reports.Modules.HOP
 			this.lblSleutelSelectie.Text = "Sleutel: " + (afdrukParams.Sleutel != null ? afdrukParams.Sleutel.Nummer : "alle");
             // With no Opdracht, the null-conditional chain yields null and the text becomes
             // "Opdracht: alle".
-            this.lblOpdrachtSelectie.Text = String.Format("Opdracht: {0:0000/00000}", afdrukParams.Opdracht?.Nummer.ToString(CultureInfo.InvariantCulture) ?? "alle");
+            this.lblOpdrachtSelectie.Text = String.Format("Opdracht: {0:0000/00000}", (object)afdrukParams.Opdracht?.Nummer ?? "alle");
             this.lblGebouwSelectie.Text = "Gebouw: " + (afdrukParams.Gebouw != null ? afdrukParams.Gebouw.Code : "alle");
             this.lblLeverancierSelectie.Text = "Leverancier: " + (afdrukParams.Leverancier != null ? afdrukParams.Leverancier.Naam : "alle");
 
