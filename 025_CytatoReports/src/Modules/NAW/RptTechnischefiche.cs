@@ -52,6 +52,10 @@ namespace Cytato.Reports.Modules.NAW
             {
                 components.Dispose();
             }
+            if (disposing)
+            {
+                _uow?.Dispose();
+            }
             base.Dispose(disposing);
         }
 
