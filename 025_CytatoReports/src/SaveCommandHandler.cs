@@ -32,7 +32,7 @@ namespace Cytato.Reports
                 !((command == ReportCommand.SaveFile) &&
                 (command != ReportCommand.SaveFileAs)) ||
                 command == ReportCommand.SaveAll;
-            return useNextHandler;
+            return !useNextHandler;
         }
     }
 }
