@@ -111,7 +111,7 @@ namespace Cytato.Reports.Shared.AVA
           lblTitel.Text = $"{lblTitel.Text} {row.BetreftD}";
           lblTijdstip.Text = $"Datum: {row.Datum}";
           lblGebouw.Text = $"Gebäude: {row.Gebouw}";
-          xrPageInfo1.Format = "Pagina {0}/{1}";
+          xrPageInfo1.Format = "Seite {0}/{1}";
           lblNummer.Text = "Nummer:";
           lblEigenaar.Text = "Eigentümer:";
           lblPrivatief.Text = "Objekt:";
