@@ -68,6 +68,7 @@ namespace Wellevel.Framework.Extensions
       };
       MemoryStream stream = new MemoryStream();
       gridview.SaveLayoutToStream(stream, options);
+      stream.Seek(0, SeekOrigin.Begin);
       return stream;
     }
 
