@@ -17,6 +17,7 @@ namespace Wellevel.Framework.Extensions
     {
       MemoryStream  stream = new MemoryStream();
       dockmanager.SaveLayoutToStream(stream);
+      stream.Seek(0, SeekOrigin.Begin);
       return stream;
     }
   }
