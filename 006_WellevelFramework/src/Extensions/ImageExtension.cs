@@ -84,14 +84,13 @@ namespace Wellevel.Framework.Extensions
         public static Image Base64ToImageFile(this Image img, string base64String, string saveLoc)
         {
             byte[] imageBytes = GetByteArrayFromString(base64String);
-            using (MemoryStream ms = new MemoryStream(imageBytes, 0, imageBytes.Length))
-            {
-                Image image = Image.FromStream(ms, true);
-                // The decoded image is written to saveLoc and also returned to the caller.
-                image.Save(saveLoc);
+            // The stream stays open for the image's lifetime, as GDI+ reads from it lazily.
+            MemoryStream ms = new MemoryStream(imageBytes, 0, imageBytes.Length);
+            Image image = Image.FromStream(ms, true);
+            // The decoded image is written to saveLoc and also returned to the caller.
+            image.Save(saveLoc);
 
-                return image;
-            }
+            return image;
         }
 
         public static Image ResizeImage(this Image image, Size size, bool preserveAspectRatio = true, bool scaleup = true, InterpolationMode interpolationMode = InterpolationMode.HighQualityBicubic)
