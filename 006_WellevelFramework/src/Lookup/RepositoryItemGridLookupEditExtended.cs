@@ -199,8 +199,6 @@ namespace Wellevel.Framework.Lookup
                 _lookupList =  RetrievingLookupList(this, e);
                 _filterExpression = null;
 
-                e.Cancel = false;
-
                 if (!e.Cancel)
                 {
                     DataSource = _lookupList;
