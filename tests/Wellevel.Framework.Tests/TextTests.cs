@@ -48,6 +48,13 @@ namespace Wellevel.Framework.Tests
         }
 
         [Fact]
+        public void TimeSpanIsTruncatedToWholeMinutesKeepingItsDays()
+        {
+            // A job that runs from Monday 08:00 until Tuesday 10:30 lasts 26.5 hours.
+            Assert.Equal(new TimeSpan(1, 2, 30, 0), new TimeSpan(1, 2, 30, 45).Truncate());
+        }
+
+        [Fact]
         public void ConfigFileOfTheProgramIsRead()
         {
             // The file is looked for under the name of the running program plus AppendName.
