@@ -41,6 +41,20 @@ namespace Wellevel.Logging.Tests
         }
 
         [Fact]
+        public void ErrorThatWasNeverThrown_IsLoggedWithoutStacktrace()
+        {
+            var id = LogHandler.Instance.LogErrorOld(LogTypeEnum.Error, new InvalidOperationException("no printer"), "Printing failed");
+
+            Assert.NotNull(id);
+            using (var uow = new UnitOfWork())
+            {
+                var log = uow.GetObjectByKey<ApplicationLog>(Guid.Parse(id));
+                Assert.Equal("no printer", log.ExceptionMessage);
+                Assert.Null(log.Stacktrace);
+            }
+        }
+
+        [Fact]
         public void Transaction_IsReadBackInANewUnitOfWork()
         {
             LogHandler.Instance.LogTransaction(TransactionLogType.Edit, "Factuur", "F-17", "[Bedrag : 5 -> 7]", "guid-1", 41, "jan");
