@@ -56,5 +56,14 @@ namespace Dornera.API.General.Tests
             Assert.Contains(nameof(Call), debug.ErrorData.Message);
             Assert.Equal(("Quorum not reached", true), (failLoop.ErrorData.Message, failLoop.ErrorData.FailLoop));
         }
+
+        [Fact]
+        public async Task ApiErrorWithInnerException_HidesItWithoutTheDebugClaim()
+        {
+            var (_, _, error) = await Call(new ApiRequestFailedException("Quorum not reached", true, new InvalidOperationException("Server=sql.local;Database=meetings")));
+
+            Assert.Null(error.ErrorData.InnerException);
+            Assert.Equal(("Quorum not reached", true), (error.ErrorData.Message, error.ErrorData.FailLoop));
+        }
     }
 }
