@@ -29,7 +29,7 @@ namespace Dornera.Identity.Authenticator.WinForms
             {
                 using (var fs = new FileStream(storeFile, FileMode.Open))
                 {
-                    var buffer = encrytor.DecryptData(entropy, DataProtectionScope.CurrentUser, fs, 5000);
+                    var buffer = encrytor.DecryptData(entropy, DataProtectionScope.CurrentUser, fs, (int)fs.Length);
                     var authResponse = JsonConvert.DeserializeObject<AuthResponse>(Encoding.UTF8.GetString(buffer));
                     if (authResponse?.SessionCode != TokenStore.SessionCode.ConvertToUnsecureString())
                         throw new Exception("Authorization - Wrong session code");
