@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.IO;
 using System.Net;
 using System.Threading.Tasks;
@@ -52,6 +53,18 @@ namespace Dornera.Identity.Authenticator.WinForms.Tests
         }
 
         [Fact]
+        public void StoredTokenKeepsALongTokenAndAnAccentedName()
+        {
+            var accessToken = new string('a', 6000);
+            new TokenClient().StoreToken("api.test", new TokenResponse { AccessToken = accessToken, RefreshToken = "r-1", Name = "Zo\u00eb Desmet" });
+            TokenStore.Tokens.Clear();
+
+            new TokenClient().LoadStoredTokens();
+            Assert.Equal(accessToken, TokenStore.Tokens["api.test"].accessToken);
+            Assert.Equal("Zo\u00eb Desmet", TokenStore.UserName);
+        }
+
+        [Fact]
         public async Task InteractiveSignInFailsCleanlyWithoutBrowserEngine()
         {
             var started = DateTime.Now;
@@ -74,6 +87,21 @@ namespace Dornera.Identity.Authenticator.WinForms.Tests
             authClient.LoadStoredAuthResponse();
             Assert.Null(AuthStore.AuthResponse);
             Assert.Empty(Directory.GetFiles(_store)); // the rejected cache is removed
+        }
+
+        [Fact]
+        public void StoredAuthorizationKeepsManyAndAccentedClaims()
+        {
+            var authClient = new AuthClient();
+            TokenStore.SessionCode = new NetworkCredential("", "session-1").SecurePassword;
+            var response = new AuthResponse { SessionCode = "session-1", CustomerFSID = "C1" };
+            for (var i = 0; i < 200; i++)
+                response.Claims.Add(new KeyValuePair<string, string>("ROLE-" + i, "Caf\u00e9 " + i));
+            authClient.StoreAuthResponse(response);
+            AuthStore.AuthResponse = null;
+
+            authClient.LoadStoredAuthResponse();
+            Assert.Equal(response.Claims, AuthStore.AuthResponse.Claims);
         }
     }
 }
