@@ -135,6 +135,16 @@ namespace Dornera.Identity.Authenticator.Web.Core.Tests
         }
 
         [Fact]
+        public async Task UserProfileWithoutNicknameOrPicture()
+        {
+            _idp.AddUser("user-9", "bob@example.test", "pw9");
+            var token = await new TokenClient().GetTokenAsync("api.test", AuthFlow.ResourceOwnerPasswordFlow, username: "bob@example.test", password: "pw9");
+
+            var claims = await ClaimsSeenByTheApp(app => app.UseIdentityUserProfile(), "user-9", ("Authorization", "Bearer " + token));
+            Assert.Contains("https://id.cytato.be/identity/claims/name=bob@example.test", claims);
+        }
+
+        [Fact]
         public async Task AuthClientCustomersAndAuthorize()
         {
             var authClient = new AuthClient();
