@@ -85,8 +85,10 @@ namespace Dornera.Identity.Authenticator
                     return JsonConvert.DeserializeObject<AuthResponse>(await response.Content.ReadAsStringAsync());
                 }
             }
-            catch (Exception)
+            catch (Exception e)
             {
+                System.Diagnostics.Trace.TraceError(e.ToString());
+
                 return null;
             }
         }
