@@ -192,8 +192,9 @@ namespace Dornera.Identity.Authenticator
                     RefreshToken = tokenResponse.RefreshToken
                 };
             }
-            catch (Exception)
+            catch (Exception ex)
             {
+                System.Diagnostics.Trace.TraceError(ex.ToString());
                 return null;
             }
         }
