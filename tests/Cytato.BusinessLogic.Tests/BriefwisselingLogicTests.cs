@@ -76,5 +76,43 @@ namespace Cytato.BusinessLogic.Tests
                 }
             }
         }
+
+        [Fact]
+        public void LettersOfTwoTypesSavedTogetherEachGetTheirOwnNumber()
+        {
+            var folder = Directory.CreateDirectory(Path.Combine(TestDatabase.Folder, "brieven2")).FullName;
+            using (var uow = TestDatabase.NewUnitOfWork())
+            {
+                var uitnodiging = new BriefType(uow) { Code = "UITN", Omschrijving = "Uitnodiging", Soort = BriefSoort.Mailing };
+                var herinnering = new BriefType(uow) { Code = "HERI", Omschrijving = "Herinnering", Soort = BriefSoort.Mailing };
+                var groep = new Documentgroep(uow) { Naam = "Briefwisseling nummers", DocsMogelijk = true };
+                var maes = new Klant(uow) { Naam = "Brief Maes" };
+                uow.CommitChanges();
+                var wouters = new Klant(uow) { Naam = "Brief Wouters" };
+                uow.CommitChanges();
+
+                var global = new BriefwisselingGlobal(uow) { Applicatie = Cytato.Data.Global.Data.Applicatie };
+                var settings = new BriefwisselingSettings
+                {
+                    BriefType = uitnodiging, Datum = DateTime.Today, BetreftN = "Jaarvergadering", BewarenInBriefWisseling = true,
+                    DocumentenGroepKlant = groep, DocumentenGroepLeverancier = groep
+                };
+                var logic = new BriefwisselingLogic(uow, new List<Klant> { maes, wouters }, ref global, ref settings);
+                var brieven = new List<BriefwisselingTempDocument>
+                {
+                    Letter(uitnodiging, maes, WijzeCommunicatie.Afdruk, folder),
+                    Letter(herinnering, wouters, WijzeCommunicatie.Afdruk, folder),
+                };
+                var briefTypes = new List<BriefType> { uitnodiging, herinnering };
+
+                logic.GenerateBriefwisselingRecords(briefTypes, ref brieven);
+                logic.ProcessBriefwisselingBeforeSave(new List<BriefwisselingBijlageRow>());
+                logic.ProcessBriefwisselingAfterSave(brieven, false, false, false, false, null, briefTypes).GetAwaiter().GetResult();
+
+                var nummers = global.BriefwisselingCollection.Select(b => b.Nummer).OrderBy(n => n).ToList();
+                Assert.Equal(2, nummers.Count);
+                Assert.Equal(nummers[0] + 1, nummers[1]);
+            }
+        }
     }
 }
