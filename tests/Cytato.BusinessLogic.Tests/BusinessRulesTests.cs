@@ -95,6 +95,35 @@ namespace Cytato.BusinessLogic.Tests
         }
 
         [Fact]
+        public void LineAddedAfterADeletedOneGetsAStructuredReferenceOfItsOwn()
+        {
+            int opdrachtId;
+            using (var uow = TestDatabase.NewUnitOfWork())
+            {
+                var opdracht = new Betaalopdracht(uow) { Nummer = 202500043 };
+                for (int i = 0; i < 3; i++) new BetaalopdrachtDetail(uow) { Betaalopdracht = opdracht, Bedrag = 100m };
+                uow.CommitChanges();
+                opdrachtId = opdracht.ID;
+            }
+            using (var uow = new UnitOfWork())
+            {
+                uow.GetObjectByKey<Betaalopdracht>(opdrachtId).BetaalopdrachtDetailCollection.Single(d => d.Regelnummer == 2).Delete();
+                uow.CommitChanges();
+            }
+            using (var uow = new UnitOfWork())
+            {
+                new BetaalopdrachtDetail(uow) { Betaalopdracht = uow.GetObjectByKey<Betaalopdracht>(opdrachtId), Bedrag = 50m };
+                uow.CommitChanges();
+            }
+            using (var uow = new UnitOfWork())
+            {
+                var mededelingen = uow.GetObjectByKey<Betaalopdracht>(opdrachtId).BetaalopdrachtDetailCollection.Select(d => d.Mededeling).ToList();
+                Assert.Equal(3, mededelingen.Count);
+                Assert.Equal(3, mededelingen.Distinct().Count());
+            }
+        }
+
+        [Fact]
         public void ReconciledRecordCannotBeChangedAndTheMessageNamesItsReconciliation()
         {
             int afpuntingId;
