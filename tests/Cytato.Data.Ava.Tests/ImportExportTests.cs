@@ -2,6 +2,7 @@ using System;
 using System.Globalization;
 using System.IO;
 using System.Linq;
+using System.Windows.Forms;
 using System.Xml.Serialization;
 using Cytato.Data.Ava.Modules.AVA.Data;
 using Cytato.Data.Modules.AVA.Data;
@@ -51,6 +52,38 @@ namespace Cytato.Data.Ava.Tests
             using (var uow = new UnitOfWork())
             {
                 Assert.True(AnswerYes(() => new XmlHelper().ImportFromXml(MeetingFile, uow)));
+                Assert.Equal(rows, Rows(uow));
+            }
+        }
+
+        [Fact]
+        public void ReimportThatFailsHalfWayLeavesTheImportedMeetingAsItWas()
+        {
+            string rows;
+            int id;
+            using (var uow = new UnitOfWork())
+            {
+                id = Import(uow, MeetingFile).ID;
+                rows = Rows(uow);
+            }
+            // the syndic's new export of the meeting, now with a vote
+            var file = Path.Combine(Folder, "vergadering-stem.xml");
+            File.WriteAllText(file, Xml.Replace("<Gebouw>Residentie Linde</Gebouw>", "<Gebouw>Residentie Eik</Gebouw>").Replace("<LijstStemmen />",
+                "<LijstStemmen><StemElement><AlgemeneVergaderingAgendapuntSid>21</AlgemeneVergaderingAgendapuntSid><AanwezigheidSid>3</AanwezigheidSid><Aandeel>500</Aandeel></StemElement></LijstStemmen>"));
+
+            using (var uow = new UnitOfWork())
+            {
+                uow.ObjectSaving += (s, e) => { if (e.Object is Stem) throw new IOException("Schijf vol"); };
+                var timer = new Timer { Interval = 50 }; // answers the question with Yes and closes the error message
+                timer.Tick += (s, e) => { var dialog = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.Modal); if (dialog != null) dialog.DialogResult = DialogResult.Yes; };
+                timer.Start();
+                try { Assert.False(new XmlHelper().ImportFromXml(file, uow)); }
+                finally { timer.Dispose(); }
+            }
+
+            using (var uow = new UnitOfWork())
+            {
+                Assert.Equal(id, uow.Query<AlgemeneVergadering>().Single().ID);
                 Assert.Equal(rows, Rows(uow));
             }
         }
