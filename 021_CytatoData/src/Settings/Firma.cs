@@ -1276,6 +1276,7 @@ namespace Cytato.Data.Settings
             _mailPassword.Save();
             _mailEmail.Save();
             _mailWeergavenaam.Save();
+            _mailTest.Save();
             _mailBcc.Save();
             _mailIdle.Save();
             _mailRetry.Save();
