@@ -705,12 +705,9 @@ namespace Cytato.Data.Modules.HOP.Data
             if (parentGroup != null)
             {
                 string activeDir = SettingsBase<Firma>.Settings.DocumentPath.Trim();
-                if (parentGroup.Parent != null)
-                {
-                    activeDir = ReturnPath(activeDir, parentGroup);
-                    string attachmentPath = Path.Combine(activeDir, filename);
-                    return attachmentPath;
-                }
+                activeDir = ReturnPath(activeDir, parentGroup);
+                string attachmentPath = Path.Combine(activeDir, filename);
+                return attachmentPath;
             }
             return string.Empty;
         }
@@ -1011,17 +1008,18 @@ namespace Cytato.Data.Modules.HOP.Data
                     }
                     string extension = Path.GetExtension(sourceStr);
                     string resizedFilename = Path.Combine(Global.Data.GetTempAppFolder(), string.Format("{0}{1}", Guid.NewGuid(), extension));
-                    var img = (Image)new Bitmap(sourceStr);
-                    if(img.Width > 600)
+                    using (var img = (Image)new Bitmap(sourceStr))
                     {
-                        Size size = new Size(600, 1000);
-                        Image resized;
-                        resized = ResizeImage(img, size, true);
-                        resized.Save(resizedFilename);
-                    }
-                    else
-                    {
-                        File.Copy(sourceStr, resizedFilename, true);
+                        if(img.Width > 600)
+                        {
+                            Size size = new Size(600, 1000);
+                            using (Image resized = ResizeImage(img, size, true))
+                                resized.Save(resizedFilename);
+                        }
+                        else
+                        {
+                            File.Copy(sourceStr, resizedFilename, true);
+                        }
                     }
                     
                     data.OpdrachtFotos.Add(new MergeFieldsOpdrachtFoto(){ FOTO = resizedFilename.Replace("\\", "\\\\")});
