@@ -749,27 +749,27 @@ namespace Cytato.Data.Modules.NAW.Data
 
         public string GetEmailUrl()
         {
-            string eMailAdres = (!string.IsNullOrEmpty(Email) && (Email.IsEmail())) ? Email : string.Empty;
+            string eMailAdres = (!string.IsNullOrEmpty(Email) && (Email.TrimEnd(';').IsEmail())) ? Email.TrimEnd(';') : string.Empty;
 
             if (!string.IsNullOrEmpty(Email) && Email.Last() == ';')
             {
-                if (!string.IsNullOrEmpty(Email2) && Email2.IsEmail())
+                if (!string.IsNullOrEmpty(Email2) && Email2.TrimEnd(';').IsEmail())
                 {
-                    eMailAdres += Email2;
+                    eMailAdres += (eMailAdres.Length > 0 ? ";" : "") + Email2.TrimEnd(';');
                 }
 
                 if (!string.IsNullOrEmpty(Email2) && Email2.Last() == ';')
                 {
-                    if (!string.IsNullOrEmpty(Email3) && Email3.IsEmail())
+                    if (!string.IsNullOrEmpty(Email3) && Email3.TrimEnd(';').IsEmail())
                     {
-                        eMailAdres += Email3;
+                        eMailAdres += (eMailAdres.Length > 0 ? ";" : "") + Email3.TrimEnd(';');
                     }
 
                     if (!string.IsNullOrEmpty(Email3) && Email3.Last() == ';')
                     {
-                        if (!string.IsNullOrEmpty(Email4) && Email4.IsEmail())
+                        if (!string.IsNullOrEmpty(Email4) && Email4.TrimEnd(';').IsEmail())
                         {
-                            eMailAdres += Email4;
+                            eMailAdres += (eMailAdres.Length > 0 ? ";" : "") + Email4.TrimEnd(';');
                         }
                     }
                 }
