@@ -3,6 +3,7 @@ using System.Linq;
 using Cytato.Data.Modules.AUT.Data;
 using Cytato.Data.Modules.AUT.Data.Enums;
 using Cytato.Data.Modules.NAW.Data;
+using Cytato.Data.Modules.NAW.Data.Enums;
 using Cytato.Data.Modules.SYS.Data;
 using Cytato.Data.Modules.SYS.Data.Enums;
 using DevExpress.Xpo;
@@ -86,6 +87,39 @@ namespace Cytato.Data.Tests
             {
                 var rule = uow.GetObjectByKey<UserRule>(id);
                 Assert.Equal((RuleType.Allow, true, true, false, true), (rule.RuleType, rule.Enabled, rule.Read, rule.Write, rule.Delete));
+            }
+        }
+    }
+
+    public class BuildingGroupTests : Database
+    {
+        [Fact]
+        public void ABuildingGroupHoldsARowForEachOfItsUsers()
+        {
+            int id;
+            using (var uow = new UnitOfWork())
+            {
+                var groep = new GebouwGroep(uow) { Applicatie = Applicatie.Syndic, Naam = "Centrum" };
+                new GebouwGroepGebruiker(uow) { GebouwGroep = groep, Gebruiker = new Gebruiker(uow) { Naam = "JP", Initialen = "JP" }, Type = GebouwGroepGebruikerType.BH };
+                new GebouwGroepGebruiker(uow) { GebouwGroep = groep, Gebruiker = new Gebruiker(uow) { Naam = "AV", Initialen = "AV" }, Type = GebouwGroepGebruikerType.DM };
+                uow.CommitChanges();
+                id = groep.ID;
+            }
+
+            using (var uow = new UnitOfWork())
+                Assert.Equal(2, uow.GetObjectByKey<GebouwGroep>(id).GebouwGroepGebruikerCollection.Count);
+        }
+    }
+
+    public class SupplierTests : Database
+    {
+        [Fact]
+        public void AnEmailAddressEndingInTheSeparatorIsKeptBeforeTheNextOne()
+        {
+            using (var uow = new UnitOfWork())
+            {
+                var leverancier = new Leverancier(uow) { Naam = "Dakwerken Peeters", Email = "info@dakwerken.be;", Email2 = "offerte@dakwerken.be" };
+                Assert.Equal("info@dakwerken.be;offerte@dakwerken.be", leverancier.GetEmailUrl());
             }
         }
     }
