@@ -201,7 +201,7 @@ namespace Cytato.Generic.Controllers
 
                 try
                 {
-                    searcher.ShowEditForm(customXPObject);
+                    if (searcher != null) searcher.ShowEditForm(customXPObject);
                 }
                 catch (Exception ex)
                 {
@@ -219,7 +219,7 @@ namespace Cytato.Generic.Controllers
 
                 try
                 {
-                    result = searcher.ShowDialogEditForm(customXPObject);
+                    if (searcher != null) result = searcher.ShowDialogEditForm(customXPObject);
                 }
                 catch (Exception ex)
                 {
