@@ -380,7 +380,7 @@ namespace Cytato.Generic.Forms
 				if (captionElements.Length == 2)
 				{
 					captionelements.Add(captionElements[0]);
-					if (captionElements[1].Length > 1)
+					if (captionElements[1].Length > 0)
 					{
 						captionelements.Add(captionElements[1].Substring(0, 1));
 						captionelements.Add(captionElements[1].Substring(1, captionElements[1].Length - 1));
