@@ -1628,7 +1628,7 @@ namespace Cytato.Generic.Controls
                         {
                             var drawAttr = property.GetCustomAttribute<Attributes.DrawCheckboxColumnHeaderAttribute>();
 
-                            if (drawAttr.Draw)
+                            if (drawAttr != null && drawAttr.Draw)
                             {
                                 //then set allchecked to true, if this is not done
                                 //the gridview refresh would not work
