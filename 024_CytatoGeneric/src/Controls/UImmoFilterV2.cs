@@ -540,6 +540,7 @@ namespace Cytato.Generic.Controls
         /// </summary>
         private void SetGebouwSource()
         {
+            var oldGebouw = _dsGebouw;
             _dsGebouw = new DevExpress.Data.PLinq.PLinqInstantFeedbackSource(GetGebouwSource);
             // The handler is attached only on the first call; it hides the ID column once the
             // first asynchronous load has finished, when the columns exist.
@@ -552,6 +553,7 @@ namespace Cytato.Generic.Controls
             // PopulateViewColumns must follow the DataSource assignment, since the columns come
             // from the newly bound source.
             cbGebouw.Properties.DataSource = _dsGebouw;
+            oldGebouw?.Dispose();
             cbGebouw.Properties.PopulateViewColumns();
             if (cbGebouw.Properties.View.Columns["Code"] != null) cbGebouw.Properties.View.Columns["Code"].SortOrder = ColumnSortOrder.Ascending;
         }
@@ -694,6 +696,7 @@ namespace Cytato.Generic.Controls
         /// </summary>
         private void SetBankrekeningSource(bool reset)
         {
+            var oldBankrekening = _dsBankrekening;
             _dsBankrekening = new DevExpress.Data.PLinq.PLinqInstantFeedbackSource(GetBankrekeningSource);
 
             // The columns are added only while the view has none, so repeated calls, such as from
@@ -776,6 +779,7 @@ namespace Cytato.Generic.Controls
             // Assigning the new source makes the editor requery; the manually added columns stay,
             // since the view is not repopulated.
             cbBankrekening.Properties.DataSource = _dsBankrekening;
+            oldBankrekening?.Dispose();
 
             // Without reset the current selection is kept, which RefreshImmoFilterData relies on.
             if (reset)
