@@ -150,7 +150,7 @@ namespace Cytato.Generic.Forms
                 }
 
                 // The spinner's minimum is 1, so an unset or zero copy count is shown as 1.
-                udCount.Value = PrinterSettings.Copies <= 0 ? 1 : PrinterSettings.Copies;
+                udCount.Value = Math.Min(udCount.Maximum, PrinterSettings.Copies <= 0 ? 1 : PrinterSettings.Copies);
 
                 // Is the printer capable of duplex printing?
                 cbDuplex.Enabled = PrinterSettings.CanDuplex;
