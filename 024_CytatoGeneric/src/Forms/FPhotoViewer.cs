@@ -142,8 +142,9 @@ namespace Cytato.Generic.Forms
                 photoViewer.Image = _images[newImageIndex];
             }
 
-            btnNext.Visibility = (newImageIndex + 1 >= _images.Count ? ContextItemVisibility.Hidden : ContextItemVisibility.Visible);
-            btnPrevious.Visibility = ((newImageIndex - 1) < 0 ? ContextItemVisibility.Hidden : ContextItemVisibility.Visible);
+            int shownIndex = _images.IndexOf(photoViewer.Image);
+            btnNext.Visibility = (shownIndex + 1 >= _images.Count ? ContextItemVisibility.Hidden : ContextItemVisibility.Visible);
+            btnPrevious.Visibility = ((shownIndex - 1) < 0 ? ContextItemVisibility.Hidden : ContextItemVisibility.Visible);
         }
     }
 }
