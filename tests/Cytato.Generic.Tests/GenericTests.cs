@@ -1,17 +1,25 @@
 using System;
 using System.Collections.Generic;
+using System.Drawing;
+using System.Drawing.Imaging;
+using System.IO;
 using System.Linq;
 using System.Threading;
 using System.Windows.Forms;
 using DevExpress.XtraVerticalGrid.Rows;
 using DevExpress.Xpo;
+using Cytato.Data.Modules.DOC.Data;
+using Cytato.Data.Modules.GEN.Data;
+using Cytato.Data.Modules.HOP.Data;
 using Cytato.Data.Modules.NAW.Data.Enums;
 using Cytato.Data.Modules.RPT.Data;
 using Cytato.Data.Modules.RPT.Data.Enums;
 using Cytato.Data.Modules.SYS.Data;
 using Cytato.Data.Settings.Base;
 using Cytato.Generic.Forms;
+using Cytato.Generic.Logic;
 using Cytato.Generic.Reports;
+using Wellevel.Framework.Extensions;
 using Xunit;
 
 namespace Cytato.Generic.Tests
@@ -152,6 +160,41 @@ namespace Cytato.Generic.Tests
 
                 Database.Answering("Yes", () => Assert.True(controller.DeleteRecords(new List<int> { b, c })));
                 Assert.Empty(db.Klanten());
+            }
+        }
+
+        [Fact]
+        public void PhotosOfAnOrderWithoutSupplierAreArchivedAndSaved()
+        {
+            using (var db = new Database())
+            {
+                var docs = Path.Combine(Path.GetTempPath(), "generic-docs-" + Guid.NewGuid());
+                Directory.CreateDirectory(docs);
+                var photo = Path.Combine(docs, "gevel.png");
+                using (var image = new Bitmap(8, 8)) image.Save(photo, ImageFormat.Png);
+                db.SetDocumentPath(docs);
+                try
+                {
+                    int opdrachtId;
+                    using (var uow = new UnitOfWork())
+                    {
+                        var opdrachten = new Documentgroep(uow) { Naam = "Opdrachten", ClsGuid = typeof(Opdracht).ClsGuid() };
+                        new Documentgroep(uow) { Naam = "Foto's", ClsGuid = typeof(Foto).ClsGuid(), Parent = opdrachten };
+                        var opdracht = new Opdracht(uow);
+                        uow.CommitChanges();
+                        opdrachtId = opdracht.ID;
+
+                        new PhotoControlLogic().AutoAddPhotos(new[] { photo }, opdracht, uow);
+                    }
+
+                    using (var uow = new UnitOfWork())
+                    {
+                        var foto = uow.Query<Foto>().Single();
+                        Assert.Equal(opdrachtId, foto.ReferentieID);
+                        Assert.Equal(opdrachtId, foto.Document.RecordID);
+                    }
+                }
+                finally { Directory.Delete(docs, true); }
             }
         }
     }

@@ -94,6 +94,13 @@ namespace Cytato.Generic.Tests
                 return uow.Query<TstKlant>().Select(k => k.Naam).OrderBy(n => n).ToArray();
         }
 
+        /// <summary>Points the document management of the company settings at the folder (after the database is open: the settings load from it).</summary>
+        public void SetDocumentPath(string folder)
+        {
+            Cytato.Data.Settings.Base.SettingsBase<Cytato.Data.Settings.Firma>.Settings.ReloadSettings();
+            Cytato.Data.Settings.Base.SettingsBase<Cytato.Data.Settings.Firma>.Settings.DocumentPath = folder;
+        }
+
         public void Dispose()
         {
             Cytato.Data.Global.Data.User = null;
