@@ -2084,6 +2084,7 @@ namespace Cytato.Generic.Controls
                         }
 
                         editform.ShowDialog(Cytato.Data.Global.Data.MainHandle);
+                        editform.Dispose();
                         break;
                     }
 
