@@ -61,13 +61,13 @@ namespace Wellevel.Framework.Configuration
                 var xtr = new XmlTextReader(ConfigFileName);
                 try
                 {
-                // DTD processing is prohibited, so a file that contains a DTD fails instead of
-                // expanding it.
-                xtr.DtdProcessing = DtdProcessing.Prohibit;
-                // Deserialized as the concrete T and then stored as Config, so the subclass fields
-                // survive behind the base type.
-                var ser = new XmlSerializer(typeof(T));
-                Configuration = ser.Deserialize(xtr) as Config;
+                    // DTD processing is prohibited, so a file that contains a DTD fails instead of
+                    // expanding it.
+                    xtr.DtdProcessing = DtdProcessing.Prohibit;
+                    // Deserialized as the concrete T and then stored as Config, so the subclass fields
+                    // survive behind the base type.
+                    var ser = new XmlSerializer(typeof(T));
+                    Configuration = ser.Deserialize(xtr) as Config;
                 }
                 finally
                 {
