@@ -54,8 +54,9 @@ namespace Wellevel.Framework.Data
         #region DummyrecordID
             /// <summary>
             /// -1 means "not captured yet". The first Children read replaces it with the current
-            /// RecordID (possibly null) on the root, or with null on any other node. From then on it is never -1 again, so a root keeps
-            /// filtering to its captured record on every later read.
+            /// RecordID (possibly null) on the root, or with null on any other node. From then on it
+            /// is never -1 again, so a root keeps filtering to its captured record on every later
+            /// read.
             /// </summary>
             public int? DummyrecordID = -1;
         #endregion
