@@ -4,7 +4,6 @@
  */
 using Patagames.Pdf.Net;
 using Patagames.Pdf.Net.Controls.WinForms;
-using System;
 using System.ComponentModel;
 using System.IO;
 using System.Windows.Forms;
@@ -66,14 +65,7 @@ namespace Wellevel.Pdf
 				// Checked again because ReleaseMemory may have shut the library down since
 				// construction.
 				this.CheckInit();
-				try
-				{
-					this.pdfViewer1.LoadDocument(file, null);
-				}
-				catch (Exception)
-				{
-					throw;
-				}
+				this.pdfViewer1.LoadDocument(file, null);
 			}
 		}
 
