@@ -1687,8 +1687,7 @@ namespace Wellevel.Framework.Data
                                               where typeof(ICustomXPObject).IsAssignableFrom(l.PropertyType)
                                               select l)
                 {
-                    int tempDepth = depth;
-                    result.Add(info.Name, (info.GetValue(this) as ICustomXPObject)?.ConvertToSerializableExpandoObject(tempDepth - 1));
+                    result.Add(info.Name, (info.GetValue(this) as ICustomXPObject)?.ConvertToSerializableExpandoObject(depth - 1));
                 }
             }
 
