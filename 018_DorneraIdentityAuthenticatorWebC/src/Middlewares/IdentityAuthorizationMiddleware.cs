@@ -34,8 +34,8 @@ namespace Dornera.Identity.Authenticator.Web.Core.Middlewares
 
                 var handler = new JwtSecurityTokenHandler();
 
-                var tokenS = handler.ReadToken(fsToken) as JwtSecurityToken;
-                email = tokenS.Subject;
+                var jwtToken = handler.ReadToken(fsToken) as JwtSecurityToken;
+                email = jwtToken.Subject;
             }
             else
             {
