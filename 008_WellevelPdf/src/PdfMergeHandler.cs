@@ -31,17 +31,17 @@ namespace Wellevel.Pdf
 			}
 			else
 			{
-				string text = Path.Combine(this._tempFolder, "COMBINED", string.Format("{0}.pdf", Guid.NewGuid()));
+				string combinedPdf = Path.Combine(this._tempFolder, "COMBINED", string.Format("{0}.pdf", Guid.NewGuid()));
 				PdfCommon.Initialize(null, null);
 				using (PdfDocument pdfDocument = PdfDocument.Load(mainPdf, null, null))
 				{
-					using (PdfDocument pdfDocument2 = PdfDocument.Load(appendPdf, null, null))
+					using (PdfDocument appendDocument = PdfDocument.Load(appendPdf, null, null))
 					{
 						// Appends after the last page: with 3 main pages and 2 appended pages, the
 						// range "1-2" is imported at index 3, giving 5 pages.
-						pdfDocument.Pages.ImportPages(pdfDocument2, string.Format("1-{0}", pdfDocument2.Pages.Count), pdfDocument.Pages.Count);
+						pdfDocument.Pages.ImportPages(appendDocument, string.Format("1-{0}", appendDocument.Pages.Count), pdfDocument.Pages.Count);
 					}
-					pdfDocument.Save(text, SaveFlags.NoIncremental, 0);
+					pdfDocument.Save(combinedPdf, SaveFlags.NoIncremental, 0);
 					pdfDocument.Dispose();
 				}
 				try
@@ -51,7 +51,7 @@ namespace Wellevel.Pdf
 				catch (Exception)
 				{
 				}
-				result = text;
+				result = combinedPdf;
 			}
 			return result;
 		}
@@ -65,17 +65,17 @@ namespace Wellevel.Pdf
 			}
 			else
 			{
-				string text = Path.Combine(this._tempFolder, "COMBINED");
-				if (!Directory.Exists(text))
+				string combinedFolder = Path.Combine(this._tempFolder, "COMBINED");
+				if (!Directory.Exists(combinedFolder))
 				{
-					Directory.CreateDirectory(text);
+					Directory.CreateDirectory(combinedFolder);
 				}
-				string text2 = Path.Combine(text, string.Format("{0}.pdf", Guid.NewGuid()));
+				string combinedPdf = Path.Combine(combinedFolder, string.Format("{0}.pdf", Guid.NewGuid()));
 				using (PdfDocument pdfDocument = PdfDocument.Load(pdf, null, null))
 				{
-					pdfDocument.Save(text2, SaveFlags.NoIncremental, 0);
+					pdfDocument.Save(combinedPdf, SaveFlags.NoIncremental, 0);
 				}
-				result = text2;
+				result = combinedPdf;
 			}
 			return result;
 		}
