@@ -43,22 +43,15 @@ namespace Dornera.Framework.Update
         internal static string DecryptNoSecureString<T>(string text, DeriveBytes security)
             where T : SymmetricAlgorithm, new()
         {
-            try
+            SymmetricAlgorithm algorithm = new T();
+            byte[] rgbKey = security.GetBytes(algorithm.KeySize >> 3);
+            byte[] rgbIV = security.GetBytes(algorithm.BlockSize >> 3);
+            ICryptoTransform transform = algorithm.CreateDecryptor(rgbKey, rgbIV);
+            using (var buffer = new MemoryStream(Convert.FromBase64String(text)))
+            using (var stream = new CryptoStream(buffer, transform, CryptoStreamMode.Read))
+            using (var reader = new StreamReader(stream, Encoding.UTF8))
             {
-                SymmetricAlgorithm algorithm = new T();
-                byte[] rgbKey = security.GetBytes(algorithm.KeySize >> 3);
-                byte[] rgbIV = security.GetBytes(algorithm.BlockSize >> 3);
-                ICryptoTransform transform = algorithm.CreateDecryptor(rgbKey, rgbIV);
-                using (var buffer = new MemoryStream(Convert.FromBase64String(text)))
-                using (var stream = new CryptoStream(buffer, transform, CryptoStreamMode.Read))
-                using (var reader = new StreamReader(stream, Encoding.UTF8))
-                {
-                    return reader.ReadToEnd();
-                }
-            }
-            catch (Exception)
-            {
-                throw;
+                return reader.ReadToEnd();
             }
         }
     }
