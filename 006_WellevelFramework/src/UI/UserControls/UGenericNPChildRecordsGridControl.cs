@@ -207,20 +207,20 @@ namespace Wellevel.Framework.UI.UserControls
                 }
                 else
                 {
-                    var string2 = new RepositoryItemTextEdit();
-                    col.ColumnEdit = string2;
-                    string2.PasswordChar = pwdchar;                    
-                    string2.ParseEditValue += textEdit_ParseEditValue;
+                    var textEdit = new RepositoryItemTextEdit();
+                    col.ColumnEdit = textEdit;
+                    textEdit.PasswordChar = pwdchar;                    
+                    textEdit.ParseEditValue += textEdit_ParseEditValue;
                     var masked = property.GetCustomAttribute<EditMaskAttribute>();
                     string regEx = masked.RegEx;
                     if (!string.IsNullOrEmpty(regEx))
                     {
-                        string2.Mask.EditMask = regEx;
-                        string2.Mask.MaskType = masked.MaskType;
-                        string2.Mask.UseMaskAsDisplayFormat = true;
-                        string2.Mask.AutoComplete = AutoCompleteType.Default;
-                        string2.Mask.IgnoreMaskBlank = true;
-                        string2.Mask.ShowPlaceHolders = true;
+                        textEdit.Mask.EditMask = regEx;
+                        textEdit.Mask.MaskType = masked.MaskType;
+                        textEdit.Mask.UseMaskAsDisplayFormat = true;
+                        textEdit.Mask.AutoComplete = AutoCompleteType.Default;
+                        textEdit.Mask.IgnoreMaskBlank = true;
+                        textEdit.Mask.ShowPlaceHolders = true;
                     }
                 }
                 col.AppearanceCell.TextOptions.HAlignment = HorzAlignment.Far;
