@@ -81,7 +81,7 @@ namespace Wellevel.Framework.Data
 
                     // Example: after DataSource(uow, 42), the root's Children is a one-item list
                     // holding record 42 at Level 0.
-                    List<T> listItems = query.Where(obj => obj.ID == (int?)DummyrecordID).ToList();
+                    List<T> listItems = query.Where(obj => obj.ID == DummyrecordID).ToList();
 
                     // Cleared so that nodes reading Children later capture null and fall through
                     // to the Parent-based queries below.
