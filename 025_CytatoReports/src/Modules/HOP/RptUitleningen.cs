@@ -11,7 +11,6 @@ using DevExpress.Xpo;
 using DevExpress.XtraReports.UI;
 using Wellevel.Framework.Attributes;
 using Cytato.Data.Modules.BOE.Data.Enums;
-using System.Globalization;
 
 namespace Cytato.Reports.Modules.HOP
 {
