@@ -170,30 +170,30 @@ namespace Cytato.Generic.Controls
                 vGridControl1.SuspendLayout();
                 try
                 {
-                foreach (DataColumn col in ((DataTable)vGridControl1.DataSource).Columns)
-                {
-                    PropertyInfo prop = _type.GetProperty(col.ColumnName);
-                    if (prop != null && prop.MemberType == MemberTypes.Property)
+                    foreach (DataColumn col in ((DataTable)vGridControl1.DataSource).Columns)
                     {
-                        CategoryRow catrow = null;
-                        EditCategoryAttribute category = prop.GetCustomAttribute<EditCategoryAttribute>();
-                        if (category.ShowProperty)
-                            catrow = GetCategoryRow(category);
-                        if (catrow != null)
+                        PropertyInfo prop = _type.GetProperty(col.ColumnName);
+                        if (prop != null && prop.MemberType == MemberTypes.Property)
                         {
-                            // IsDefaultValue altijd uitzetten. IsDefaultValue voorkomt dat te het object gaat bewerken omdat bij wijziging naar juiste waarde deze weer op false wordt gezet.
-                            if (prop.Name != "IsDefaultValue" || (prop.Name == "IsDefaultValue" & propertyEnabled))
+                            CategoryRow catrow = null;
+                            EditCategoryAttribute category = prop.GetCustomAttribute<EditCategoryAttribute>();
+                            if (category.ShowProperty)
+                                catrow = GetCategoryRow(category);
+                            if (catrow != null)
                             {
-                                EditorRow row = this.GetEditorRow(prop, catrow, false, ref requiredfieldname);
-                                row.Properties.FieldName = prop.Name;
-                                RepositoryItemTextEdit rite = new RepositoryItemTextEdit();
-                                vGridControl1.RepositoryItems.Add(rite);
-                                row.Properties.RowEdit = rite;
+                                // IsDefaultValue altijd uitzetten. IsDefaultValue voorkomt dat te het object gaat bewerken omdat bij wijziging naar juiste waarde deze weer op false wordt gezet.
+                                if (prop.Name != "IsDefaultValue" || (prop.Name == "IsDefaultValue" & propertyEnabled))
+                                {
+                                    EditorRow row = this.GetEditorRow(prop, catrow, false, ref requiredfieldname);
+                                    row.Properties.FieldName = prop.Name;
+                                    RepositoryItemTextEdit rite = new RepositoryItemTextEdit();
+                                    vGridControl1.RepositoryItems.Add(rite);
+                                    row.Properties.RowEdit = rite;
+                                }
                             }
                         }
+                        System.Windows.Forms.Application.DoEvents();
                     }
-                    System.Windows.Forms.Application.DoEvents();
-                }
                 }
                 finally
                 {
