@@ -1032,7 +1032,7 @@ namespace Cytato.Generic.Controls
                 {
 
                     Caption = currrec.Caption;
-                    ICustomXPObject baseXpObject = (ICustomXPObject)DataContext.DataSource;
+                    ICustomXPObject baseXpObject = DataContext.DataSource;
 
                     List<PropertyInfoOrder> propertyInfoOrders = new List<PropertyInfoOrder>();
                     foreach (PropertyInfo info in _type.GetProperties())
@@ -2225,7 +2225,7 @@ namespace Cytato.Generic.Controls
                     IRepositoryItemExtendedBase lookup = GetLookup(GridControl.FocusedRow.Properties.FieldName);
                     if (lookup != null)
                     {
-                        lookup.SelectedObject = (ICustomXPObject)null;
+                        lookup.SelectedObject = null;
                     }
                 }
             }
@@ -2469,7 +2469,7 @@ namespace Cytato.Generic.Controls
 
                                     if (lookup != null)
                                     {
-                                        lookup.SelectedObject = (ICustomXPObject)null;
+                                        lookup.SelectedObject = null;
                                     }
 
                                     EditValueCleared?.Invoke(this, row);
