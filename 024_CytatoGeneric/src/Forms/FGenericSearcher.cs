@@ -1278,7 +1278,7 @@ namespace Cytato.Generic.Forms
                 {
                     if (e.Column.FieldName.ToUpper() == _statusFieldName.ToUpper())
                     {
-                        var row = (object)gridView1.GetRow(e.RowHandle);
+                        var row = gridView1.GetRow(e.RowHandle);
                         if (row != null)
                         {
                             var descrp = row.GetType().GetProperty(_colorFieldName);
