@@ -713,7 +713,7 @@ namespace Cytato.Generic.Controls
         {
             int? documentId = null;
 
-            var gridView = (object)(GridView)?.GetRow(p);
+            var gridView = GridView?.GetRow(p);
 
             var property = gridView?.GetType().GetProperty("ID");
             if (property != null)
