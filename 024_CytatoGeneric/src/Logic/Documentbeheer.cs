@@ -105,8 +105,7 @@ namespace Cytato.Generic.Logic
         /// <returns>De unit of work</returns>
         UnitOfWork GetUow()
         {
-            var unitOfWork = new UnitOfWork();
-            return unitOfWork;
+            return new UnitOfWork();
         }
 
         /// <summary>
@@ -491,8 +490,7 @@ namespace Cytato.Generic.Logic
                     return string.Empty;
                 }
 
-                var retPath = Path.Combine(activeDir, filename);
-                return retPath;
+                return Path.Combine(activeDir, filename);
             }
 
             return string.Empty;
@@ -847,8 +845,7 @@ namespace Cytato.Generic.Logic
             {
                 var uow = GetUow();
                 var docs = new XPQuery<Document>(uow.Session);
-                IList<Document> lijstDocumenten = docs.Where(a => a.RecordID == recordId).ToList();
-                return lijstDocumenten;
+                return docs.Where(a => a.RecordID == recordId).ToList();
             }
             catch (Exception ex)
             {
