@@ -61,9 +61,7 @@ namespace Cytato.Generic.Logic
         {
             if (document?.Documentgroep != null)
             {
-                var destinationFilename = !string.IsNullOrEmpty(sourceFileUrl) ? Path.GetFileName(sourceFileUrl) : string.Empty;
-
-                return destinationFilename;
+                return !string.IsNullOrEmpty(sourceFileUrl) ? Path.GetFileName(sourceFileUrl) : string.Empty;
             }
 
             return null;
@@ -101,9 +99,7 @@ namespace Cytato.Generic.Logic
 
         private string GetNewFileUrlDocumentWithStamp(string fileUrl)
         {
-            var newFileUrl = fileUrl;
-
-            return newFileUrl;
+            return fileUrl;
         }
 
         public void Handle(IList<Document> documenten, DocumentHandlerHandlingType handlingType)
