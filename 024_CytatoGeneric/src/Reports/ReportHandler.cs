@@ -179,8 +179,7 @@ namespace Cytato.Generic.Reports
 
         public Document GetDocument(RapportDesign rapportdesign)
         {
-            var document = _uow.Query<Document>().FirstOrDefault(d => d.RecordID == rapportdesign.ID && d.Documentgroep.ID == _docGroepId);
-            return document;
+            return _uow.Query<Document>().FirstOrDefault(d => d.RecordID == rapportdesign.ID && d.Documentgroep.ID == _docGroepId);
         }
 
         public void ShowReport(RapportID rapportID)
