@@ -362,8 +362,7 @@ namespace Cytato.Generic.Controls
 
         private GridColumn GetGridColumnByfieldName(string fieldname)
         {
-            var col = GridView.Columns.ColumnByFieldName(fieldname) ?? GridView.Columns.ColumnByFieldName(fieldname + "!Key");
-            return col;
+            return GridView.Columns.ColumnByFieldName(fieldname) ?? GridView.Columns.ColumnByFieldName(fieldname + "!Key");
         }
         /// <summary>
         /// saves the GridView layout
