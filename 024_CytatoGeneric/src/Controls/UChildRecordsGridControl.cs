@@ -517,10 +517,8 @@ namespace Cytato.Generic.Controls
 
         private GridColumn GetGridColumnByfieldName(string fieldname)
         {
-            var column = GridView.Columns.ColumnByFieldName(fieldname) ??
-                         GridView.Columns.ColumnByFieldName(fieldname + "!Key");
-
-            return column;
+            return GridView.Columns.ColumnByFieldName(fieldname) ??
+                   GridView.Columns.ColumnByFieldName(fieldname + "!Key");
         }
 
         private void SaveLayout()
