@@ -77,8 +77,7 @@ namespace Cytato.Generic.Controls
                 TreeListOperationFindCheckedNodes op = new TreeListOperationFindCheckedNodes();
                 TreeList.NodesIterator.DoOperation(op);
 
-                IList<TreeListNode> nodes = op.Nodes();
-                return nodes;
+                return op.Nodes();
             }
         }
 
