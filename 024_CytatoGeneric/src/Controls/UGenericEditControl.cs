@@ -912,8 +912,7 @@ namespace Cytato.Generic.Controls
 
         private BaseRow GetRowByFieldName(string fieldname, bool assert = true)
         {
-            var row = GridControl.Rows.GetRowByFieldName(fieldname, true) ?? GridControl.Rows.GetRowByFieldName(fieldname + "!Key", true);
-            return row;
+            return GridControl.Rows.GetRowByFieldName(fieldname, true) ?? GridControl.Rows.GetRowByFieldName(fieldname + "!Key", true);
         }
 
         private bool SelectNextControl()
@@ -961,9 +960,7 @@ namespace Cytato.Generic.Controls
             {
                 return null;
             }
-            Control parent = control.Parent is Form ? control.Parent : ContainingForm(control.Parent);
-
-            return parent;
+            return control.Parent is Form ? control.Parent : ContainingForm(control.Parent);
         }
 
         #endregion
@@ -1549,8 +1546,7 @@ namespace Cytato.Generic.Controls
         {
             GridControl.CloseEditor();
 
-            IRepositoryItemExtendedBase lookup = GetLookup(fieldtype);
-            return lookup;
+            return GetLookup(fieldtype);
         }
 
         public int LookupRecordCount(Type fieldtype)
