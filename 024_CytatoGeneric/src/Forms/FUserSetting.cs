@@ -228,22 +228,19 @@ namespace Cytato.Generic.Forms {
 
         private MailSenderSettings GetMailSettings(bool userSettings) {
             string bcc = userSettings ? User.Settings.MailBccEmail : Firma.Settings.MailBccEmail;
-            var settings = new MailSenderSettings()
-                           {
-                               CustomerGuid = AuthStore.AuthResponse?.CustomerFSID,
-                               FromEmail = userSettings ? User.Settings.MailEmail : Firma.Settings.MailEmail,
-                               FromName = userSettings ? User.Settings.Weergavenaam : Firma.Settings.Weergavenaam,
-                               RetryCountOnFail = Firma.Settings.MailRetry,
-                               TimeoutAmount = Firma.Settings.MailTimeout * 1000,
-                               SmtpServer = userSettings ? User.Settings.MailSendServer : Firma.Settings.MailSendServer,
-                               SmtpPort = userSettings ? User.Settings.MailServerPort : Firma.Settings.MailServerPort,
-                               SmtpCredentials = new NetworkCredential(userSettings ? User.Settings.MailUsername : Firma.Settings.MailUsername, userSettings ? User.Settings.MailPassword : Firma.Settings.MailPassword),
-                               SmtpSsl = userSettings ? User.Settings.MailUseSSL : Firma.Settings.MailUseSsl,
-                               BccEmail = bcc
-                           };
-
-
-            return settings;
+            return new MailSenderSettings()
+                   {
+                       CustomerGuid = AuthStore.AuthResponse?.CustomerFSID,
+                       FromEmail = userSettings ? User.Settings.MailEmail : Firma.Settings.MailEmail,
+                       FromName = userSettings ? User.Settings.Weergavenaam : Firma.Settings.Weergavenaam,
+                       RetryCountOnFail = Firma.Settings.MailRetry,
+                       TimeoutAmount = Firma.Settings.MailTimeout * 1000,
+                       SmtpServer = userSettings ? User.Settings.MailSendServer : Firma.Settings.MailSendServer,
+                       SmtpPort = userSettings ? User.Settings.MailServerPort : Firma.Settings.MailServerPort,
+                       SmtpCredentials = new NetworkCredential(userSettings ? User.Settings.MailUsername : Firma.Settings.MailUsername, userSettings ? User.Settings.MailPassword : Firma.Settings.MailPassword),
+                       SmtpSsl = userSettings ? User.Settings.MailUseSSL : Firma.Settings.MailUseSsl,
+                       BccEmail = bcc
+                   };
         }
 
         private void ResetGridStructure() {
