@@ -662,7 +662,7 @@ namespace Cytato.Data.Modules.NAW.Data
         {
             if (this.Gemeente != null && this.Gemeente.Land != null)
             {
-                return string.IsNullOrEmpty((string) this.Bban) || 
+                return string.IsNullOrEmpty(this.Bban) || 
                        this.Bban.IsCreditCard(this.Gemeente.Land.IcCode);
             }
 			return true;
@@ -674,7 +674,7 @@ namespace Cytato.Data.Modules.NAW.Data
 		/// <returns>True = IBAN geldig; False = IBAN niet geldig!</returns>
 		public bool GeldigIban()
         {
-			return string.IsNullOrEmpty((string) this.Iban) || this.Iban.IsIban() == StringExtensions.ValidationResult.IbanValid;
+			return string.IsNullOrEmpty(this.Iban) || this.Iban.IsIban() == StringExtensions.ValidationResult.IbanValid;
 		}
 		
 		/// <summary>
