@@ -32,8 +32,7 @@ namespace Cytato.Data.Modules.SYS.Data
                                        Session sessie, DateTime datum, object object1, object object2)
         {
             var hoogste = sessie.Evaluate(type, CriteriaOperator.Parse("Max(ToLong(Nummer))"), null);
-            string sSerienummer = (Convert.ToInt64(hoogste) + 1).ToString(CultureInfo.InvariantCulture);
-            return sSerienummer;
+            return (Convert.ToInt64(hoogste) + 1).ToString(CultureInfo.InvariantCulture);
         }
 
         #endregion Public Methods
