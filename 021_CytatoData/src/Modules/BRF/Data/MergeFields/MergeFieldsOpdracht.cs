@@ -337,9 +337,7 @@ namespace Cytato.Data.Modules.BRF.Data.MergeFields
 
         public MergeFieldsOpdracht CreateExample()
         {
-            MergeFieldsOpdracht klant = new MergeFieldsOpdracht();
-
-            return klant;
+            return new MergeFieldsOpdracht();
         }
     }
 }
