@@ -323,9 +323,7 @@ namespace Cytato.Data.Modules.BRF.Data.MergeFields
 
         public MergeFieldsMailing CreateExample()
         {
-            var result = new MergeFieldsMailing();
-
-            return result;
+            return new MergeFieldsMailing();
         }
     }
 }
