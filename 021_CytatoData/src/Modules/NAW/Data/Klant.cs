@@ -52,8 +52,7 @@ namespace Cytato.Data.Modules.NAW.Data
         #region Mail
         public BriefwisselingCommunicatie GetBriefwisselingCommunicatieExclusivelyEmail(CommunicatieVormType communicatieVormType, int buildingId, int rentalUnitId)
         {
-            BriefwisselingCommunicatie briefwisselingCommunicatie = new BriefwisselingCommunicatie();
-            return briefwisselingCommunicatie;
+            return new BriefwisselingCommunicatie();
         }
         #endregion
 
