@@ -128,8 +128,7 @@ namespace Cytato.Data.Modules.BRF.Data
 		public static IQueryable GetQueryableLookupList(UnitOfWork uow, Expression expression)
 		{
 			var query = new XPQuery<Dossierdetail>(uow).Where(expression as Expression<Func<Dossierdetail, bool>> ?? (g => true));
-			var q = query.Select(g => new { g.ID, g.Type, InUit = g.InUit, Betreft = g.Betreft });
-			return q;
+			return query.Select(g => new { g.ID, g.Type, InUit = g.InUit, Betreft = g.Betreft });
 		}
 	}
 }
