@@ -8,8 +8,7 @@ namespace Cytato.Data.Modules.BRF.Searchers
     {
         public override IQueryable DataSource()
         {
-            var query = Query.Select(r => new { r.ID, r.OmschrijvingN });
-            return query;
+            return Query.Select(r => new { r.ID, r.OmschrijvingN });
         }
     }
 
