@@ -27,14 +27,14 @@ namespace Cytato.Data.Modules.EXP.Data
     {
 		public AccountType(Session session) : base(session) { }
 
-        #region BD
+        #region Fields
 
         private string _code;
 		private Applicatie _module;
 		private string _omschrijving;
         #endregion
 
-        #region Formu
+        #region Properties
         public override string DisplayValue => Code;
 
         /// <summary>
