@@ -25,20 +25,20 @@ namespace Cytato.Data.Modules.DOC.Data
     [ClsGuid("B19B5432-A5F5-4276-9A99-7591D9D8D600")]
     public class DocumentLink: CustomXPObject<DocumentLink>
     {
-        #region BD
+        #region Fields
 
         private Document _document;
         private Documentgroep _documentgroep;
         private int _referentieID;
         private string _referentieType;
         #endregion
-        #region Builders
+        #region Constructors
 
         public DocumentLink(Session session) : base(session) { }
 
         #endregion
 
-        #region Formu
+        #region Properties
         /// <summary>
         /// Only Document takes part in an association (DocumentLink-Document), so the link shows up
         /// in the document's collection, while Documentgroep is a plain reference with no reverse
