@@ -8,7 +8,7 @@ using Cytato.Data.Modules.BRF.Data.Enums;
 namespace Cytato.Data.Modules.BRF.Searchers
 {
 
-#region Nadereklarare
+#region Declaration
 
 public sealed class DossierSearchDataSource : SearchDataSource<Dossier>
 
