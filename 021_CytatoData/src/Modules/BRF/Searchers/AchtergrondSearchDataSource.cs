@@ -9,7 +9,7 @@ using Cytato.Data.Modules.BRF.Data;
 namespace Cytato.Data.Modules.BRF.Searchers
 {
 
-#region Nadereklarare
+#region Declaration
 
 public class AchtergrondSearchDataSource : SearchDataSource<Achtergrond>
 {
