@@ -7,7 +7,7 @@ using Cytato.Data.Modules.BRF.Data;
 namespace Cytato.Data.Modules.BRF.Searchers
 {
 
-#region Nadereklarare
+#region Declaration
 
 public sealed class BriefwisselingSearchDataSource : SearchDataSource<Briefwisseling>
 
