@@ -75,8 +75,7 @@ namespace Cytato.Data.Modules.SYS.Data
         /// </summary>
         private static UserSetting GetSetting(Session session, string groupname, string propertyname)
         {
-            bool failed;
-            return GetSetting(session, groupname, propertyname, out failed);
+            return GetSetting(session, groupname, propertyname, out _);
         }
 
         private static UserSetting GetSetting(Session session, string groupname, string propertyname, out bool failed)
