@@ -8,12 +8,12 @@ namespace Cytato.Data.Settings
     using Modules.HOP.Data.Enums;
     using Modules.SYS.Data.Enums;
     using Settings.Base;
-    using x = DevExpress.Xpo;
+    using Xpo = DevExpress.Xpo;
 
     [UserSetting("Firma instellingen")]
     public class Firma : SettingsBase<Firma>
     {
-        private readonly x.UnitOfWork _uow = new x.UnitOfWork();
+        private readonly Xpo.UnitOfWork _uow = new Xpo.UnitOfWork();
 
         #region Event delegates
 
