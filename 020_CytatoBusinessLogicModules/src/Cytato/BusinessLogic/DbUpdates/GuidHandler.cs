@@ -31,14 +31,14 @@ namespace Cytato.BusinessLogic.DbUpdates
             XmlTextReader reader = new XmlTextReader(_fileName);
             try
             {
-            reader.XmlResolver = null;
-            XmlSerializer x = new XmlSerializer(typeof(GuidHandler));
-            var resulthandler = x.Deserialize(reader) as GuidHandler;
-            if (resulthandler != null) Guids = resulthandler.Guids;
+                reader.XmlResolver = null;
+                XmlSerializer x = new XmlSerializer(typeof(GuidHandler));
+                var resulthandler = x.Deserialize(reader) as GuidHandler;
+                if (resulthandler != null) Guids = resulthandler.Guids;
             }
             finally
             {
-            reader.Close();
+                reader.Close();
             }
             return Guids;
 
