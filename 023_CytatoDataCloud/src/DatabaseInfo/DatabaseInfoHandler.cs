@@ -46,14 +46,14 @@ namespace Cytato.Data.Cloud.DatabaseInfo
 
                 if (response != null)
                     lock (InfoStore)
-                    InfoStore.Add(
-                        new DatabaseInfoResponseStore()
-                        {
-                            AuthID = authID,
-                            CustomerFSID = customerFSID,
-                            DatabaseInfo = response
-                        }    
-                    );
+                        InfoStore.Add(
+                            new DatabaseInfoResponseStore()
+                            {
+                                AuthID = authID,
+                                CustomerFSID = customerFSID,
+                                DatabaseInfo = response
+                            }    
+                        );
 
                 return response;
             }
