@@ -21,15 +21,13 @@ namespace Cytato.Data.Cloud.DatabaseInfo
         {
             AuthClient authClient = new AuthClient();
 
-            DatabaseInfoResponse databaseInfo = await authClient.GetDataBaseInfo(
+            return await authClient.GetDataBaseInfo(
                 AuthFlow.Silent, 
                 customerFSID, 
                 logger,
                 null,
                 authID,
                 null);
-
-            return databaseInfo;
         }
 
         public async static Task<DatabaseInfoResponse> GetDatabaseInfo(string customerFSID, string authID, ILogger logger = null)
