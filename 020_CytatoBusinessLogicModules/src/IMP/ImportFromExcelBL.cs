@@ -478,36 +478,31 @@ namespace Cytato.BusinessLogic.Modules.IMP
 
 		private Aanspreektitel GeefDefaultAanspreekTitel()
 		{
-			var titel = _uow.QueryInTransaction<Aanspreektitel>().FirstOrDefault(a => a.IsDefaultValue || a.Titel == "") ?? MaakNieuweDefaultAanspreekTitel();
-			return titel;
+			return _uow.QueryInTransaction<Aanspreektitel>().FirstOrDefault(a => a.IsDefaultValue || a.Titel == "") ?? MaakNieuweDefaultAanspreekTitel();
 		}
 
 		private Aanspreektitel GeefDefaultAanhefTitel()
 		{
-			var titel = _uow.QueryInTransaction<Aanspreektitel>().FirstOrDefault(a => a.DefaultValueAanhef || a.Titel == "") ?? MaakNieuweDefaultAanspreekTitel();
-			return titel;
+			return _uow.QueryInTransaction<Aanspreektitel>().FirstOrDefault(a => a.DefaultValueAanhef || a.Titel == "") ?? MaakNieuweDefaultAanspreekTitel();
 		}
 
 		private Land GeefDefaultLand()
 		{
-			var land = _uow.QueryInTransaction<Land>().FirstOrDefault(l => l.IsDefaultValue || l.IcCode.ToUpper() == "BE" || l.Naam.ToUpper() == "BELGIE" || l.Naam == "België") ?? MaakNieuwDefaultLand();
-			return land;
+			return _uow.QueryInTransaction<Land>().FirstOrDefault(l => l.IsDefaultValue || l.IcCode.ToUpper() == "BE" || l.Naam.ToUpper() == "BELGIE" || l.Naam == "België") ?? MaakNieuwDefaultLand();
 		}
 
 		private Devies GeefDefaultDevies()
 		{
-			var devies = _uow.QueryInTransaction<Devies>().FirstOrDefault(d => d.IsDefaultValue || d.Code.ToUpper() == "EUR") ?? MaakNieuwDefaultDevies();
-			return devies;
+			return _uow.QueryInTransaction<Devies>().FirstOrDefault(d => d.IsDefaultValue || d.Code.ToUpper() == "EUR") ?? MaakNieuwDefaultDevies();
 		}
 
 		private Aanspreektitel MaakNieuweAanspreekTitel(string titel)
 		{
 			const int lengte = 40;
-			var titeltje = new Aanspreektitel(_uow)
+			return new Aanspreektitel(_uow)
 			{
 				Titel = titel.Length <= lengte ? titel : titel.Substring(0,lengte),
 			};
-			return titeltje;
 		}
 		private Aanspreektitel MaakNieuweDefaultAanspreekTitel()
 		{
