@@ -193,8 +193,7 @@ namespace Cytato.Data.Ava.Modules.AVA.Data {
             if (this.Start != this.ComputerDateTime || this.Start != DateTime.MinValue) {
                 var duur = this.Start - this.ComputerDateTime; //TimeSpan  
 
-                var uitkomst = inputDateTime.Add(duur);
-                return uitkomst;
+                return inputDateTime.Add(duur);
             }
             else return inputDateTime;
         }
@@ -215,18 +214,15 @@ namespace Cytato.Data.Ava.Modules.AVA.Data {
         }
 
         public decimal GeefAandelenTotaal() {
-            var uitkomst = this.AanwezigheidCollection.Sum(a => a.Aandeel);
-            return uitkomst;
+            return this.AanwezigheidCollection.Sum(a => a.Aandeel);
         }
 
         public decimal GeefAandelenAanwezig() {
-            var uitkomst = this.AanwezigheidCollection.Where(a => a.LaattijdigAanwezig == DateTime.MinValue && (a.Aanwezig || (a.Aanwezig == false && !a.VolmachtNP && a.VroegtijdigVerlaten > DateTime.MinValue))).Sum(a => a.Aandeel);
-            return uitkomst;
+            return this.AanwezigheidCollection.Where(a => a.LaattijdigAanwezig == DateTime.MinValue && (a.Aanwezig || (a.Aanwezig == false && !a.VolmachtNP && a.VroegtijdigVerlaten > DateTime.MinValue))).Sum(a => a.Aandeel);
         }
 
         public decimal GeefAandelenVolmacht() {
-            var uitkomst = this.AanwezigheidCollection.Where(a => a.VolmachtNP && a.LaattijdigAanwezig == DateTime.MinValue).Sum(a => a.Aandeel);
-            return uitkomst;
+            return this.AanwezigheidCollection.Where(a => a.VolmachtNP && a.LaattijdigAanwezig == DateTime.MinValue).Sum(a => a.Aandeel);
         }
 
         public decimal GeefEigenaarsTotaal() {
