@@ -114,8 +114,7 @@ namespace Cytato.Data.Ava.Modules.AVA.Data
         public static IQueryable GetQueryableLookupList(UnitOfWork uow, Expression expression)
         {
             var filter = expression as Expression<Func<AlgemeneVergaderingAgendapuntKeuze, bool>> ?? (g => true);
-            var lookupList = from g in new XPQuery<AlgemeneVergaderingAgendapuntKeuze>(uow).Where(filter) select new { g.ID, g.Nummer, Datum = g.CreatieDatum };
-            return lookupList;
+            return from g in new XPQuery<AlgemeneVergaderingAgendapuntKeuze>(uow).Where(filter) select new { g.ID, g.Nummer, Datum = g.CreatieDatum };
         }
 
         public AlgemeneVergaderingAgendapuntKeuze(Session session) : base(session)
