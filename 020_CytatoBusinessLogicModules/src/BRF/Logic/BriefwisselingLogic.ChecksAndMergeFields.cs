@@ -300,8 +300,7 @@ namespace Cytato.BusinessLogic.Modules.BRF.Logic
             var briefwisselingDocument = document.Document;
             JsonToMergeData(document.MergeType, ref briefwisselingDocument);
 
-            var concept = briefwisseling.BriefwisselingConceptCollection.FirstOrDefault(l => l.Rtf)?.Document;
-            return concept;
+            return briefwisseling.BriefwisselingConceptCollection.FirstOrDefault(l => l.Rtf)?.Document;
         }
 
         public Tuple<bool, string, Document> SaveDocument(Tuple<string, string, string, string> rtfTuple, Documentgroep documentgroep, int recordId, string oms)
@@ -348,9 +347,7 @@ namespace Cytato.BusinessLogic.Modules.BRF.Logic
             if (type == typeof(RappelOpdracht))
                 return _uow.GetObjectByKey<Documentgroep>(SettingsBase<Firma>.Settings.DocStndOpdracht);
 
-            Documentgroep documentgroep = null;
-
-            return documentgroep;
+            return null;
         }
 
         public void HandleOpdrachtOpvolgingLogging(Opdracht opdracht)
