@@ -261,7 +261,7 @@ namespace Cytato.BusinessLogic.Modules.BRF.Logic
             if (_briefwisselingGlobal.BriefwisselingCollection.Count != 1)
                 return string.Empty;
 
-            var briefwisseling = _briefwisselingGlobal.BriefwisselingCollection.First() as Briefwisseling;
+            var briefwisseling = _briefwisselingGlobal.BriefwisselingCollection.First();
             var errorMsg = string.Empty;
 
             var documentgroep = _uow.Query<Documentgroep>().FirstOrDefault(l => l.ClsGuid == typeof(BriefwisselingConcept).ClsGuid());
@@ -289,7 +289,7 @@ namespace Cytato.BusinessLogic.Modules.BRF.Logic
             if (_briefwisselingGlobal.BriefwisselingCollection.Count != 1)
                 return null;
 
-            var briefwisseling = _briefwisselingGlobal.BriefwisselingCollection.First() as Briefwisseling;
+            var briefwisseling = _briefwisselingGlobal.BriefwisselingCollection.First();
             var document = briefwisseling.BriefwisselingConceptCollection.FirstOrDefault(l => !l.Rtf);
             if (string.IsNullOrEmpty(document?.MergeType))
                 return null;
