@@ -40,13 +40,13 @@ namespace Cytato.BusinessLogic.Modules.BRF.Logic
             if (count > 0)
             {
                 _askForPrinter = true;
-                printSelection = new TreeListDataModel(sourceSelection, (IList)new ArrayList()
+                printSelection = new TreeListDataModel(sourceSelection, new ArrayList()
                 {
-          (object) BriefwisselingTreeType.Afdruk,
-          (object) (count > 0 ? string.Format(Resources.BriefwisselingLogic_GenerateGridDataSource_Afdruk___0__, (object) count) : Resources.BriefwisselingLogic_GenerateGridDataSource_Afdruk),
-          (object) null,
-          (object) null,
-          (object) ""
+          BriefwisselingTreeType.Afdruk,
+          (count > 0 ? string.Format(Resources.BriefwisselingLogic_GenerateGridDataSource_Afdruk___0__, count) : Resources.BriefwisselingLogic_GenerateGridDataSource_Afdruk),
+          null,
+          null,
+          ""
                 });
             }
             if (type == 1 || type == 2)
@@ -56,13 +56,13 @@ namespace Cytato.BusinessLogic.Modules.BRF.Logic
                 if (count > 0)
                 {
                     _askForPrinter = true;
-                    invalidEmailSelection = new TreeListDataModel(sourceSelection, (IList)new ArrayList()
+                    invalidEmailSelection = new TreeListDataModel(sourceSelection, new ArrayList()
             {
-              (object) BriefwisselingTreeType.OngeldigEmail,
-              (object) (count > 0 ? string.Format(Resources.BriefwisselingLogic_GenerateGridDataSource_Afdruk___Ongeldig_e_mailadres___0__, (object) count) : Resources.BriefwisselingLogic_GenerateGridDataSource_Afdruk___Ongeldig_emailadres),
-              (object) null,
-              (object) null,
-              (object) ""
+              BriefwisselingTreeType.OngeldigEmail,
+              (count > 0 ? string.Format(Resources.BriefwisselingLogic_GenerateGridDataSource_Afdruk___Ongeldig_e_mailadres___0__, count) : Resources.BriefwisselingLogic_GenerateGridDataSource_Afdruk___Ongeldig_emailadres),
+              null,
+              null,
+              ""
             });
                 }
 
@@ -70,13 +70,13 @@ namespace Cytato.BusinessLogic.Modules.BRF.Logic
                 count = multiple ? naNodata.GroupBy<IMergeFieldsGlobal, int>(l => l.PARENTID).Count<IGrouping<int, IMergeFieldsGlobal>>() : naNodata.Count<IMergeFieldsGlobal>();
                 if (count > 0)
                 {
-                    emailSelection = new TreeListDataModel(sourceSelection, (IList)new ArrayList()
+                    emailSelection = new TreeListDataModel(sourceSelection, new ArrayList()
             {
-              (object) BriefwisselingTreeType.Email,
-              (object) (count > 0 ? string.Format(Resources.BriefwisselingLogic_GenerateGridDataSource_Email___0__, (object) count) : Resources.BriefwisselingLogic_GenerateGridDataSource_Email),
-              (object) null,
-              (object) null,
-              (object) ""
+              BriefwisselingTreeType.Email,
+              (count > 0 ? string.Format(Resources.BriefwisselingLogic_GenerateGridDataSource_Email___0__, count) : Resources.BriefwisselingLogic_GenerateGridDataSource_Email),
+              null,
+              null,
+              ""
             });
                 }
                 if (type == 1)
@@ -86,13 +86,13 @@ namespace Cytato.BusinessLogic.Modules.BRF.Logic
                     if (count > 0)
                     {
                         _askForPrinter = true;
-                        faxSelection = new TreeListDataModel(sourceSelection, (IList)new ArrayList()
+                        faxSelection = new TreeListDataModel(sourceSelection, new ArrayList()
             {
-              (object) BriefwisselingTreeType.Fax,
-              (object) (count > 0 ? string.Format(Resources.BriefwisselingLogic_GenerateGridDataSource_Fax___0__, (object) count) : Resources.BriefwisselingLogic_GenerateGridDataSource_Fax),
-              (object) null,
-              (object) null,
-              (object) ""
+              BriefwisselingTreeType.Fax,
+              (count > 0 ? string.Format(Resources.BriefwisselingLogic_GenerateGridDataSource_Fax___0__, count) : Resources.BriefwisselingLogic_GenerateGridDataSource_Fax),
+              null,
+              null,
+              ""
             });
                     }
 
@@ -101,13 +101,13 @@ namespace Cytato.BusinessLogic.Modules.BRF.Logic
                     if (count > 0)
                     {
                         _askForPrinter = true;
-                        aangetektSelection = new TreeListDataModel(sourceSelection, (IList)new ArrayList()
+                        aangetektSelection = new TreeListDataModel(sourceSelection, new ArrayList()
             {
-              (object) BriefwisselingTreeType.Aangetekend,
-              (object) (count > 0 ? string.Format(Resources.BriefwisselingLogic_GenerateGridDataSource_Aangetekend___0__, (object) count) : Resources.BriefwisselingLogic_GenerateGridDataSource_Aangetekend),
-              (object) null,
-              (object) null,
-              (object) ""
+              BriefwisselingTreeType.Aangetekend,
+              (count > 0 ? string.Format(Resources.BriefwisselingLogic_GenerateGridDataSource_Aangetekend___0__, count) : Resources.BriefwisselingLogic_GenerateGridDataSource_Aangetekend),
+              null,
+              null,
+              ""
             });
                     }
                 }
@@ -125,46 +125,46 @@ namespace Cytato.BusinessLogic.Modules.BRF.Logic
                         {
                             continue;
                         }
-                        list.Add((parentid, BriefwisselingTreeType.Afdruk, new TreeListDataModel(printSelection, (IList)new ArrayList()
+                        list.Add((parentid, BriefwisselingTreeType.Afdruk, new TreeListDataModel(printSelection, new ArrayList()
               {
-                (object) BriefwisselingTreeType.Afdruk,
-                (object) parentname,
-                (object) null,
-                (object) Taal.Nederlands,
-                (object) ""
+                BriefwisselingTreeType.Afdruk,
+                parentname,
+                null,
+                Taal.Nederlands,
+                ""
               })));
                     }
                     if (com_email && !list.Any(l => l.Item1 == parentid && l.Item2 == BriefwisselingTreeType.Email))
                     {
-                        list.Add((parentid, BriefwisselingTreeType.Email, new TreeListDataModel(emailSelection, (IList)new ArrayList()
+                        list.Add((parentid, BriefwisselingTreeType.Email, new TreeListDataModel(emailSelection, new ArrayList()
             {
-              (object) BriefwisselingTreeType.Email,
-              (object) parentname,
-              (object) null,
-              (object) Taal.Nederlands,
-              (object) ""
+              BriefwisselingTreeType.Email,
+              parentname,
+              null,
+              Taal.Nederlands,
+              ""
             })));
                     }
                     if (com_fax && !list.Any(l => l.Item1 == parentid && l.Item2 == BriefwisselingTreeType.Fax))
                     {
-                        list.Add((parentid, BriefwisselingTreeType.Fax, new TreeListDataModel(faxSelection, (IList)new ArrayList()
+                        list.Add((parentid, BriefwisselingTreeType.Fax, new TreeListDataModel(faxSelection, new ArrayList()
             {
-              (object) BriefwisselingTreeType.Fax,
-              (object) parentname,
-              (object) null,
-              (object) Taal.Nederlands,
-              (object) ""
+              BriefwisselingTreeType.Fax,
+              parentname,
+              null,
+              Taal.Nederlands,
+              ""
             })));
                     }
                     if (com_aangetekend && !list.Any(l => l.Item1 == parentid && l.Item2 == BriefwisselingTreeType.Aangetekend))
                     {
-                        list.Add((parentid, BriefwisselingTreeType.Aangetekend, new TreeListDataModel(aangetektSelection, (IList)new ArrayList()
+                        list.Add((parentid, BriefwisselingTreeType.Aangetekend, new TreeListDataModel(aangetektSelection, new ArrayList()
             {
-              (object) BriefwisselingTreeType.Aangetekend,
-              (object) parentname,
-              (object) null,
-              (object) Taal.Nederlands,
-              (object) ""
+              BriefwisselingTreeType.Aangetekend,
+              parentname,
+              null,
+              Taal.Nederlands,
+              ""
             })));
                     }
                 }
@@ -179,72 +179,72 @@ namespace Cytato.BusinessLogic.Modules.BRF.Logic
                     {
                         continue;
                     }
-                    new TreeListDataModel(mergeFieldsGlobal.PARENTID == 0 ? printSelection : list.Where<(int, BriefwisselingTreeType, TreeListDataModel)>(l => l.Item1 == mergeFieldsGlobal.PARENTID && l.Item2 == BriefwisselingTreeType.Afdruk).Select<(int, BriefwisselingTreeType, TreeListDataModel), TreeListDataModel>(l => l.Item3).FirstOrDefault<TreeListDataModel>(), (IList)new ArrayList()
+                    new TreeListDataModel(mergeFieldsGlobal.PARENTID == 0 ? printSelection : list.Where<(int, BriefwisselingTreeType, TreeListDataModel)>(l => l.Item1 == mergeFieldsGlobal.PARENTID && l.Item2 == BriefwisselingTreeType.Afdruk).Select<(int, BriefwisselingTreeType, TreeListDataModel), TreeListDataModel>(l => l.Item3).FirstOrDefault<TreeListDataModel>(), new ArrayList()
           {
-            (object) BriefwisselingTreeType.Afdruk,
-            (object) (_briefwisselingSettings.VolgensTaal ? string.Format("{0} ({1})", (object) mergeFieldsGlobal.NAAM1, (object) ch) : mergeFieldsGlobal.NAAM1),
-            (object) mergeFieldsGlobal,
-            (object) mergeFieldsGlobal.TAAL,
-            (object) ""
+            BriefwisselingTreeType.Afdruk,
+            (_briefwisselingSettings.VolgensTaal ? string.Format("{0} ({1})", mergeFieldsGlobal.NAAM1, ch) : mergeFieldsGlobal.NAAM1),
+            mergeFieldsGlobal,
+            mergeFieldsGlobal.TAAL,
+            ""
           });
                 }
                 if (mergeFieldsGlobal.InValidEmail && invalidEmailSelection != null)
                 {
-                    new TreeListDataModel(invalidEmailSelection, (IList)new ArrayList()
+                    new TreeListDataModel(invalidEmailSelection, new ArrayList()
           {
-            (object) BriefwisselingTreeType.OngeldigEmail,
-            (object) (_briefwisselingSettings.VolgensTaal ? string.Format("{0} ({1})", (object) mergeFieldsGlobal.NAAM1, (object) ch) : mergeFieldsGlobal.NAAM1),
-            (object) mergeFieldsGlobal,
-            (object) mergeFieldsGlobal.TAAL,
-            (object) ""
+            BriefwisselingTreeType.OngeldigEmail,
+            (_briefwisselingSettings.VolgensTaal ? string.Format("{0} ({1})", mergeFieldsGlobal.NAAM1, ch) : mergeFieldsGlobal.NAAM1),
+            mergeFieldsGlobal,
+            mergeFieldsGlobal.TAAL,
+            ""
           });
                 }
                 if (mergeFieldsGlobal.COM_EMAIL && !mergeFieldsGlobal.InValidEmail && emailSelection != null)
                 {
-                    TreeListDataModel treeListDataModel = new TreeListDataModel(mergeFieldsGlobal.PARENTID == 0 ? emailSelection : list.Where<(int, BriefwisselingTreeType, TreeListDataModel)>(l => l.Item1 == mergeFieldsGlobal.PARENTID && l.Item2 == BriefwisselingTreeType.Email).Select<(int, BriefwisselingTreeType, TreeListDataModel), TreeListDataModel>(l => l.Item3).FirstOrDefault<TreeListDataModel>(), (IList)new ArrayList()
+                    TreeListDataModel treeListDataModel = new TreeListDataModel(mergeFieldsGlobal.PARENTID == 0 ? emailSelection : list.Where<(int, BriefwisselingTreeType, TreeListDataModel)>(l => l.Item1 == mergeFieldsGlobal.PARENTID && l.Item2 == BriefwisselingTreeType.Email).Select<(int, BriefwisselingTreeType, TreeListDataModel), TreeListDataModel>(l => l.Item3).FirstOrDefault<TreeListDataModel>(), new ArrayList()
           {
-            (object) BriefwisselingTreeType.Email,
-            (object) (_briefwisselingSettings.VolgensTaal ? string.Format("{0} ({1})", (object) mergeFieldsGlobal.NAAM1, (object) ch) : mergeFieldsGlobal.NAAM1),
-            (object) mergeFieldsGlobal,
-            (object) mergeFieldsGlobal.TAAL,
-            (object) ""
+            BriefwisselingTreeType.Email,
+            (_briefwisselingSettings.VolgensTaal ? string.Format("{0} ({1})", mergeFieldsGlobal.NAAM1, ch) : mergeFieldsGlobal.NAAM1),
+            mergeFieldsGlobal,
+            mergeFieldsGlobal.TAAL,
+            ""
           });
                     IMergeFieldsMailCopies mergeFieldsMailCopies = mergeFieldsGlobal as IMergeFieldsMailCopies;
                     if (mergeFieldsMailCopies != null)
                     {
                         foreach (BriefwisselingMailCopy mailCopy in mergeFieldsMailCopies.MailCopies)
                         {
-                            new TreeListDataModel(treeListDataModel, (IList)new ArrayList()
+                            new TreeListDataModel(treeListDataModel, new ArrayList()
               {
-                (object) BriefwisselingTreeType.CopyMail,
-                (object) mailCopy.Naam,
-                (object) mailCopy,
-                (object) mergeFieldsGlobal.TAAL,
-                (object) mailCopy.Email
+                BriefwisselingTreeType.CopyMail,
+                mailCopy.Naam,
+                mailCopy,
+                mergeFieldsGlobal.TAAL,
+                mailCopy.Email
               });
                         }
                     }
                 }
                 if (type != 2 && mergeFieldsGlobal.COM_AANGETEKEND && aangetektSelection != null)
                 {
-                    new TreeListDataModel(aangetektSelection, (IList)new ArrayList()
+                    new TreeListDataModel(aangetektSelection, new ArrayList()
           {
-            (object) BriefwisselingTreeType.Aangetekend,
-            (object) (_briefwisselingSettings.VolgensTaal ? string.Format("{0} ({1})", (object) mergeFieldsGlobal.NAAM1, (object) ch) : mergeFieldsGlobal.NAAM1),
-            (object) mergeFieldsGlobal,
-            (object) mergeFieldsGlobal.TAAL,
-            (object) ""
+            BriefwisselingTreeType.Aangetekend,
+            (_briefwisselingSettings.VolgensTaal ? string.Format("{0} ({1})", mergeFieldsGlobal.NAAM1, ch) : mergeFieldsGlobal.NAAM1),
+            mergeFieldsGlobal,
+            mergeFieldsGlobal.TAAL,
+            ""
           });
                 }
                 if (type != 2 && mergeFieldsGlobal.COM_FAX && faxSelection != null)
                 {
-                    new TreeListDataModel(faxSelection, (IList)new ArrayList()
+                    new TreeListDataModel(faxSelection, new ArrayList()
           {
-            (object) BriefwisselingTreeType.Fax,
-            (object) (_briefwisselingSettings.VolgensTaal ? string.Format("{0} ({1})", (object) mergeFieldsGlobal.NAAM1, (object) ch) : mergeFieldsGlobal.NAAM1),
-            (object) mergeFieldsGlobal,
-            (object) mergeFieldsGlobal.TAAL,
-            (object) ""
+            BriefwisselingTreeType.Fax,
+            (_briefwisselingSettings.VolgensTaal ? string.Format("{0} ({1})", mergeFieldsGlobal.NAAM1, ch) : mergeFieldsGlobal.NAAM1),
+            mergeFieldsGlobal,
+            mergeFieldsGlobal.TAAL,
+            ""
           });
                 }
             }
