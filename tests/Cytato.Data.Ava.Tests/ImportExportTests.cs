@@ -2,7 +2,6 @@ using System;
 using System.Globalization;
 using System.IO;
 using System.Linq;
-using System.Windows.Forms;
 using System.Xml.Serialization;
 using Cytato.Data.Ava.Modules.AVA.Data;
 using Cytato.Data.Modules.AVA.Data;
@@ -74,11 +73,7 @@ namespace Cytato.Data.Ava.Tests
             using (var uow = new UnitOfWork())
             {
                 uow.ObjectSaving += (s, e) => { if (e.Object is Stem) throw new IOException("Schijf vol"); };
-                var timer = new Timer { Interval = 50 }; // answers the question with Yes and closes the error message
-                timer.Tick += (s, e) => { var dialog = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.Modal); if (dialog != null) dialog.DialogResult = DialogResult.Yes; };
-                timer.Start();
-                try { Assert.False(new XmlHelper().ImportFromXml(file, uow)); }
-                finally { timer.Dispose(); }
+                Assert.False(AnswerYes(() => new XmlHelper().ImportFromXml(file, uow))); // Yes to overwriting, then the error message
             }
 
             using (var uow = new UnitOfWork())

@@ -69,16 +69,14 @@ namespace Cytato.Data.Ava.Tests
         protected static Aanwezigheid Row(AlgemeneVergadering vergadering, string privatief) =>
             vergadering.AanwezigheidCollection.Single(a => a.Privatief == privatief);
 
-        /// <summary>Runs the action, answering the first question it asks with Yes as a user would (and closing a message, so none blocks a test).</summary>
+        /// <summary>Runs the action, answering each question it asks with Yes as a user would and closing each message, so none blocks a test.</summary>
         protected static T AnswerYes<T>(Func<T> action)
         {
             var timer = new Timer { Interval = 50 };
             timer.Tick += (s, e) =>
             {
                 var question = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.Modal);
-                if (question == null) return;
-                timer.Stop();
-                question.DialogResult = DialogResult.Yes;
+                if (question != null) question.DialogResult = DialogResult.Yes;
             };
             timer.Start();
             try { return action(); }
