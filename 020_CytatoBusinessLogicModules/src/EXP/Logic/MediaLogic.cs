@@ -30,7 +30,7 @@ namespace Cytato.BusinessLogic.Modules.EXP.Logic
             if (string.IsNullOrEmpty(pDescriptionN))
                 throw new Exception("Parameter descriptionN cannot be null or empty");
 
-            MediaLink mediaLink = media.Session.Query<MediaLink>().FirstOrDefault(a =>a.Guid == pMedialLinkGuid);
+            MediaLink mediaLink = media.Session.Query<MediaLink>().FirstOrDefault(a =>a.Guid == pMedialLinkGuid || (a.Media == media && a.MediaType == pType && a.ExterneReferentie == pCode));
             if (mediaLink == null)
             {
                 mediaLink = new MediaLink(media.Session);
