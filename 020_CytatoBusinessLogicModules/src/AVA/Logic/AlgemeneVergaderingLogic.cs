@@ -198,7 +198,7 @@ namespace Cytato.BusinessLogic.Modules.AVA.Logic
                     if (!vergadering.VolmachtCollection.Any(a => a.Eigenaar == aanwezighedenvolmacht.Klant && (a.Volmachthebber == aanwezigheid.Klant || (volmachthebberAanwezigheidAndersDanEigenaar != null && a.AnderDanEigenaar == volmachthebberAanwezigheidAndersDanEigenaar.Naam))))
                     {
                         var volmachtNieuw = NieuweVolmachtToevoegen(vergadering, aanwezighedenvolmacht, volmachthebberAanwezigheidAndersDanEigenaar ?? aanwezigheid);
-                        ControleNieuweVolmacht(vergadering, aanwezigheid, volmachtNieuw);
+                        ControleNieuweVolmacht(vergadering, volmachthebberAanwezigheidAndersDanEigenaar ?? aanwezigheid, volmachtNieuw);
                     }
                 }
             }
@@ -218,7 +218,7 @@ namespace Cytato.BusinessLogic.Modules.AVA.Logic
             if (!vergadering.VolmachtCollection.Any(a => a.Eigenaar == aanwezigheid.Klant && (a.Volmachthebber == aanwezigheid.Klant || (volmachthebberAanwezigheidAndersDanEigenaar != null && a.AnderDanEigenaar == volmachthebberAanwezigheidAndersDanEigenaar.Naam))))
             {
                 var volmachtNieuw = NieuweVolmachtToevoegen(vergadering, aanwezigheid, volmachthebberAanwezigheidAndersDanEigenaar);
-                ControleNieuweVolmacht(vergadering, aanwezigheid, volmachtNieuw);
+                ControleNieuweVolmacht(vergadering, volmachthebberAanwezigheidAndersDanEigenaar, volmachtNieuw);
             }
             return false;
         }
