@@ -103,6 +103,25 @@ namespace AVA.Tests
         }
 
         [Fact]
+        public void ChoosingAnOutsideProxyHolderKeepsHisName()
+        {
+            string holder = null;
+            var claes = new Aanwezigheid(Hub.GetUnitOfWork) { AlgemeneVergadering = Vergadering, Type = Cytato.Data.Modules.AVA.Data.Enums.AanwezigheidsType.Volmachthebber, Naam = "Claes", Aanwezigheid_SID = -1, Guid = Guid.NewGuid() };
+            Eigenaar("Peeters").VolmachthebberGuid = claes.Guid; // Peeters, earlier in the list, gave his proxy to Claes
+            var volmacht = new Volmacht(Hub.GetUnitOfWork) { Eigenaar = Eigenaar("Peeters").Klant }; // what "+" and the owner's choice give
+            Vergadering.VolmachtCollection.Add(volmacht);
+            Answer(() => new VolmachtSearcher().ShowChildEditForm(volmacht, Hub.GetUnitOfWork, Vergadering, "uVolmachten"), dialog =>
+            {
+                var holders = Controls(dialog).OfType<SearchLookUpEdit>().OrderBy(e => e.Top).ElementAt(1).Controls.OfType<ComboBox>().Single();
+                holders.SelectedIndex = holders.Items.Cast<object>().Select(i => i.ToString()).ToList().IndexOf("Claes");
+                Invoke(holders, "OnSelectionChangeCommitted", EventArgs.Empty);
+                holder = volmacht.AnderDanEigenaar;
+                dialog.BeginInvoke((Action)dialog.Close);
+            }, Press("Yes")); // leave without saving
+            Assert.Equal("Claes", holder);
+        }
+
+        [Fact]
         public void NoWaitFormIsLeftAfterAProxyIsAdded()
         {
             var volmacht = new Volmacht(Hub.GetUnitOfWork) { Eigenaar = Eigenaar("Peeters").Klant, AnderDanEigenaar = "Claes" }; // what "+" and the choices give

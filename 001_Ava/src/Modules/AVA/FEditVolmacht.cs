@@ -72,7 +72,7 @@ namespace AVA.Modules.AVA
                 {
                     _volmacht.Volmachthebber = null;
                     _volmacht.VolmachthebberGuid = null;
-                    _volmacht.AnderDanEigenaar = aanwezigheidsContainers.First().Naam;
+                    _volmacht.AnderDanEigenaar = aanwezigheidsContainer.Naam;
                 }
                 else
                 {
