@@ -124,6 +124,25 @@ namespace Cytato.Data.Tests
         }
     }
 
+    public class DocumentGroupTests : Database
+    {
+        [Fact]
+        public void ExportCandidatesBelowAGroupAreTheLeavesThatAllowExport()
+        {
+            using (var uow = new UnitOfWork())
+            {
+                var root = new Modules.DOC.Data.Documentgroep(uow) { Naam = "Gebouw", NaamF = "Immeuble", Applicatie = Applicatie.Algemeen };
+                var export = new Modules.DOC.Data.Documentgroep(uow) { Parent = root, Naam = "Facturen", NaamF = "Factures", Applicatie = Applicatie.Algemeen, ExportMogelijk = true, Verborgen = true };
+                new Modules.DOC.Data.Documentgroep(uow) { Parent = root, Naam = "Notities", NaamF = "Notes", Applicatie = Applicatie.Algemeen };
+                uow.CommitChanges();
+
+                var ids = new System.Collections.Generic.List<int>();
+                root.FindChildrenMetExport(ids);
+                Assert.Equal(new[] { export.ID }, ids);
+            }
+        }
+    }
+
     public class SettingsTests : Database
     {
         [Fact]

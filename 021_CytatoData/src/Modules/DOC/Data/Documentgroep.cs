@@ -364,7 +364,7 @@ namespace Cytato.Data.Modules.DOC.Data
             {
                 foreach (Documentgroep documentgroep in Children)
                 {
-                    documentgroep.FindChildren(listIds);
+                    documentgroep.FindChildrenMetExport(listIds);
                 }
             }
             else
