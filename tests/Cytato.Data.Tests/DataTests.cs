@@ -143,6 +143,24 @@ namespace Cytato.Data.Tests
         }
     }
 
+    public class OrderTests : Database
+    {
+        [Fact]
+        public void AQuoteRequestWithoutSupplierStillGivesItsMergeData()
+        {
+            using (var uow = new UnitOfWork())
+            {
+                (Global.Data.User, Global.Data.Applicatie) = (new Gebruiker(uow) { Naam = "JP", Initialen = "JP" }, Applicatie.Syndic);
+                var opdracht = new Modules.HOP.Data.Opdracht(uow) { Gebouw = new Gebouw(uow) { Code = "G1", Naam = "Residentie Linde" }, Bestekaanvraag = true, Nummer = 202500012, Omschrijving = "Dakgoot herstellen" };
+                uow.CommitChanges();
+
+                var data = (Modules.BRF.Data.MergeFields.MergeFieldsOpdracht)opdracht.GetMergeObject(false);
+                (Global.Data.User, Global.Data.Applicatie) = (null, Applicatie.Algemeen);
+                Assert.Equal("2025/00012", data?.OPDRACHTNUMMER);
+            }
+        }
+    }
+
     public class SettingsTests : Database
     {
         [Fact]

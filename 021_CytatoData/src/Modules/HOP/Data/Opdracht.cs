@@ -774,7 +774,7 @@ namespace Cytato.Data.Modules.HOP.Data
         {
             try
             {
-                var comm = Leverancier.GetBriefwisselingCommunicatie(rappel ? Cytato.Data.Modules.NAW.Data.Enums.CommunicatieVormType.BriefwisselingRappelBestek : Cytato.Data.Modules.NAW.Data.Enums.CommunicatieVormType.BriefwisselingBestek);
+                var comm = Leverancier?.GetBriefwisselingCommunicatie(rappel ? Cytato.Data.Modules.NAW.Data.Enums.CommunicatieVormType.BriefwisselingRappelBestek : Cytato.Data.Modules.NAW.Data.Enums.CommunicatieVormType.BriefwisselingBestek) ?? new Cytato.Data.Modules.BRF.Data.NP.BriefwisselingCommunicatie { Empty = true };
                 var data = new MergeFieldsOpdracht
                 {
                     CustomXPObject = this,
@@ -782,8 +782,8 @@ namespace Cytato.Data.Modules.HOP.Data
                     Id = ID,
                     SecondType = !Bestekaanvraag || Leverancier != null,
                     GebouwFk = Gebouw?.ID ?? 0,
-                    NAAM1 = string.Format("{0} - {1:0000/00000} - O", Leverancier.Naam, Nummer),
-                    SortField = string.Format("{0} - {1:0000/00000} - O", Leverancier.Naam, Nummer),
+                    NAAM1 = string.Format("{0} - {1:0000/00000} - O", Leverancier?.Naam, Nummer),
+                    SortField = string.Format("{0} - {1:0000/00000} - O", Leverancier?.Naam, Nummer),
                     OpdrachtNummerLong = Nummer,
                     OPDRACHTNUMMER = Nummer.ToString("0000/00000"),
                     OPDRACHTPLANNINGSDATUM = PlanningDatum != DateTime.MinValue ? PlanningDatum.ToString("dd/MM/yyyy") : string.Empty,
