@@ -159,6 +159,25 @@ namespace Cytato.Data.Tests
                 Assert.Equal("2025/00012", data?.OPDRACHTNUMMER);
             }
         }
+
+        [Fact]
+        public void AnOrderLetterGoesTheWayTheSupplierChoseForOrderLetters()
+        {
+            using (var uow = new UnitOfWork())
+            {
+                (Global.Data.User, Global.Data.Applicatie) = (new Gebruiker(uow) { Naam = "JP", Initialen = "JP" }, Applicatie.Syndic);
+                var leverancier = new Leverancier(uow) { Naam = "Dakwerken Peeters", Email = "info@dakwerken.be" };
+                var vorm = new CommunicatieVorm(uow) { Leverancier = leverancier, Applicatie = Global.Data.Applicatie, Afdruk = true, Aangepast = true };
+                var voorOpdracht = new Modules.RPT.Data.RapportAutoGeadresseerde(uow) { Applicatie = Global.Data.Applicatie, Type = CommunicatieVormType.BriefwisselingOpdracht };
+                new CommunicatieVormRapport(uow) { CommunicatieVorm = vorm, RapportAutoGeadresseerde = voorOpdracht, Email = true };
+                var opdracht = new Modules.HOP.Data.Opdracht(uow) { Gebouw = new Gebouw(uow) { Code = "G1", Naam = "Residentie Linde" }, Leverancier = leverancier, Nummer = 202500013 };
+                uow.CommitChanges();
+
+                var data = opdracht.GetMergeObject(false);
+                (Global.Data.User, Global.Data.Applicatie) = (null, Applicatie.Algemeen);
+                Assert.Equal((true, false), (data.COM_EMAIL, data.COM_AFDRUK));
+            }
+        }
     }
 
     public class SettingsTests : Database

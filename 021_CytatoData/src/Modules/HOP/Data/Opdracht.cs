@@ -774,7 +774,7 @@ namespace Cytato.Data.Modules.HOP.Data
         {
             try
             {
-                var comm = Leverancier?.GetBriefwisselingCommunicatie(rappel ? Cytato.Data.Modules.NAW.Data.Enums.CommunicatieVormType.BriefwisselingRappelBestek : Cytato.Data.Modules.NAW.Data.Enums.CommunicatieVormType.BriefwisselingBestek) ?? new Cytato.Data.Modules.BRF.Data.NP.BriefwisselingCommunicatie { Empty = true };
+                var comm = Leverancier?.GetBriefwisselingCommunicatie(rappel ? Cytato.Data.Modules.NAW.Data.Enums.CommunicatieVormType.BriefwisselingRappelOpdracht : Cytato.Data.Modules.NAW.Data.Enums.CommunicatieVormType.BriefwisselingOpdracht) ?? new Cytato.Data.Modules.BRF.Data.NP.BriefwisselingCommunicatie { Empty = true };
                 var data = new MergeFieldsOpdracht
                 {
                     CustomXPObject = this,
