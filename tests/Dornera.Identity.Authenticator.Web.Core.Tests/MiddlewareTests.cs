@@ -99,7 +99,7 @@ namespace Dornera.Identity.Authenticator.Web.Core.Tests
             using (var rsa = RSA.Create(2048))
             {
                 var modulus = Base64UrlEncoder.Encode(rsa.ExportParameters(false).Modulus);
-                var jwt = new JwtSecurityTokenHandler().WriteToken(new JwtSecurityToken("https://idp.test/", "api",
+                var jwt = new JwtSecurityTokenHandler().WriteToken(new JwtSecurityToken("https://idp.test/", "https://authz.test",
                     new[] { new Claim("sub", "user-7") }, DateTime.UtcNow, DateTime.UtcNow.AddMinutes(5),
                     new SigningCredentials(new RsaSecurityKey(rsa), SecurityAlgorithms.RsaSha256)));
 
@@ -112,6 +112,14 @@ namespace Dornera.Identity.Authenticator.Web.Core.Tests
                 claims = await ClaimsSeenByTheApp(app => app.UseIdentityAuthorization("idp.test", modulus), "someone-else",
                     ("token-for-fs-authorization", forged), ("fs-customer-id", "C2"));
                 Assert.Contains(CustomerClaim + "=C2", claims);
+                Assert.DoesNotContain(Claims + "ROLE=editor", claims);
+
+                // a token the same issuer signed for another audience is ignored too
+                var forOtherApi = new JwtSecurityTokenHandler().WriteToken(new JwtSecurityToken("https://idp.test/", "https://api.test",
+                    new[] { new Claim("sub", "user-7") }, DateTime.UtcNow, DateTime.UtcNow.AddMinutes(5),
+                    new SigningCredentials(new RsaSecurityKey(rsa), SecurityAlgorithms.RsaSha256)));
+                claims = await ClaimsSeenByTheApp(app => app.UseIdentityAuthorization("idp.test", modulus), "someone-else",
+                    ("token-for-fs-authorization", forOtherApi), ("fs-customer-id", "C2"));
                 Assert.DoesNotContain(Claims + "ROLE=editor", claims);
             }
         }

@@ -3,6 +3,7 @@ using System.IdentityModel.Tokens.Jwt;
 using System.Security.Claims;
 using System.Security.Cryptography;
 using System.Threading.Tasks;
+using Dornera.Identity.Authenticator.Stores;
 using Microsoft.AspNetCore.Http;
 using Microsoft.Extensions.Primitives;
 using Microsoft.IdentityModel.Tokens;
@@ -111,7 +112,8 @@ namespace Dornera.Identity.Authenticator.Web.Core.Middlewares
             return new TokenValidationParameters()
             {
                 ValidateLifetime = true,
-                ValidateAudience = false, // HACK
+                ValidateAudience = true,
+                ValidAudience = "https://" + AuthStore.AuthorizationAudience,
                 ValidateIssuer = true,
                 ValidIssuer = "https://" + _domain + "/",
                 IssuerSigningKey = new RsaSecurityKey(rsa)
