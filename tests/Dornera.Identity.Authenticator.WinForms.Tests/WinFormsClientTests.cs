@@ -3,9 +3,12 @@ using System.Collections.Generic;
 using System.IO;
 using System.Net;
 using System.Threading.Tasks;
+using System.Windows.Forms;
 using Dornera.Identity.Authenticator.Enum;
 using Dornera.Identity.Authenticator.Model;
 using Dornera.Identity.Authenticator.Stores;
+using Dornera.Identity.Authenticator.WinForms.Browser;
+using IdentityModel.OidcClient.Browser;
 using IdentityServerStandIn;
 using Xunit;
 
@@ -72,6 +75,19 @@ namespace Dornera.Identity.Authenticator.WinForms.Tests
             Assert.Empty(TokenStore.Tokens);
             Assert.Contains("GET /.well-known/openid-configuration", _idp.Log);
             Assert.True(DateTime.Now - started < TimeSpan.FromSeconds(30));
+        }
+
+        [Fact]
+        public async Task SignInOverAParentFormWaitsForItsWindow()
+        {
+            using (var parent = new Form())
+            {
+                // the outcome as the caller reads it when the sign-in is done
+                var outcome = new PlatformWebView(parent).InvokeAsync(new BrowserOptions(_idp.BaseUrl + "/authorize", TokenStore.RedirectUri) { DisplayMode = DisplayMode.Hidden })
+                    .ContinueWith(t => t.Result.ResultType, TaskContinuationOptions.ExecuteSynchronously);
+                GC.KeepAlive(parent.Handle); // the window comes after the sign-in began
+                Assert.Equal(BrowserResultType.HttpError, await outcome); // no browser engine here: the navigation fails
+            }
         }
 
         [Fact]

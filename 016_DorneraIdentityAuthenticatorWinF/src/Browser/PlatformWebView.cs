@@ -34,6 +34,7 @@ namespace Dornera.Identity.Authenticator.WinForms.Browser
                 }
                 else
                 {
+                    var shown = new TaskCompletionSource<bool>();
                     EventHandler handleCreated = null;
                     handleCreated = (e, args) =>
                     {
@@ -42,8 +43,10 @@ namespace Dornera.Identity.Authenticator.WinForms.Browser
                             result = ShowBrowserForm(result, options);
                         }));
                         _parentForm.HandleCreated -= handleCreated;
+                        shown.SetResult(true);
                     };
                     _parentForm.HandleCreated += handleCreated;
+                    await shown.Task;
                 }
             }
             else
