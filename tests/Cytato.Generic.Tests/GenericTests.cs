@@ -49,6 +49,18 @@ namespace Cytato.Generic.Tests
         }
 
         [Fact]
+        public void EditFormShowsTheDeleteButtonItsDesignerAsksFor()
+        {
+            using (var db = new Database())
+            using (var form = new FGenericEditPropertyForm<TstKlant>(db.AddKlant("Peeters")))
+            {
+                form.Show();
+                Application.DoEvents();
+                Assert.True(form.Controls.Find("btnDelete", true).Single().Visible);
+            }
+        }
+
+        [Fact]
         public void PrintParametersFormStartsFromTheValuesTheUserSaved()
         {
             using (new Database())

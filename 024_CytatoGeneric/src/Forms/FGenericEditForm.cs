@@ -82,7 +82,7 @@ namespace Cytato.Generic.Forms
 			get => btnDelete.Visible;
 			set
 			{
-				btnDelete.Visible = false;
+				btnDelete.Visible = value;
 				barDelete.Visibility = btnDelete.Visible ? BarItemVisibility.Always : BarItemVisibility.Never;
 			}
 		}
