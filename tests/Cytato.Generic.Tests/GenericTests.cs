@@ -176,6 +176,36 @@ namespace Cytato.Generic.Tests
         }
 
         [Fact]
+        public void DocumentOfARootGroupIsFoundAndDeletedWhereItWasArchived()
+        {
+            using (var db = new Database())
+            {
+                var docs = Path.Combine(Path.GetTempPath(), "generic-docs-" + Guid.NewGuid());
+                Directory.CreateDirectory(docs);
+                var bron = Path.Combine(docs, "offerte.txt");
+                File.WriteAllText(bron, "offerte");
+                db.SetDocumentPath(docs);
+                try
+                {
+                    using (var uow = new UnitOfWork())
+                    {
+                        var groep = new Documentgroep(uow) { Naam = "Offertes", DocsMogelijk = true };
+                        uow.CommitChanges();
+                        var document = new Document(uow) { Documentgroep = groep };
+                        var beheer = new Documentbeheer();
+                        Assert.True(beheer.Archiveerbestand(bron, document, Taal.Nederlands));
+
+                        var pad = beheer.ToonPath(document.BestandsnaamN, groep.ID);
+                        Assert.Equal("offerte", File.ReadAllText(pad));
+                        beheer.VerwijderBestanden(document);
+                        Assert.False(File.Exists(pad));
+                    }
+                }
+                finally { Directory.Delete(docs, true); }
+            }
+        }
+
+        [Fact]
         public void PhotosOfAnOrderWithoutSupplierAreArchivedAndSaved()
         {
             using (var db = new Database())

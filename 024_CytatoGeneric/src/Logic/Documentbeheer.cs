@@ -470,7 +470,7 @@ namespace Cytato.Generic.Logic
                     return activeDir;
                 }
                 
-                return string.Empty;
+                return Path.Combine(activeDir, documentGroepRate.ID.ToString());
             }
 
             return string.Empty;
@@ -513,7 +513,7 @@ namespace Cytato.Generic.Logic
                     if (documentGroepRate != null)
                     {
                         var activeDir = SettingsBase<Firma>.Settings.DocumentPath.Trim();
-                        if (documentGroepRate.Parent != null)
+                        if (documentGroepRate != null)
                         {
                             activeDir = ReturnPath(activeDir, documentGroepRate);
                             var filedir = Path.Combine(activeDir, filename);
@@ -595,7 +595,7 @@ namespace Cytato.Generic.Logic
                 if (document.Documentgroep != null)
                 {
                     var activeDir = SettingsBase<Firma>.Settings.DocumentPath.Trim();
-                    if (document.Documentgroep.Parent != null)
+                    if (document.Documentgroep != null)
                     {
                         activeDir = ReturnPath(activeDir, document.Documentgroep);
                         var filedir = Path.Combine(activeDir, filename);
@@ -634,7 +634,7 @@ namespace Cytato.Generic.Logic
                 {
                     documentGroepId = document.Documentgroep.ID;
                     var activeDir = SettingsBase<Firma>.Settings.DocumentPath.Trim();
-                    if (document.Documentgroep.Parent != null)
+                    if (document.Documentgroep != null)
                     {
                         activeDir = ReturnPath(activeDir, document.Documentgroep);
                         foreach (var fileName in document.GetFileNames())
@@ -679,7 +679,7 @@ namespace Cytato.Generic.Logic
                 {
                     documentGroepId = document.Documentgroep.ID;
                     var activeDir = SettingsBase<Firma>.Settings.DocumentPath.Trim();
-                    if (document.Documentgroep.Parent != null)
+                    if (document.Documentgroep != null)
                     {
                         activeDir = ReturnPath(activeDir, document.Documentgroep);
                         foreach (var fileName in document.GetFileNames())
@@ -727,7 +727,7 @@ namespace Cytato.Generic.Logic
                 if (documentGroepRate != null)
                 {
                     var activeDir = SettingsBase<Firma>.Settings.DocumentPath.Trim();
-                    if (documentGroepRate.Parent != null)
+                    if (documentGroepRate != null)
                     {
                         activeDir = ReturnPath(activeDir, documentGroepRate);
                         var filedir = Path.Combine(activeDir, filename);
@@ -778,7 +778,7 @@ namespace Cytato.Generic.Logic
 
 
                         var oldFilePath = SettingsBase<Firma>.Settings.DocumentPath.Trim();
-                        if (documentgroep.Parent != null)
+                        if (documentgroep != null)
                         {
                             var oldDocgroepPath = ReturnPath(oldFilePath, oudeDocumentgroep);
                             var berekendeOudeActive = Path.Combine(oldDocgroepPath, currentFileName);
