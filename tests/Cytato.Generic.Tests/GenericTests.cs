@@ -49,6 +49,30 @@ namespace Cytato.Generic.Tests
         }
 
         [Fact]
+        public void EditFormWithMultiEditorRowsShowsTheRecord()
+        {
+            using (var db = new Database())
+            {
+                var id = db.AddKlant("Peeters");
+                SettingsBase<Cytato.Data.Settings.User>.Settings.ReloadSettings();
+                SettingsBase<Cytato.Data.Settings.User>.Settings.AllowMultiEditorRows = true;
+                try
+                {
+                    using (var form = new FGenericEditPropertyForm<TstKlant>(id))
+                    {
+                        form.Show();
+                        Application.DoEvents();
+                        var grid = form.PropertiesEditControl.GridControl;
+                        Assert.True(grid.Visible);
+                        Assert.Equal("Peeters", grid.Rows.GetRowByFieldName("Naam", true).Properties.Value);
+                        Assert.IsType<MultiEditorRow>(grid.Rows.GetRowByFieldName("Straat", true));
+                    }
+                }
+                finally { SettingsBase<Cytato.Data.Settings.User>.Settings.AllowMultiEditorRows = false; }
+            }
+        }
+
+        [Fact]
         public void EditFormShowsTheDeleteButtonItsDesignerAsksFor()
         {
             using (var db = new Database())

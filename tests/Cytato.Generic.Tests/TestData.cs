@@ -27,6 +27,15 @@ namespace Cytato.Generic.Tests
             get => _naam;
             set => SetPropertyValue(nameof(Naam), ref _naam, value);
         }
+
+        private string _straat;
+
+        [EditCategory("Adres", "Adres")]
+        public string Straat
+        {
+            get => _straat;
+            set => SetPropertyValue(nameof(Straat), ref _straat, value);
+        }
     }
 
     [NonPersistent, ClsGuid("7C2D4E6F-8A9B-4C1D-8E2F-3A4B5C6D7E8F")]

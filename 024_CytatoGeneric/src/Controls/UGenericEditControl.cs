@@ -586,7 +586,8 @@ namespace Cytato.Generic.Controls
 
         private void CreateCustomEditor(PropertyInfo property, EditorRow row, char pwdchar, bool casingAttribute)
         {
-            row.Properties.RowEdit = CreateCustomEditor(property, pwdchar, casingAttribute);
+            if (row != null) // GetEditorRow gives none for a field of a multi-editor row
+                row.Properties.RowEdit = CreateCustomEditor(property, pwdchar, casingAttribute);
         }
 
         private RepositoryItem CreateCustomEditor(PropertyInfo property, char pwdchar, bool casingAttribute)
