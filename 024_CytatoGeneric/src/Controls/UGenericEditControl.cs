@@ -1136,6 +1136,7 @@ namespace Cytato.Generic.Controls
             catch (Exception ex)
             {
                 LogHandler.Instance.LogError(LogTypeEnum.Critical, ex, "UGenericEditControl - SetDataContext", false);
+                GridControl.EndUpdate(); // the BeginUpdate above, else the grid stays locked for every later load
             }
 
             Application.DoEvents();
