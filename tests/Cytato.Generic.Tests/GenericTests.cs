@@ -138,6 +138,41 @@ namespace Cytato.Generic.Tests
         }
 
         [Fact]
+        public void DeleteReportDeletesTheDesignWithItsDocument()
+        {
+            using (new Database())
+            {
+                int designId;
+                using (var uow = new UnitOfWork())
+                {
+                    Cytato.Data.Global.Data.Licentie = new Licentie(uow) { Naam = "Kantoor Gent", Code = "GENT" };
+                    new Documentgroep(uow) { Naam = "Rapporten", ClsGuid = typeof(Rapport).ClsGuid() };
+                    uow.CommitChanges();
+                }
+                try
+                {
+                    var handler = new ReportHandler();
+                    using (var uow = new UnitOfWork())
+                    {
+                        var design = new RapportDesign(uow) { Naam = "Bestek (1)", RapportType = RapportType.CustomReport };
+                        uow.CommitChanges();
+                        designId = design.ID;
+                        new Document(uow) { RecordID = design.ID, BestandsnaamN = "bestek.repx", Documentgroep = uow.GetObjectByKey<Documentgroep>(handler.RapportenDocumentGroepID) };
+                        uow.CommitChanges();
+
+                        handler.DeleteReport(design, uow);
+                    }
+                    using (var uow = new UnitOfWork())
+                    {
+                        Assert.Null(uow.GetObjectByKey<RapportDesign>(designId));
+                        Assert.Empty(uow.Query<Document>().Where(d => d.RecordID == designId));
+                    }
+                }
+                finally { Cytato.Data.Global.Data.Licentie = null; }
+            }
+        }
+
+        [Fact]
         public void SearcherListsTheRecords()
         {
             using (var db = new Database())

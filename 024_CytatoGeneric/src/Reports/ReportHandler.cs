@@ -849,7 +849,7 @@ namespace Cytato.Generic.Reports
                 }
                 rapportdesign.Delete();
             }
-            var document = _uow.Query<Document>().FirstOrDefault(l => l.Documentgroep.ID == _docGroepId && l.RecordID == rapportdesign.ID);
+            var document = uow.Query<Document>().FirstOrDefault(l => l.Documentgroep.ID == _docGroepId && l.RecordID == rapportdesign.ID);
             if (document != null)
             {
                 _documentBeheer.VerwijderBestand(document.BestandsnaamN, document);
