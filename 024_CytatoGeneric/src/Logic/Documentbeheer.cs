@@ -464,13 +464,8 @@ namespace Cytato.Generic.Logic
             if (documentGroepRate != null)
             {
                 var activeDir = SettingsBase<Firma>.Settings.DocumentPath.Trim();
-                if (documentGroepRate.Parent != null)
-                {
-                    activeDir = ReturnPath(activeDir, documentGroepRate);
-                    return activeDir;
-                }
-                
-                return Path.Combine(activeDir, documentGroepRate.ID.ToString());
+                activeDir = ReturnPath(activeDir, documentGroepRate);
+                return activeDir;
             }
 
             return string.Empty;
@@ -513,19 +508,16 @@ namespace Cytato.Generic.Logic
                     if (documentGroepRate != null)
                     {
                         var activeDir = SettingsBase<Firma>.Settings.DocumentPath.Trim();
-                        if (documentGroepRate != null)
+                        activeDir = ReturnPath(activeDir, documentGroepRate);
+                        var filedir = Path.Combine(activeDir, filename);
+                        if (File.Exists(filedir))
                         {
-                            activeDir = ReturnPath(activeDir, documentGroepRate);
-                            var filedir = Path.Combine(activeDir, filename);
-                            if (File.Exists(filedir))
-                            {
-                                Process.Start(filedir);
-                            }
+                            Process.Start(filedir);
+                        }
 
-                            else
-                            {
-                                MessageBox.ShowOK(Resources.Documentbeheer_ToonDocument_Document_niet_gevonden, MessageBoxIcon.Asterisk);
-                            }
+                        else
+                        {
+                            MessageBox.ShowOK(Resources.Documentbeheer_ToonDocument_Document_niet_gevonden, MessageBoxIcon.Asterisk);
                         }
                     }
                 }
@@ -595,20 +587,17 @@ namespace Cytato.Generic.Logic
                 if (document.Documentgroep != null)
                 {
                     var activeDir = SettingsBase<Firma>.Settings.DocumentPath.Trim();
-                    if (document.Documentgroep != null)
+                    activeDir = ReturnPath(activeDir, document.Documentgroep);
+                    var filedir = Path.Combine(activeDir, filename);
+                    if (File.Exists(filedir))
                     {
-                        activeDir = ReturnPath(activeDir, document.Documentgroep);
-                        var filedir = Path.Combine(activeDir, filename);
-                        if (File.Exists(filedir))
+                        var target = new FileInfo(filedir)
                         {
-                            var target = new FileInfo(filedir)
-                            {
-                                IsReadOnly = false
-                            };
+                            IsReadOnly = false
+                        };
 
-                            target.Refresh();
-                            File.Delete(filedir);
-                        }
+                        target.Refresh();
+                        File.Delete(filedir);
                     }
                 }
             }
@@ -634,24 +623,21 @@ namespace Cytato.Generic.Logic
                 {
                     documentGroepId = document.Documentgroep.ID;
                     var activeDir = SettingsBase<Firma>.Settings.DocumentPath.Trim();
-                    if (document.Documentgroep != null)
+                    activeDir = ReturnPath(activeDir, document.Documentgroep);
+                    foreach (var fileName in document.GetFileNames())
                     {
-                        activeDir = ReturnPath(activeDir, document.Documentgroep);
-                        foreach (var fileName in document.GetFileNames())
+                        bestandsnaam = fileName;
+
+                        if (string.IsNullOrEmpty(fileName))
                         {
-                            bestandsnaam = fileName;
+                            continue;
+                        }
 
-                            if (string.IsNullOrEmpty(fileName))
-                            {
-                                continue;
-                            }
+                        var fileDir = Path.Combine(activeDir, fileName);
 
-                            var fileDir = Path.Combine(activeDir, fileName);
-
-                            if (File.Exists(fileDir))
-                            {
-                                res.Add(fileDir);
-                            }
+                        if (File.Exists(fileDir))
+                        {
+                            res.Add(fileDir);
                         }
                     }
                 }
@@ -679,29 +665,26 @@ namespace Cytato.Generic.Logic
                 {
                     documentGroepId = document.Documentgroep.ID;
                     var activeDir = SettingsBase<Firma>.Settings.DocumentPath.Trim();
-                    if (document.Documentgroep != null)
+                    activeDir = ReturnPath(activeDir, document.Documentgroep);
+                    foreach (var fileName in document.GetFileNames())
                     {
-                        activeDir = ReturnPath(activeDir, document.Documentgroep);
-                        foreach (var fileName in document.GetFileNames())
+                        bestandsnaam = fileName;
+                        if (string.IsNullOrEmpty(fileName))
                         {
-                            bestandsnaam = fileName;
-                            if (string.IsNullOrEmpty(fileName))
+                            continue;
+                        }
+
+                        var fileDir = Path.Combine(activeDir, fileName);
+
+                        if (File.Exists(fileDir))
+                        {
+                            var target = new FileInfo(fileDir)
                             {
-                                continue;
-                            }
+                                IsReadOnly = false
+                            };
 
-                            var fileDir = Path.Combine(activeDir, fileName);
-
-                            if (File.Exists(fileDir))
-                            {
-                                var target = new FileInfo(fileDir)
-                                {
-                                    IsReadOnly = false
-                                };
-
-                                target.Refresh();
-                                File.Delete(fileDir);
-                            }
+                            target.Refresh();
+                            File.Delete(fileDir);
                         }
                     }
                 }
@@ -727,17 +710,14 @@ namespace Cytato.Generic.Logic
                 if (documentGroepRate != null)
                 {
                     var activeDir = SettingsBase<Firma>.Settings.DocumentPath.Trim();
-                    if (documentGroepRate != null)
+                    activeDir = ReturnPath(activeDir, documentGroepRate);
+                    var filedir = Path.Combine(activeDir, filename);
+
+                    if (File.Exists(filedir))
                     {
-                        activeDir = ReturnPath(activeDir, documentGroepRate);
-                        var filedir = Path.Combine(activeDir, filename);
+                        var fileLocation = Environment.GetFolderPath(Environment.SpecialFolder.Desktop);
 
-                        if (File.Exists(filedir))
-                        {
-                            var fileLocation = Environment.GetFolderPath(Environment.SpecialFolder.Desktop);
-
-                            File.Copy(filedir, Path.Combine(fileLocation, filename));
-                        }
+                        File.Copy(filedir, Path.Combine(fileLocation, filename));
                     }
                 }
             }
@@ -778,45 +758,42 @@ namespace Cytato.Generic.Logic
 
 
                         var oldFilePath = SettingsBase<Firma>.Settings.DocumentPath.Trim();
-                        if (documentgroep != null)
+                        var oldDocgroepPath = ReturnPath(oldFilePath, oudeDocumentgroep);
+                        var berekendeOudeActive = Path.Combine(oldDocgroepPath, currentFileName);
+
+                        var newFilePath = SettingsBase<Firma>.Settings.DocumentPath.Trim();
+                        var newDocgroepPath = ReturnPath(newFilePath, document.Documentgroep);
+                        var berekendeNieuweActive = Path.Combine(newDocgroepPath, currentFileName);
+
+                        var destFilePathExtended = FileExist(berekendeOudeActive, berekendeNieuweActive, newDocgroepPath);
+
+                        if (File.Exists(berekendeOudeActive) && !string.IsNullOrEmpty(destFilePathExtended))
                         {
-                            var oldDocgroepPath = ReturnPath(oldFilePath, oudeDocumentgroep);
-                            var berekendeOudeActive = Path.Combine(oldDocgroepPath, currentFileName);
-
-                            var newFilePath = SettingsBase<Firma>.Settings.DocumentPath.Trim();
-                            var newDocgroepPath = ReturnPath(newFilePath, document.Documentgroep);
-                            var berekendeNieuweActive = Path.Combine(newDocgroepPath, currentFileName);
-
-                            var destFilePathExtended = FileExist(berekendeOudeActive, berekendeNieuweActive, newDocgroepPath);
-
-                            if (File.Exists(berekendeOudeActive) && !string.IsNullOrEmpty(destFilePathExtended))
+                            var source = new FileInfo(berekendeOudeActive)
                             {
-                                var source = new FileInfo(berekendeOudeActive)
-                                {
-                                    IsReadOnly = false
-                                };
+                                IsReadOnly = false
+                            };
 
-                                source.Refresh();
+                            source.Refresh();
 
-                                switch (i)
-                                {
-                                    case 0:
-                                        document.BestandsnaamN = Path.GetFileName(destFilePathExtended);
-                                        break;
-                                    case 1:
-                                        document.BestandsnaamF = Path.GetFileName(destFilePathExtended);
-                                        break;
-                                    case 2:
-                                        document.BestandsnaamD = Path.GetFileName(destFilePathExtended);
-                                        break;
-                                    case 3:
-                                        document.BestandsnaamE = Path.GetFileName(destFilePathExtended);
-                                        break;
-                                }
-
-                                File.Copy(berekendeOudeActive, destFilePathExtended);
-                                File.Delete(berekendeOudeActive);
+                            switch (i)
+                            {
+                                case 0:
+                                    document.BestandsnaamN = Path.GetFileName(destFilePathExtended);
+                                    break;
+                                case 1:
+                                    document.BestandsnaamF = Path.GetFileName(destFilePathExtended);
+                                    break;
+                                case 2:
+                                    document.BestandsnaamD = Path.GetFileName(destFilePathExtended);
+                                    break;
+                                case 3:
+                                    document.BestandsnaamE = Path.GetFileName(destFilePathExtended);
+                                    break;
                             }
+
+                            File.Copy(berekendeOudeActive, destFilePathExtended);
+                            File.Delete(berekendeOudeActive);
                         }
                         i++;
                     }
