@@ -1,4 +1,3 @@
-using System.DirectoryServices.AccountManagement;
 using Cytato.Data;
 
 namespace Cytato.Data.Ava.Modules.AUT.Data
@@ -15,12 +14,7 @@ namespace Cytato.Data.Ava.Modules.AUT.Data
                 string returnValue = null;
                 try
                 {
-                    UserPrincipal current = UserPrincipal.Current;
-                    using (current.Context)
-                    using (current)
-                    {
-                        returnValue = current.ToString();
-                    }
+                    returnValue = Cytato.Data.Modules.SYS.Data.Gebruiker.CurrentUserPrincipalName;
                 }
                 catch { }
                 return returnValue;
