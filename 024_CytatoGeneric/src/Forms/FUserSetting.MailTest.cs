@@ -141,20 +141,7 @@ namespace Cytato.Generic.Forms
             }
             catch (Exception ex)
             {
-                // An exception is logged, the saved settings are reloaded and the error is shown
-                // to the user.
-                LogHandler.Instance.LogError(LogTypeEnum.DoNotSendMail, ex, "Testen mail settings -> User", false);
-
-                try
-                {
-                    Cytato.Data.Global.Data.ReloadMailSettings();
-                }
-                catch (Exception reloadEx)
-                {
-                    LogHandler.Instance.LogError(LogTypeEnum.DoNotSendMail, reloadEx, "Testen mail settings -> User", false);
-                }
-
-                MessageBox.ShowOK(ex.Message, MessageBoxIcon.Asterisk);
+                ShowMailTestFailure(ex, "Testen mail settings -> User");
             }
         }
 
@@ -208,24 +195,33 @@ namespace Cytato.Generic.Forms
             }
             catch (Exception ex)
             {
-                LogHandler.Instance.LogError(LogTypeEnum.DoNotSendMail, ex, "Testen mail settings -> Firma", false);
-
-                try
-                {
-                    Cytato.Data.Global.Data.ReloadMailSettings();
-                }
-                catch (Exception reloadEx)
-                {
-                    LogHandler.Instance.LogError(LogTypeEnum.DoNotSendMail, reloadEx, "Testen mail settings -> Firma", false);
-                }
-
-                MessageBox.ShowOK(ex.Message, MessageBoxIcon.Asterisk);
+                ShowMailTestFailure(ex, "Testen mail settings -> Firma");
             }
         }
 
         #endregion Build-in methods
 
         #region Custom Methods
+
+        /// <summary>
+        /// A failed mail test is logged, the saved settings are reloaded and the error is shown to
+        /// the user.
+        /// </summary>
+        private static void ShowMailTestFailure(Exception ex, string source)
+        {
+            LogHandler.Instance.LogError(LogTypeEnum.DoNotSendMail, ex, source, false);
+
+            try
+            {
+                Cytato.Data.Global.Data.ReloadMailSettings();
+            }
+            catch (Exception reloadEx)
+            {
+                LogHandler.Instance.LogError(LogTypeEnum.DoNotSendMail, reloadEx, source, false);
+            }
+
+            MessageBox.ShowOK(ex.Message, MessageBoxIcon.Asterisk);
+        }
 
         #endregion Custom methods
 
