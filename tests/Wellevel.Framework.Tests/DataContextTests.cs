@@ -5,6 +5,8 @@ using System.Linq;
 using DevExpress.Xpo;
 using DevExpress.Xpo.DB;
 using Wellevel.Framework.Attributes;
+using Wellevel.Framework.BusinessObjects;
+using Wellevel.Framework.BusinessObjects.Enum;
 using Wellevel.Framework.Data;
 using Wellevel.Logging.Enums;
 using Wellevel.Logging.Models;
@@ -154,6 +156,28 @@ namespace Wellevel.Framework.Tests
                 Assert.Equal("[Gebouw] : [Naam : Lot 1 -> Lot 2]", entries[1].Message);
                 Assert.StartsWith("[Gebouw] : [Naam : Lot 2]", entries[2].Message);
             }
+        }
+
+        private class DeleteRefused : BaseBusinessObject
+        {
+            public override void HandleDeleting(object sender, ObjectManipulationEventArgs e) =>
+                throw new ObjectProcessingException(ObjectProcessingExceptionReason.CancelNonVerbose);
+        }
+
+        [Fact]
+        public void ARecordWhoseBusinessRuleRefusesTheDeleteStays()
+        {
+            var context = new DataContext<Gebouw>((int?)null);
+            ((Gebouw)context.DataSource).Naam = "Lot 1";
+            Assert.True(context.Save());
+            var rule = new DeleteRefused();
+            Gebouw.RegisterBusinessObject(rule);
+            try
+            {
+                Assert.False(new DataContext<Gebouw>(context.DataSource.ID).Delete(false));
+            }
+            finally { Gebouw.UnRegisterBusinessObject(rule); }
+            Assert.True(Gebouw.RecordExists(context.DataSource.ID));
         }
     }
 }

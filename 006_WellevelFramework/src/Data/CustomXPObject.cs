@@ -417,11 +417,13 @@ namespace Wellevel.Framework.Data
             catch (Exception exception)
             {
                 // Handler failures are routed to the error handler only for nested sessions. In
-                // other sessions the exception is not rethrown and the delete goes on.
+                // other sessions the exception is rethrown, so the delete stops.
                 if (IsNestedObject)
                 {
                     _dataContextErrorHandler.HandleError(this, exception, TransactionType.Deleting);
                 }
+                else
+                    throw;
             }
         }
 
