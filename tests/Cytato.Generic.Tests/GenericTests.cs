@@ -138,6 +138,28 @@ namespace Cytato.Generic.Tests
         }
 
         [Fact]
+        public void HandledReportIsSavedWithTheParametersItIsGiven()
+        {
+            using (new Database())
+            {
+                using (var uow = new UnitOfWork())
+                {
+                    var rapport = new Rapport(uow) { RapportID = RapportID.BESTEK, Gebruiker = uow.GetObjectByKey<Gebruiker>(Cytato.Data.Global.Data.User.ID), Actief = true };
+                    var design = new RapportDesign(uow) { ClsGuid = new Guid("5239BA4F-4C07-4023-A53A-A3DD63E22204"), RapportType = RapportType.BaseReport };
+                    new RapportLink(uow) { Rapport = rapport, RapportDesign = design, Enabled = true };
+                    uow.CommitChanges();
+                }
+                var saveName = "Bestek " + Guid.NewGuid();
+                var kantoor = new DevExpress.XtraReports.Parameters.Parameter { Name = "prmAgenceNm", Value = "Kantoor Gent" };
+
+                var info = new ReportHandler().GetHandleReport(RapportID.BESTEK, new[] { kantoor }, new object[] { new Cytato.Reports.Modules.HOP.RptBestekAfdrukParams() }, saveName);
+
+                File.Delete(Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.ApplicationData), saveName + ".pdf"));
+                Assert.Contains("Kantoor Gent", info.Report.Pages[0].Text);
+            }
+        }
+
+        [Fact]
         public void DeleteReportDeletesTheDesignWithItsDocument()
         {
             using (new Database())

@@ -610,18 +610,18 @@ namespace Cytato.Generic.Reports
             ReportInfo repInfo = GetReport(rapportId, Taal.Nederlands, arguments);
             if (repInfo.Report != null)
             {
-                if (!(saveName is null))
-                {
-                    var savelocation = Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.ApplicationData), saveName + ".pdf");
-                    repInfo.Report.ExportToPdf(savelocation);
-                }
-
                 if (parameters != null)
                 {
                     foreach (var parameter in parameters.Where(parameter => repInfo.Report.Parameters.Cast<Parameter>().ToList().Any(l => l.Name == parameter.Name)))
                     {
                         repInfo.Report.Parameters[parameter.Name].Value = parameter.Value;
                     }
+                }
+
+                if (!(saveName is null))
+                {
+                    var savelocation = Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.ApplicationData), saveName + ".pdf");
+                    repInfo.Report.ExportToPdf(savelocation);
                 }
             }
             return repInfo;
