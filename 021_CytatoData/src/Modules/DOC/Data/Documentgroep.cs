@@ -320,12 +320,10 @@ namespace Cytato.Data.Modules.DOC.Data
         {
             get
             {
-                using (var uow = new UnitOfWork())
-                {
-                    var docs = new XPQuery<Documentgroep>(uow);
-                    var rootdoc = docs.Where(doc => doc.Parent == null).FirstOrDefault();
-                    return rootdoc;
-                }
+                // The group belongs to a fresh UnitOfWork that stays open, so its lazy members load.
+                var docs = new XPQuery<Documentgroep>(new UnitOfWork());
+                var rootdoc = docs.Where(doc => doc.Parent == null).FirstOrDefault();
+                return rootdoc;
             }
         }
 
