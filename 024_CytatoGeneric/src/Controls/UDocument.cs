@@ -330,6 +330,7 @@ namespace Cytato.Generic.Controls
             catch (Exception ex)
             {
                 Dornera.Framework.Logging.LogHandler.Instance.LogError(Dornera.Framework.Logging.Enums.LogTypeEnum.Diagnostics, ex, "UDocument - SaveRecord");
+                throw;
             }
         }
 
