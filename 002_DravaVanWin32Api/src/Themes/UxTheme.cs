@@ -276,10 +276,10 @@ namespace DravaVan.Win32Api.Themes
 	public struct MARGINS
 	{
 
-		int cxLeftWidth;
-		int cxRightWidth;
-		int cyTopHeight;
-		int cyBottomHeight;
+		public int cxLeftWidth;
+		public int cxRightWidth;
+		public int cyTopHeight;
+		public int cyBottomHeight;
 	}
 	public enum MenuBandParts : int
 	{
