@@ -52,11 +52,15 @@ namespace Cytato.BusinessLogic.Tests
                     new Aanwezigheid(uow) { AlgemeneVergadering = vergadering, Klant = klant, Naam = "Eigenaar " + klant, Aandeel = 80m, Guid = Guid.NewGuid() };
                     new Volmacht(uow) { Vergadering = vergadering, Eigenaar = klant, AnderDanEigenaar = "Janssens", Geldig = true, OntvangenOp = DateTime.Today };
                 }
+                // An owner checked in the list also gives his proxy to Janssens, the fourth, and loses it.
+                var aangevinkt = new Aanwezigheid(uow) { AlgemeneVergadering = vergadering, Klant = 11, Naam = "Claes", Aandeel = 80m, Guid = Guid.NewGuid() };
                 uow.CommitChanges();
 
-                var zelfAanwezig = CloseMessages(() => new AlgemeneVergaderingLogic().ZetLaattijdigAanwezig(vergadering, eigenaar, null, "Janssens", new LaVolmachtNp[0], DateTime.Now));
+                var zelfAanwezig = CloseMessages(() => new AlgemeneVergaderingLogic().ZetLaattijdigAanwezig(vergadering, eigenaar, null, "Janssens", new[] { new LaVolmachtNp { Id = 11, Check = true } }, DateTime.Now));
 
                 Assert.False(zelfAanwezig);
+                Assert.DoesNotContain(vergadering.VolmachtCollection, v => v.Eigenaar == 11 && !v.IsDeleted);
+                Assert.Equal(Guid.Empty, aangevinkt.VolmachthebberGuid);
                 Assert.DoesNotContain(vergadering.VolmachtCollection, v => v.Eigenaar == 7 && !v.IsDeleted);
                 Assert.Equal(Guid.Empty, eigenaar.VolmachthebberGuid);
                 Assert.False(eigenaar.VolmachtNP);
